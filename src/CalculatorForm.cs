@@ -215,30 +215,30 @@ public sealed class CalculatorForm : Form
         double num2 = 0.0;
         double num3 = 0.0;
         double num4 = 0.0;
-        // With any other TimeFormat all three figures stay 0. For "IConnect", num3 comes from
-        // GetStoredTotal and num4 from GetStoredRate; for "ISQLite", num3 comes from
+        // With any other TimeFormat all three figures stay 0. For the SQLite layer, num3 comes from
+        // GetStoredTotal and num4 from GetStoredRate; for the MySQL layer, num3 comes from
         // ReadSingleRate and num4 from ReadSingleTotal.
-        if (DataAccess2.TimeFormat == "IConnect")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             num2 = DataAccess2.GetStoredAmount(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == "ISQLite")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             num2 = DataQueries.ReadSingleAmount(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == "IConnect")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             num3 = DataAccess2.GetStoredTotal(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == "ISQLite")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             num3 = DataQueries.ReadSingleRate(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == "IConnect")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             num4 = DataAccess2.GetStoredRate(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == "ISQLite")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             num4 = DataQueries.ReadSingleTotal(this.ItemCode);
         }

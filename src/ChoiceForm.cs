@@ -23,12 +23,12 @@ public sealed class ChoiceForm : Form {
     }
     private void buttonNo_Click(object sender, EventArgs e)
     {
-        this.Result = "YES";
+        this.Result = "NO";
         this.Close();
     }
     private void buttonYes_Click(object sender, EventArgs e)
     {
-        this.Result = "NO";
+        this.Result = "YES";
         this.Close();
     }
     private void ChoiceForm_Load(object sender, EventArgs e)

@@ -66,6 +66,11 @@ internal sealed class DataAccess2 {
     public static string TaxLabel;
     public static string DiscountLabel;
     public static string TotalLabel;
+    // The machine name that MainForm shows; the SQLite database file; the two database types.
+    public static string cpu;
+    public static string sql_file;
+    public static string sqite = StringTable.dpl(-1967058983);
+    public static string myslq = StringTable.dpl(-1967058964);
 
     public static string FormatDateForQuery(DateTime date) {
 
@@ -2153,7 +2158,7 @@ internal sealed class DataAccess2 {
     }
 
     public static int LoadConfiguredRows(string id, bool active) {
-        string connection = PathResolver.em(StringTable.dpl(-1967048068));
+        string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
         string sql = StringTable.dpl(-1967023700);
 

@@ -864,6 +864,13 @@ internal sealed class DataQueries
         string s_qry = StringTable.dpl(-1967028126) + s_id + StringTable.dpl(-1967059578);
         return DataAccess.ExecuteNonQuery3(s_qry);
     }
+    public static int DeleteRecordByLevel(int s_id)
+    {
+        string s_db = ConnectionString;
+        new DataAccess(s_db);
+        string s_qry = StringTable.dpl(-1967112296) + s_id + StringTable.dpl(-1967059578);
+        return DataAccess.ExecuteNonQuery3(s_qry);
+    }
     public static int ExecuteIdCommandB(int s_id)
     {
         string s_db = ConnectionString;
@@ -1122,7 +1129,7 @@ internal sealed class DataQueries
     }
     public static int ExecuteFlagged(string s_p1, bool s_p2)
     {
-        string s_db = PathResolver.em(StringTable.dpl(-1967048068));
+        string s_db = ConnectionString;
         new DataAccess(s_db);
         string s_qry = StringTable.dpl(-1967023700);
         if (s_p2)

@@ -131,14 +131,14 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                     DataAccess2.InsertIndexedRecord(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-                    DataQueries.InsertIndexedRecord(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
+                    DataQueries.InsertIndexedEntry(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             } else {
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058983)) {
                     DataAccess2.InsertIndexedRecord(-1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-                    DataQueries.InsertIndexedRecord(-1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
+                    DataQueries.InsertIndexedEntry(-1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             }
             LoadEntries(accountComboBox.SelectedValue.ToString());
@@ -160,14 +160,14 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                     DataAccess2.InsertOrderedRecord(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-                    DataQueries.InsertOrderedRecord(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
+                    DataQueries.UpdateIndexedEntry(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             } else {
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058983)) {
                     DataAccess2.InsertOrderedRecord(entryId, -1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
                 if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-                    DataQueries.InsertOrderedRecord(entryId, -1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
+                    DataQueries.UpdateIndexedEntry(entryId, -1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             }
             LoadEntries(accountComboBox.SelectedValue.ToString());
@@ -184,7 +184,7 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                 DataAccess2.DeleteRecordByOrdinalAlt(entryId);
             }
             if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-                DataQueries.DeleteRecordByOrdinal(entryId);
+                DataQueries.ExecuteIdCommandC(entryId);
             }
             LoadEntries(accountComboBox.SelectedValue.ToString());
             cancelButton_Click(null, null);
@@ -224,7 +224,7 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
             table = DataAccess2.LoadRowsByOrdinal(accountId);
         }
         if (DataAccess2.TimeFormat == StringTable.Get(-1967058964)) {
-            table = DataQueries.LoadRowsByOrdinal(accountId);
+            table = DataQueries.LoadTableByRecordId(accountId);
         }
         double firstTotal = 0;
         double secondTotal = 0;
@@ -262,13 +262,13 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
         } catch {
             accountId = 0;
         }
-        string query = "SELECT d.id,strftime('%d/%m/%Y', d.tag) AS tag,ag.name AS ag,d.desk,d.debet,d.credit FROM journal AS d LEFT JOIN account AS ag WHERE ag.id = d.account " + accountId.ToString();
+        string query = "SELECT d.id,strftime('%d/%m/%Y', d.tag) AS tag,ag.name AS ag,d.desk,d.debet,d.credit FROM journal AS d LEFT JOIN account AS ag WHERE ag.id = d.account AND d.account = " + accountId.ToString();
         string layout = "D,2.5,7.62,9.25,7.62,21.63";
         if (Mode == 1) {
             layout += ",2.55,7.63";
         }
         ReportPreviewForm reportForm = new ReportPreviewForm();
-        reportForm.ReportFileName = layout;
+        reportForm.ReportFileName = "journal";
         reportForm.ReportData = SqliteDatabase.ExecuteDataTable(query);
         reportForm.ShowDialog();
     }

@@ -36,7 +36,7 @@ public sealed partial class MainForm : Form
 
         OpenFileDialog theDialog = new OpenFileDialog();
         theDialog.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Personal);
-        theDialog.Filter = "excel files|*.xls";
+        theDialog.Filter = "excel files|*.xlsx";
         theDialog.FilterIndex = 1;
         
         string excelpath = string.Empty;
@@ -151,7 +151,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
                         }
                         else
                         {
-                            DataQueries.InsertAuditRecord(order_shm, order_stock_name, order_usr_name, order_num, order_price, order_value, order_value_sell, order_date, order_type, order_fee, order_note, order_tax, order_discount, order_pay_type, order_num_open, order_active, order_edit_date, order_delivered, order_edit_num, order_code);
+                            DataQueries.InsertAuditRecordAuto(order_shm, order_stock_name, order_usr_name, order_num, order_price, order_value, order_value_sell, order_date, order_type, order_fee, order_note, order_tax, order_discount, order_pay_type, order_num_open, order_active, order_edit_date, order_delivered, order_edit_num, order_code);
                         }
 
                     }
@@ -387,7 +387,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
     {
         // The options dialog is a ReportForm shown modally, so the handler returns only when it
         // closes.
-        ReportForm frmop = new ReportForm();
+        ReportForm2 frmop = new ReportForm2();
       frmop.ShowDialog();
     }
 }

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using pelmerio;
 
 #pragma warning disable 1591
 

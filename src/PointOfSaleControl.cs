@@ -186,7 +186,7 @@ public sealed class PointOfSaleControl : UserControl
 
     /// <summary>
     /// Captions, lookup sources and visibility come from TextResources, PathResolver settings and
-    /// the backend named by DataAccess2.TimeFormat. When that value is neither MSSQL nor MySQL,
+    /// the backend named by DataAccess2.TimeFormat. When that value is neither sqite nor myslq,
     /// both combos stay unbound.
     /// </summary>
     private void PointOfSaleControl_Load(object sender, EventArgs e)
@@ -231,11 +231,11 @@ public sealed class PointOfSaleControl : UserControl
         this.Refresh();
         // Payment types show the Text column and carry the Value column. SaveTransaction and the
         // party lookups convert that value to an int.
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             comboPaymentType.DataSource = DataAccess2.LoadAllRows();
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             comboPaymentType.DataSource = DataQueries.LoadMainTable();
         }
@@ -271,11 +271,11 @@ public sealed class PointOfSaleControl : UserControl
         // The item combo is filled from the backend with DataAccess2.BackupFolder as the filter.
         // It shows the DOCTORNAME column and carries DOCTORID, the value AddItem looks up.
         DataTable itemTable = new DataTable();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             itemTable = DataAccess2.LoadRowsByStatus(DataAccess2.BackupFolder);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             itemTable = DataQueries.LoadTableForMode(DataAccess2.BackupFolder);
         }
@@ -284,11 +284,11 @@ public sealed class PointOfSaleControl : UserControl
         comboItem.ValueMember = "DOCTORID";
         // The backend call for the same filter runs before the combo takes
         // DataAccess2.SearchSuggestions as its suggestion source.
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             DataAccess2.LoadAutoCompleteItems(DataAccess2.BackupFolder);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             DataQueries.FillAutoCompleteNames(DataAccess2.BackupFolder);
         }
@@ -345,11 +345,11 @@ public sealed class PointOfSaleControl : UserControl
                 listItems.Items[i].SubItems[8].Text = lineTotal.ToString("#,##0.00");
                 string itemUnit = listItems.Items[i].SubItems[9].Text.ToString();
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     taxRate = DataAccess2.GetPercentageValue(itemUnit);
                 }
-                if (DataAccess2.TimeFormat == "MySQL")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     taxRate = DataQueries.ReadPercentRate(itemUnit);
                 }
@@ -543,11 +543,11 @@ public sealed class PointOfSaleControl : UserControl
         try
         {
             selectedId = comboItem.SelectedValue.ToString();
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 itemTable = DataAccess2.LoadRowsById(comboItem.SelectedValue.ToString());
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 itemTable = DataQueries.LoadTableByLike(comboItem.SelectedValue.ToString());
             }
@@ -609,11 +609,11 @@ public sealed class PointOfSaleControl : UserControl
             // The divisor is 1 plus the rate for the item's unit. The tax is taken from the
             // rounded total text, the same way MergeExistingItem works it out.
             double taxDivisor = 0.0;
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 taxDivisor = 1 + DataAccess2.GetPercentageValue(itemUnit);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 taxDivisor = 1 + DataQueries.ReadPercentRate(itemUnit);
             }
@@ -730,7 +730,7 @@ public sealed class PointOfSaleControl : UserControl
     /// Removes the selected row, or the first row when none is selected. Its column 8 total is
     /// subtracted from subtotal and itemIndex is decremented. When
     /// DataAccess2.SecondaryCurrencySymbol converts to true, a confirmation dialog runs and a
-    /// result of 1 removes the row; when it converts to false, the row is removed without asking.
+    /// result of YES removes the row; when it converts to false, the row is removed without asking.
     /// The rows are renumbered afterwards so column 0 stays 1..n.
     /// </summary>
     private void DeleteItem(object sender, EventArgs e)
@@ -745,7 +745,7 @@ public sealed class PointOfSaleControl : UserControl
                 choice.Message = TextResources.ConfirmDeleteMessage;
                 choice.ShowDialog();
             }
-            if (choice.Result == "1")
+            if (choice.Result == "YES")
             {
                 if (listItems.SelectedItems.Count > 0)
                 {
@@ -800,7 +800,7 @@ public sealed class PointOfSaleControl : UserControl
         ChoiceForm choice = new ChoiceForm();
         choice.Message = TextResources.ConfirmClearMessage;
         choice.ShowDialog();
-        if (choice.Result == "1")
+        if (choice.Result == "YES")
         {
             listItems.Items.Clear();
             subtotal = 0;
@@ -927,11 +927,11 @@ public sealed class PointOfSaleControl : UserControl
                         string barcode;
                         barcode = textBarcode.Text.Trim().ToString();
                         barcode = barcode.Replace(DataAccess2.LanguageCode, "");
-                        if (DataAccess2.TimeFormat == "MSSQL")
+                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
                         {
                             itemValue = DataAccess2.GetSettingNote(barcode);
                         }
-                        if (DataAccess2.TimeFormat == "MySQL")
+                        if (DataAccess2.TimeFormat == DataAccess2.myslq)
                         {
                             itemValue = DataQueries.ReadTextValueB(barcode);
                         }
@@ -1002,11 +1002,11 @@ public sealed class PointOfSaleControl : UserControl
             string code = textItemCode.Text.Substring(0, dashIndex);
             try
             {
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     itemText = DataAccess2.GetSettingLabel(code);
                 }
-                if (DataAccess2.TimeFormat == "MySQL")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     itemText = DataQueries.ReadTextValueC(code);
                 }
@@ -1073,11 +1073,11 @@ public sealed class PointOfSaleControl : UserControl
                 listItems.Items[selectedIndex].SubItems[7].Text = calculator.DiscountPercent;
                 listItems.Items[selectedIndex].SubItems[8].Text = calculator.Total;
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     taxRate = DataAccess2.GetRatePercent(calculator.Reference);
                 }
-                if (DataAccess2.TimeFormat == "MySQL")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     taxRate = DataQueries.ReadRateForCode(calculator.Reference);
                 }
@@ -1119,22 +1119,22 @@ public sealed class PointOfSaleControl : UserControl
         double change = Convert.ToDouble(textChange.Text.ToString());
         if (mode == 2)
         {
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 transactionNumber = DataAccess2.SaveDailyEntryCopy(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 transactionNumber = DataQueries.UpdateScheduleEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
         }
         else
         {
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 transactionNumber = DataAccess2.SaveDailyEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 transactionNumber = DataQueries.InsertScheduleEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
@@ -1172,41 +1172,41 @@ public sealed class PointOfSaleControl : UserControl
             // ReportStamp is refreshed for each row and stored with it; BuildReceiptTable reuses
             // the last value.
             ReportStamp = DateTime.Now.ToString("HH:mm");
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.InsertFullRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
-                DataQueries.InsertPageRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp, DataAccess2.ServerName, DataAccess2.DateFormat);
+                DataQueries.InsertPageRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp, DataAccess2.cpu, DataAccess2.DateFormat);
             }
             // For mode 2 the stock update exists only for SQL Server; on MySQL no stock call is
             // made in that mode.
             if (mode == 2)
             {
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     DataAccess2.UpdateLimitByCode(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
             }
             else
             {
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     DataAccess2.UpdateAmountByCode(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
-                if (DataAccess2.TimeFormat == "MySQL")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     DataQueries.UpdateRateRecord(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
             }
             // Each row also gets a movement entry holding a fixed description, the item id, the
             // quantity text, the transaction number and -1.
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.InsertWithDates("Transaksi Penjualan Obat", dateTransaction, listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString(), dateTransaction, textTransactionNo.Text.ToString(), -1);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.InsertTimedRecord("Transaksi Penjualan Obat", dateTransaction, listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString(), dateTransaction, textTransactionNo.Text.ToString(), -1);
             }
@@ -1214,13 +1214,13 @@ public sealed class PointOfSaleControl : UserControl
         // The closing entry describes the sale by its number and records type 1, the payment type,
         // the paid amount and the net total.
         string description = "No. Transaksi : " + transactionNumber.ToString();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             DataAccess2.InsertIndexedRecord(1, paymentTypeId, description, paid, Convert.ToDouble(textNetTotal.Text));
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
-            DataQueries.InsertIndexedRecord(1, paymentTypeId, description, paid, Convert.ToDouble(textNetTotal.Text));
+            DataQueries.InsertIndexedEntry(1, paymentTypeId, description, paid, Convert.ToDouble(textNetTotal.Text));
         }
     }
     /// <summary>
@@ -1312,11 +1312,11 @@ public sealed class PointOfSaleControl : UserControl
             double lineTotal = Convert.ToDouble(listItems.Items[i].SubItems[8].Text.ToString());
             string itemUnit = listItems.Items[i].SubItems[9].Text.ToString();
             double taxRate = 0.0;
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 taxRate = DataAccess2.GetPercentageValue(itemUnit);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 taxRate = DataQueries.ReadPercentRate(itemUnit);
             }
@@ -1459,11 +1459,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1625,11 +1625,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1688,11 +1688,11 @@ public sealed class PointOfSaleControl : UserControl
             string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
             PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 dataSet = DataAccess2.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 dataSet = DataQueries.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
@@ -1786,11 +1786,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1902,11 +1902,11 @@ public sealed class PointOfSaleControl : UserControl
             string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
             PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
-            if (DataAccess2.TimeFormat == "MSSQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 dataSet = DataAccess2.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
-            if (DataAccess2.TimeFormat == "MySQL")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 dataSet = DataQueries.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
@@ -1974,15 +1974,15 @@ public sealed class PointOfSaleControl : UserControl
         double stock = 0.0;
         double balance = 0.0;
         double total = 0.0;
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             stock = DataAccess2.GetAmountValue(this.comboItem.SelectedValue.ToString());
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             stock = DataQueries.ReadNumericValue(this.comboItem.SelectedValue.ToString());
         }
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             balance = DataAccess2.GetBalanceValue(this.comboItem.SelectedValue.ToString());
         }
@@ -2391,11 +2391,11 @@ public sealed class PointOfSaleControl : UserControl
                 this.listItems.Items[selectedIndex].SubItems[7].Text = calculator.DiscountPercent;
                 this.listItems.Items[selectedIndex].SubItems[8].Text = calculator.NetTotal;
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == "MSSQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     taxRate = DataAccess2.GetRatePercent(calculator.Remark);
                 }
-                if (DataAccess2.TimeFormat == "MySQL")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     taxRate = DataQueries.ReadRateForCode(calculator.Remark);
                 }
@@ -2469,11 +2469,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == "MSSQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == "MySQL")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }

@@ -74,7 +74,7 @@ public sealed class RecordEditorForm2 : Form
         }
         if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
         {
-            dataTable = DataQueries.LoadProjectRows();
+            dataTable = DataQueries.LoadTableV();
         }
         // Index of the item just added, used to attach its sub-items; each row must have at least
         // seven columns or the indexer throws.

@@ -74,7 +74,7 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         }
         if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
         {
-            table = DataQueries.LoadAllRows();
+            table = DataQueries.LoadTableR();
         }
         foreach (System.Data.DataRow row in table.Rows)
         {
@@ -132,7 +132,7 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
             }
             if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
             {
-                newId = DataQueries.InsertRecord(this.nameTextBox.Text);
+                newId = DataQueries.ExecuteNamedCommand(this.nameTextBox.Text);
             }
             this.idTextBox.Text = newId.ToString();
         }
@@ -156,7 +156,7 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
             }
             if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
             {
-                DataQueries.UpdateRecord(this.nameTextBox.Text, id);
+                DataQueries.ExecuteNamedCommandWithValue(this.nameTextBox.Text, id);
             }
         }
         this.LoadRecords();
@@ -178,7 +178,7 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
             }
             if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
             {
-                DataQueries.DeleteRecordById(id);
+                DataQueries.ExecuteIdCommandD(id);
             }
             // The message shows even when the setting matched no store.
             System.Windows.Forms.MessageBox.Show(StringTable.Get(-1967108274), StringTable.Get(-1967059250));

@@ -118,7 +118,7 @@ public sealed class RecordEditorForm5
 			}
 			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
 			{
-				table = DataQueries.bwd(this.RecordId.ToString());
+				table = DataQueries.LoadTableT(this.RecordId.ToString());
 			}
 			// Columns are read by position: 1 date, 2 payee id, 3 description, 4 account id, 6
 			// document, 7 note, 8 amount, 9 rate mode, 10 type. The row must exist and have at
@@ -221,7 +221,7 @@ public sealed class RecordEditorForm5
 		}
 		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
 		{
-			this.payeeComboBox.DataSource = DataQueries.bwd();
+			this.payeeComboBox.DataSource = DataQueries.LoadTableR();
 		}
 		// The ValueMember column supplies the SelectedValue that the insert handlers convert to an
 		// integer id.
@@ -510,7 +510,7 @@ public sealed class RecordEditorForm5
 				}
 				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
 				{
-					DataQueries.bvq(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
+					DataQueries.InsertDatedRecordFull(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
 				}
 				this.messageLabel.Text = string.Empty;
 				base.Close();
@@ -658,7 +658,7 @@ public sealed class RecordEditorForm5
 			}
 			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
 			{
-				DataQueries.bvq(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
+				DataQueries.InsertDatedRecord(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
 			}
 			this.messageLabel.Text = string.Empty;
 			base.Close();

@@ -356,7 +356,7 @@ public sealed partial class RecordManagerControl : UserControl
             }
             if (DataAccess2.TimeFormat == StringTable.GetString(-1967058964))
             {
-                DataQueries.DeleteRecordByRank(i);
+                DataQueries.ExecuteIdCommandA(i);
             }
 
             // The level delete always runs after the rank delete on the same source and with the
@@ -396,6 +396,7 @@ public sealed partial class RecordManagerControl : UserControl
             try
             {
                 SelectedId = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[0])).ToString();
+                textBoxXIdDok.Text = SelectedId;
                 SelectedName = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[1])).ToString();
                 SelectedCode = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[2])).ToString();
                 SelectedDate = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[3])).ToString();

@@ -1,7 +1,7 @@
 /*
  * Shows customers in a list view and copies one row into the edit fields on the left. Every data
- * call branches on DataAccess2.TimeFormat: "SQL" goes to DataAccess2 and "LITE" goes to
- * DataQueries. For any other value the query table stays empty, so the list is cleared and nothing
+ * call branches on DataAccess2.TimeFormat: DataAccess2.sqite goes to DataAccess2 and
+ * DataAccess2.myslq goes to DataQueries. For any other value the query table stays empty, so the list is cleared and nothing
  * is added. The Day, All, Reload and Customer buttons all pass the same filter controls to
  * LoadRows and differ only in the mode number and the IsEditing value they set. IsAdding and
  * IsEditing are the shared state: IsEditing decides whether selecting a row writes a flag back,
@@ -76,11 +76,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
 
     private void RecordsForm_Load(object sender, EventArgs e)
     {
-        if (DataAccess2.TimeFormat == "SQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             customerComboBox.DataSource = DataAccess2.LoadSummaryByCode();
         }//end if
-        if (DataAccess2.TimeFormat == "LITE")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             customerComboBox.DataSource = DataQueries.LoadTableN();
         }//end if
@@ -90,11 +90,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         customerComboBox.ValueMember = "id_pelanggan";
         customerComboBox.SelectedIndex = 0;
 
-        if (DataAccess2.TimeFormat == "SQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             filterCustomerComboBox.DataSource = DataAccess2.LoadSummaryByCode();
         }//end if
-        if (DataAccess2.TimeFormat == "LITE")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             filterCustomerComboBox.DataSource = DataQueries.LoadTableN();
         }//end if
@@ -119,11 +119,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         customerListView.Items.Clear();
 
         DataTable table = new DataTable();
-        if (DataAccess2.TimeFormat == "SQL")
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             table = DataAccess2.LoadFilteredRows(dateRange, customer, byCustomer, startDate, byTransaction, endDate, active, mode, DataAccess2.CurrentUserId.ToString());
         }
-        if (DataAccess2.TimeFormat == "LITE")
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             table = DataQueries.LoadFilteredTable(dateRange, customer, byCustomer, startDate, byTransaction, endDate, active, mode, DataAccess2.CurrentUserId.ToString());
         }
@@ -173,11 +173,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         // match, so the screen reflects the write without a reload.
         if (IsEditing)
         {
-            if (DataAccess2.TimeFormat == "SQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.LoadConfiguredRows(idTextBox.Text.ToString(), false);
             }//end if
-            if (DataAccess2.TimeFormat == "LITE")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteFlagged(idTextBox.Text.ToString(), false);
             }//end if
@@ -270,11 +270,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
 
             if (dialog.Confirmed)
             {
-                if (DataAccess2.TimeFormat == "SQL")
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     idTextBox.Text = DataAccess2.InsertLinkedRecordAlt(customerComboBox.SelectedValue.ToString(), DataAccess2.FormatPickerDate(entryDatePicker), nameTextBox.Text, notesTextBox.Text).ToString();
                 }
-                if (DataAccess2.TimeFormat == "LITE")
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     idTextBox.Text = DataQueries.InsertUserLog(customerComboBox.SelectedValue.ToString(), DataAccess2.FormatPickerDate(entryDatePicker), nameTextBox.Text, notesTextBox.Text).ToString();
                 }
@@ -293,11 +293,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
     {
         if (IsAdding)
         {
-            if (DataAccess2.TimeFormat == "SQL")
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.LoadConfiguredRows(idTextBox.Text, true);
             }//end if
-            if (DataAccess2.TimeFormat == "LITE")
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteFlagged(idTextBox.Text, true);
             }//end if

@@ -15,7 +15,7 @@ using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-public sealed class ExportDialog : System.Windows.Forms.Form
+public sealed class EntryForm : System.Windows.Forms.Form
 {
     private System.ComponentModel.IContainer components;
     private DevComponents.DotNetBar.PanelEx panel;
@@ -44,7 +44,7 @@ public sealed class ExportDialog : System.Windows.Forms.Form
     private DevComponents.DotNetBar.Controls.TextBoxX priceTextBox;
     private DevComponents.DotNetBar.LabelX priceLabel;
     private DevComponents.DotNetBar.Controls.TextBoxX daysTextBox;
-    public ExportDialog()
+    public EntryForm()
     {
         InitializeComponent();
     }
@@ -185,7 +185,7 @@ public sealed class ExportDialog : System.Windows.Forms.Form
                     // matches TimeFormat, and its return value is not kept.
                     DataAccess2.InsertScheduledEntryCopy(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price);
                     if(DataAccess2.TimeFormat == StringTable.Get(-1967058964))
-                    { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.ServerName, DataAccess2.DateFormat, days, price); }
+                    { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.cpu, DataAccess2.DateFormat, days, price); }
                     // Shows whatever result last holds: the insert's return value, or the
                     // GetIntegerCount value when TimeFormat matched neither branch.
                     referenceTextBox.Text = result.ToString();
@@ -461,7 +461,7 @@ public sealed class ExportDialog : System.Windows.Forms.Form
         this.okButton.Text = StringTable.Get(-1967041583);
         this.okButton.Click += new System.EventHandler(this.OnOkClick);
         // 
-        // ExportDialog
+        // EntryForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -3,7 +3,7 @@
  * receipt file for one transaction with one line per item row, and small files of one or three
  * lines (probe, header, footer, marker, init, reprint). Every method opens the shared writer field
  * on a path made of the folder plus a name from StringTable, writes, and closes it before
- * returning, so no file stays open between calls. The public UseTimestamp flag is read on every
+ * returning, so no file stays open between calls. The public UseEncodedRegister flag is read on every
  * call. It switches the probe and receipt files from a fixed name, which is overwritten each time,
  * to a name that holds the current tick count. Failures are reported as false or, for the receipt,
  * as the exception message.
@@ -12,7 +12,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-internal sealed class ExportWriter
+internal sealed class ReportBuilder
 {
     /// <summary>
     /// Every method replaces this with a new writer, so it carries no state from one call to the
@@ -24,8 +24,8 @@ internal sealed class ExportWriter
 	/// into the same folder makes a new file instead of overwriting the first. Header, footer,
 	/// marker, init and reprint files always keep fixed names.
 	/// </summary>
-	public bool UseTimestamp = false;
-    public ExportWriter()
+	public bool UseEncodedRegister = false;
+    public ReportBuilder()
     {
 
     }
@@ -39,7 +39,7 @@ internal sealed class ExportWriter
         bool success;
         try
         {
-            if (UseTimestamp)
+            if (UseEncodedRegister)
             {
                 // The tick count rises in 100-nanosecond units, so calls made at different moments
                 // get different names.
@@ -67,7 +67,7 @@ internal sealed class ExportWriter
     /// written in order: optional init file, optional reprint file, then the receipt, so an init or
     /// reprint file can already exist when the receipt fails.
     /// </summary>
-    public string ExportReport(int transactionNumber, DataSet items,
+    public string PrintReceipt(int transactionNumber, DataSet items,
         decimal total, bool discountInSecondColumn, decimal extraAmount, bool writeFlagLine, int footerNumber, decimal footerAmount, bool writeInitFile, bool writeReprintFile, string reprintText, string folder)
     {
         string result = "";
@@ -89,7 +89,7 @@ internal sealed class ExportWriter
                 writer.Close();
             }
 
-            if (UseTimestamp)
+            if (UseEncodedRegister)
             {
                 writer = new System.IO.StreamWriter(folder + StringTable.Get(-1967053675) + DateTime.Now.Ticks.ToString() + StringTable.Get(-1967053559));
             }
@@ -158,6 +158,13 @@ internal sealed class ExportWriter
             result = e.Message;
             return result;
         }
+    }
+    /// <summary>
+    /// The receipt with a footer text: ReportRunner writes it and starts the program that prints it.
+    /// </summary>
+    public string PrintReceipt(int kind, DataSet data, decimal total, bool plainValue, decimal payment, bool option1, int count, decimal change, bool option2, bool option3, string header, string path, string footer)
+    {
+        return new ReportRunner().WriteReportAndRun(kind, data, total, plainValue, payment, option1, count, change, option2, option3, header, path, footer);
     }
     /// <summary>
     /// Writes three fixed lines to a header file. Its third line is the same StringTable entry that
