@@ -7,32 +7,13 @@ using Xunit;
 public class MissingFormsTests
 {
 	// The user "ann" (id 7) in a fresh SQLite database, logged in as LoginForm leaves the state.
-	static void LoggedInAsAnn()
+	internal static void LoggedInAsAnn()
 	{
 		string file = StartTests.MakeDatabaseWithUser("ann", "old", 4);
 		DataAccess2.TimeFormat = DataAccess2.sqite;
 		DataAccess2.ConnectionString = "Data Source=" + file;
 		new SqliteDatabase(DataAccess2.ConnectionString);
 		DataAccess2.CurrentUserId = 7;
-	}
-
-	[Fact]
-	public void PasswordChangeLetsTheUserLogInWithTheNewPasswordOnly()
-	{
-		LoggedInAsAnn();
-		PasswordChangeForm change = new PasswordChangeForm();
-		change.Show();
-		Ui.Field<TextBox>(change, "currentTextBox").Text = "old";
-		Ui.Field<TextBox>(change, "newTextBox").Text = "new";
-		Assert.Empty(Ui.ClosingModals(() => Ui.Field<Button>(change, "okButton").PerformClick()));
-		Assert.False(change.Visible);
-
-		LoginForm login = new LoginForm();
-		Assert.Equal(new[] { login.Text }, StartTests.LogIn(login, "ann", "old"));
-		// MainForm's load then meets the hidden SQL, which the database refuses.
-		Record.Exception(() => StartTests.LogIn(login, "ann", "new"));
-		Assert.False(login.Visible);
-		Assert.Equal(7, DataAccess2.CurrentUserId);
 	}
 
 	[Fact]
@@ -70,5 +51,28 @@ public class MissingFormsTests
 			Assert.EndsWith("users.rdlc", report.ReportPath);
 			Assert.Equal("ann", ((DataTable)report.DataSources["DataSet1"].Value).Rows[0][0]);
 		}
+	}
+}
+
+// A successful login ends in MainForm's closing, which exits the application: these tests run last.
+public partial class LoginTests
+{
+	[Fact]
+	public void PasswordChangeLetsTheUserLogInWithTheNewPasswordOnly()
+	{
+		MissingFormsTests.LoggedInAsAnn();
+		PasswordChangeForm change = new PasswordChangeForm();
+		change.Show();
+		Ui.Field<TextBox>(change, "currentTextBox").Text = "old";
+		Ui.Field<TextBox>(change, "newTextBox").Text = "new";
+		Assert.Empty(Ui.ClosingModals(() => Ui.Field<Button>(change, "okButton").PerformClick()));
+		Assert.False(change.Visible);
+
+		LoginForm login = new LoginForm();
+		Assert.Equal(new[] { login.Text }, StartTests.LogIn(login, "ann", "old"));
+		// MainForm's load then meets the hidden SQL, which the database refuses.
+		Record.Exception(() => StartTests.LogIn(login, "ann", "new"));
+		Assert.False(login.Visible);
+		Assert.Equal(7, DataAccess2.CurrentUserId);
 	}
 }

@@ -34,22 +34,6 @@ public class StartTests
 	}
 
 	[Fact]
-	public void LoginReachesMainFormWithTheUsersState()
-	{
-		MakeDatabaseWithUser("ana", "secret", 4);
-		DataAccess2.TimeFormat = null;
-		LoginForm login = new LoginForm();
-		// MainForm's load reaches the SQLite database with its first hidden query, which the
-		// database refuses (the hidden SQL is not in the source).
-		Record.Exception(() => LogIn(login, "ana", "secret"));
-		Assert.False(login.Visible);
-		Assert.Equal(DataAccess2.sqite, DataAccess2.TimeFormat);
-		Assert.Equal(7, DataAccess2.CurrentUserId);
-		Assert.Equal("4", DataAccess2.SortOrder);
-		Assert.True(DataAccess2.ShowFooter);
-	}
-
-	[Fact]
 	public void WrongPasswordAndEmptyNameAreRefused()
 	{
 		MakeDatabaseWithUser("ben", "right", 2);
@@ -101,5 +85,26 @@ public class StartTests
 	{
 		Assert.ThrowsAny<Exception>(() => StringCrypto.DecryptAes(Convert.ToBase64String(new byte[40]),
 			"SECRET_PLACEHOLDER_1", "SECRET_PLACEHOLDER_2", "SECRET_PLACEHOLDER_3", 5, "AES-GCM", 256));
+	}
+}
+
+public partial class LoginTests
+{
+	[Fact]
+	public void LoginReachesMainFormWithTheUsersState()
+	{
+		StartTests.MakeDatabaseWithUser("ana", "secret", 4);
+		DataAccess2.TimeFormat = null;
+		LoginForm login = new LoginForm();
+		// MainForm's load reaches the SQLite database with its first hidden query, which the
+		// database refuses (the hidden SQL is not in the source), and the window closes.
+		Record.Exception(() => StartTests.LogIn(login, "ana", "secret"));
+		Assert.False(login.Visible);
+		Exception loading = Record.Exception(() => Ui.Call(new MainForm(), "OnFormLoad", null, EventArgs.Empty));
+		Assert.IsType<SQLiteException>(loading.InnerException);
+		Assert.Equal(DataAccess2.sqite, DataAccess2.TimeFormat);
+		Assert.Equal(7, DataAccess2.CurrentUserId);
+		Assert.Equal("4", DataAccess2.SortOrder);
+		Assert.True(DataAccess2.ShowFooter);
 	}
 }

@@ -6,6 +6,24 @@ using System.Windows.Forms;
 
 // The program keeps its state in statics and its forms on one thread: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Xunit.TestCollectionOrderer("LoginLast", "App.Tests")]
+[assembly: Xunit.TestCaseOrderer("LoginLast", "App.Tests")]
+
+// A successful login ends in MainForm's closing, which exits the application and ends the modal
+// dialogs opened after it: the LoginTests run last, and among them the password change (whose
+// refused login needs its dialog) first.
+public class LoginLast : Xunit.ITestCollectionOrderer, Xunit.Sdk.ITestCaseOrderer
+{
+	public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> collections)
+	{
+		return collections.OrderBy(c => c.DisplayName.EndsWith("LoginTests"));
+	}
+
+	public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> cases) where T : Xunit.Abstractions.ITestCase
+	{
+		return cases.OrderByDescending(c => c.TestMethod.Method.Name);
+	}
+}
 
 // Drives the program's forms as a user would: reads and writes their private controls and closes
 // the modal windows (message boxes, dialogs) that they open, recording each one's caption.
