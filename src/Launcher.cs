@@ -21,6 +21,9 @@ internal static class Launcher
 		System.Windows.Forms.MessageBoxManager.Yes = "Yes";
 		System.Windows.Forms.MessageBoxManager.No = "No";
 		System.Windows.Forms.MessageBoxManager.Register();
+		// .NET on Windows shows this dialog for an exception that an event handler lets out and goes
+		// on; Mono's own default ends the program instead.
+		Application.ThreadException += ShowError;
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
 		var mutex = new System.Threading.Mutex(false, "Global\\" + gerai);
@@ -42,5 +45,10 @@ internal static class Launcher
 		{
 			mutex.Dispose();
 		}
+	}
+
+	internal static void ShowError(object sender, System.Threading.ThreadExceptionEventArgs e)
+	{
+		new ThreadExceptionDialog(e.Exception).ShowDialog();
 	}
 }

@@ -54,7 +54,6 @@ public class MissingFormsTests
 	}
 }
 
-// A successful login ends in MainForm's closing, which exits the application: these tests run last.
 public partial class LoginTests
 {
 	[Fact]
@@ -70,8 +69,7 @@ public partial class LoginTests
 
 		LoginForm login = new LoginForm();
 		Assert.Equal(new[] { login.Text }, StartTests.LogIn(login, "ann", "old"));
-		// MainForm's load then meets the hidden SQL, which the database refuses.
-		Record.Exception(() => StartTests.LogIn(login, "ann", "new"));
+		StartTests.LogIn(login, "ann", "new");
 		Assert.False(login.Visible);
 		Assert.Equal(7, DataAccess2.CurrentUserId);
 	}

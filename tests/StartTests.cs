@@ -90,21 +90,51 @@ public class StartTests
 
 public partial class LoginTests
 {
+	// The program's handler for exceptions that a form's load lets out, as Launcher sets it.
+	static LoginTests()
+	{
+		Application.ThreadException += Launcher.ShowError;
+	}
+
 	[Fact]
 	public void LoginReachesMainFormWithTheUsersState()
 	{
 		StartTests.MakeDatabaseWithUser("ana", "secret", 4);
 		DataAccess2.TimeFormat = null;
 		LoginForm login = new LoginForm();
-		// MainForm's load reaches the SQLite database with its first hidden query, which the
-		// database refuses (the hidden SQL is not in the source), and the window closes.
-		Record.Exception(() => StartTests.LogIn(login, "ana", "secret"));
+		// MainForm's load meets the hidden SQL, which the database refuses: its dialog is closed
+		// and MainForm stays open.
+		Assert.NotEmpty(StartTests.LogIn(login, "ana", "secret"));
 		Assert.False(login.Visible);
-		Exception loading = Record.Exception(() => Ui.Call(new MainForm(), "OnFormLoad", null, EventArgs.Empty));
-		Assert.IsType<SQLiteException>(loading.InnerException);
+		Assert.True(Application.OpenForms.OfType<MainForm>().Last().Visible);
 		Assert.Equal(DataAccess2.sqite, DataAccess2.TimeFormat);
 		Assert.Equal(7, DataAccess2.CurrentUserId);
 		Assert.Equal("4", DataAccess2.SortOrder);
 		Assert.True(DataAccess2.ShowFooter);
+	}
+
+	[Fact]
+	public void EachRibbonButtonOpensItsScreen()
+	{
+		StartTests.MakeDatabaseWithUser("ana", "secret", 4);
+		StartTests.LogIn(new LoginForm(), "ana", "secret");
+		MainForm main = Application.OpenForms.OfType<MainForm>().Last();
+		System.Windows.Forms.Control.ControlCollection content = Ui.Field<DevComponents.DotNetBar.PanelEx>(main, "contentPanel").Controls;
+		var nothingOpened = new System.Collections.Generic.List<string>();
+		foreach (var field in typeof(MainForm).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+			.Where(f => f.FieldType == typeof(DevComponents.DotNetBar.ButtonItem)))
+		{
+			Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+			System.Windows.Forms.Control shown = content.Count > 0 ? content[0] : null;
+			int modals = Ui.ClosingModals(() => Record.Exception(() => ((DevComponents.DotNetBar.ButtonItem)field.GetValue(main)).RaiseClick())).Count;
+			Form[] opened = Application.OpenForms.Cast<Form>().Except(before).ToArray();
+			if (modals == 0 && opened.Length == 0 && (content.Count == 0 || content[0] == shown))
+				nothingOpened.Add(field.Name);
+			foreach (Form form in opened)
+				form.Close();
+		}
+		// These two run hidden strings themselves: the SQL of OnFormLoad's refresh and the name of
+		// the program to start.
+		Assert.Equal(new[] { "buttonOne", "buttonThirtyFour" }, nothingOpened);
 	}
 }

@@ -9,9 +9,8 @@ using System.Windows.Forms;
 [assembly: Xunit.TestCollectionOrderer("LoginLast", "App.Tests")]
 [assembly: Xunit.TestCaseOrderer("LoginLast", "App.Tests")]
 
-// A successful login ends in MainForm's closing, which exits the application and ends the modal
-// dialogs opened after it: the LoginTests run last, and among them the password change (whose
-// refused login needs its dialog) first.
+// The LoginTests set the program's exception dialog and leave MainForm open, so they run last: a
+// later test's form load would stop at that dialog.
 public class LoginLast : Xunit.ITestCollectionOrderer, Xunit.Sdk.ITestCaseOrderer
 {
 	public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> collections)

@@ -266,10 +266,10 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>The page of one ribbon tab; holds RibbonBars (usually docked Left). Docks Fill by default.</summary>
-    public class RibbonPanel : Panel
+    /// <summary>The page of one ribbon tab; shows its RibbonBars side by side in the order added. Docks Fill by default.</summary>
+    public class RibbonPanel : FlowLayoutPanel
     {
-        public RibbonPanel() { Dock = DockStyle.Fill; }
+        public RibbonPanel() { Dock = DockStyle.Fill; WrapContents = false; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; } = eDotNetBarStyle.StyleManagerControlled;
     }
 
@@ -364,10 +364,8 @@ namespace DevComponents.DotNetBar
                     Rectangle r = kv.Value;
                     right = r.Right;
                     if (kv.Key == selected)
-                    {
                         using (Brush b = new SolidBrush(selected.Panel?.BackColor ?? SystemColors.Control)) g.FillRectangle(b, r.X, r.Y, r.Width, r.Height + 1);
-                        g.DrawLines(p, new[] { new Point(r.Left, r.Bottom), new Point(r.Left, r.Top), new Point(r.Right, r.Top), new Point(r.Right, r.Bottom) });
-                    }
+                    g.DrawLines(p, new[] { new Point(r.Left, r.Bottom), new Point(r.Left, r.Top), new Point(r.Right, r.Top), new Point(r.Right, r.Bottom) });
                     TextRenderer.DrawText(g, kv.Key.Text, Font, r, kv.Key.Enabled && Enabled ? ForeColor : SystemColors.GrayText,
                         TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
                 }
