@@ -266,10 +266,11 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>The page of one ribbon tab; shows its RibbonBars side by side in the order added. Docks Fill by default.</summary>
+    /// <summary>The page of one ribbon tab; shows its RibbonBars side by side in the order added, scrolling where they
+    /// are wider than the page. Docks Fill by default.</summary>
     public class RibbonPanel : FlowLayoutPanel
     {
-        public RibbonPanel() { Dock = DockStyle.Fill; WrapContents = false; }
+        public RibbonPanel() { Dock = DockStyle.Fill; WrapContents = false; AutoScroll = true; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; } = eDotNetBarStyle.StyleManagerControlled;
     }
 
