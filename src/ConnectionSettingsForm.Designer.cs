@@ -382,7 +382,7 @@ public sealed class ConnectionSettingsForm : Form
 		PathResolver.em(StringTable.dpl(-1967047994), this.detailTextBox13.Text.ToString());
 		PathResolver.em(StringTable.dpl(-1967052315), this.detailTextBox14.Text.ToString());
 		PathResolver.em(StringTable.dpl(-1967048101), this.extraComboBox1.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048307), this.extraComboBox2.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967048084), this.extraComboBox2.Text.ToString());
 		PathResolver.em(StringTable.dpl(-1967048149), this.columnCheckBox4.Checked.ToString());
 		PathResolver.em(StringTable.dpl(-1967048129), this.columnCheckBox3.Checked.ToString());
 		PathResolver.em(StringTable.dpl(-1967048125), this.columnCheckBox2.Checked.ToString());

@@ -81,6 +81,22 @@ public class StartTests
 	}
 
 	[Fact]
+	public void SavedSettingsShowWhenTheSettingsOpenAgain()
+	{
+		ConnectionSettingsForm settings = new ConnectionSettingsForm();
+		settings.Show();
+		Ui.Field<TextBox>(settings, "serverTextBox").Text = "db.local";
+		Ui.Field<ComboBox>(settings, "extraComboBox2").Text = "second";
+		Ui.Field<Button>(settings, "saveButton").PerformClick();
+		using (ConnectionSettingsForm again = new ConnectionSettingsForm())
+		{
+			again.Show();
+			Assert.Equal("db.local", Ui.Field<TextBox>(again, "serverTextBox").Text);
+			Assert.Equal("second", Ui.Field<ComboBox>(again, "extraComboBox2").Text);
+		}
+	}
+
+	[Fact]
 	public void ABogusSerialIsRefused()
 	{
 		Assert.ThrowsAny<Exception>(() => StringCrypto.DecryptAes(Convert.ToBase64String(new byte[40]),
