@@ -217,6 +217,7 @@ public sealed class ConnectionSettingsForm : Form
 		this.columnCheckBox1.Text = TextResources.dlv;
 		this.rowLabel1.Text = TextResources.dlw;
 		this.rowLabel2.Text = TextResources.dlx;
+		this.databaseTypeComboBox.Text = PathResolver.em(StringTable.dpl(-1967048068));
 		this.serverTextBox.Text = PathResolver.em(StringTable.dpl(-1967047747));
 		this.databaseTextBox.Text = PathResolver.em(StringTable.dpl(-1967047744));
 		this.portTextBox.Text = PathResolver.em(StringTable.dpl(-1967047714));

@@ -21,8 +21,8 @@ internal static class Launcher
 		System.Windows.Forms.MessageBoxManager.Yes = "Yes";
 		System.Windows.Forms.MessageBoxManager.No = "No";
 		System.Windows.Forms.MessageBoxManager.Register();
-		// .NET on Windows shows this dialog for an exception that an event handler lets out and goes
-		// on; Mono's own default ends the program instead.
+		// .NET on Windows shows this dialog for an exception that an event handler lets out: Ignore
+		// goes on and Abort ends the program. Mono's own default ends the program at once instead.
 		Application.ThreadException += ShowError;
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
@@ -49,6 +49,9 @@ internal static class Launcher
 
 	internal static void ShowError(object sender, System.Threading.ThreadExceptionEventArgs e)
 	{
-		new ThreadExceptionDialog(e.Exception).ShowDialog();
+		if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+		{
+			Environment.Exit(0);
+		}
 	}
 }

@@ -6,3 +6,18 @@ CREATE TABLE IF NOT EXISTS tb_login (
   level INTEGER NOT NULL,
   nomor_serial TEXT
 );
+
+-- The accounts and journal rows that LedgerPanel's print lists; tag is the date (yyyy-mm-dd).
+CREATE TABLE IF NOT EXISTS account (
+  id INTEGER PRIMARY KEY,
+  name VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS journal (
+  id INTEGER PRIMARY KEY,
+  tag DATE NOT NULL,
+  account INTEGER NOT NULL,
+  desk VARCHAR(255),
+  debet REAL,
+  credit REAL
+);

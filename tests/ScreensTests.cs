@@ -298,7 +298,7 @@ public class ScreensTests
 	public void LedgerPanelLoadsThroughSqliteAndPrintsTheChosenAccountsJournal()
 	{
 		UseSqlite();
-		SqliteDatabase.ExecuteNonQuery5("CREATE TABLE account (id INTEGER, name TEXT); CREATE TABLE journal (id INTEGER, tag TEXT, account INTEGER, desk TEXT, debet REAL, credit REAL);"
+		SqliteDatabase.ExecuteNonQuery5(File.ReadAllText(PathResolver.ResolvePath("schema.sql"))
 			+ "INSERT INTO account VALUES (1, 'Cash'), (2, 'Bank'); INSERT INTO journal VALUES (1, '2024-01-05', 1, 'a', 10, 0), (2, '2024-01-06', 2, 'b', 0, 4), (3, '2024-01-07', 2, 'c', 5, 0);");
 		LedgerPanel panel = new LedgerPanel();
 		Assert.Throws<SQLiteException>(() => Click(panel, "LedgerPanel_Load"));

@@ -85,12 +85,14 @@ public class StartTests
 	{
 		ConnectionSettingsForm settings = new ConnectionSettingsForm();
 		settings.Show();
+		Ui.Field<ComboBox>(settings, "databaseTypeComboBox").Text = DataAccess2.myslq;
 		Ui.Field<TextBox>(settings, "serverTextBox").Text = "db.local";
 		Ui.Field<ComboBox>(settings, "extraComboBox2").Text = "second";
 		Ui.Field<Button>(settings, "saveButton").PerformClick();
 		using (ConnectionSettingsForm again = new ConnectionSettingsForm())
 		{
 			again.Show();
+			Assert.Equal(DataAccess2.myslq, Ui.Field<ComboBox>(again, "databaseTypeComboBox").Text);
 			Assert.Equal("db.local", Ui.Field<TextBox>(again, "serverTextBox").Text);
 			Assert.Equal("second", Ui.Field<ComboBox>(again, "extraComboBox2").Text);
 		}
