@@ -150,7 +150,7 @@ public sealed class AmDialog : Form
         labelX3.Text = TextResources.ddd;
         labelX4.Text = TextResources.dde;
         labelX9.Text = TextResources.ddf;
-        delkat.Text = TextResources.ddg;
+        chdftar.Text = TextResources.ddg;
         btupd.Text = TextResources.ddh;
         btdel.Text = TextResources.ddi;
         btssl.Text = TextResources.ddj;
@@ -530,6 +530,7 @@ public sealed class AmDialog : Form
     {
         // Bound to btupd. Unlocks editing by enabling the six checkboxes, then paints btdel and
         // btssl red after saving their current colours.
+        Boolean dfldLama = dfldstts;
         dfldstts = true;
         chVAt.Enabled = dfldstts;
         chInc.Enabled = dfldstts;
@@ -537,10 +538,13 @@ public sealed class AmDialog : Form
         chKrm.Enabled = dfldstts;
         chAdTotKrm.Enabled = dfldstts;
         delkat.Enabled = dfldstts;
-        // The saved colours are whatever the buttons show at this moment, and these are what dflta
-        // and the save paths later put back.
-        BsCr = btdel.TextColor;
-        VScr = btssl.TextColor;
+        // The saved colours are whatever the buttons show when editing is first unlocked, and these
+        // are what dflta and the save paths later put back.
+        if (dfldLama == false)
+        {
+            BsCr = btdel.TextColor;
+            VScr = btssl.TextColor;
+        }
         btdel.TextColor = Color.Red;
         btssl.TextColor = Color.Red;
     }
@@ -678,6 +682,7 @@ public sealed class AmDialog : Form
         //============
         if (df10 == 0 && dfldstts == true)
         {
+            Boolean pakaiTgljtpo = delkat.Checked;
             dfldstts = false;
             // Unticking fires the CheckedChanged handlers, which reset and hide the adjustment
             // boxes. The totals were already computed above, so they are unaffected.
@@ -703,7 +708,7 @@ public sealed class AmDialog : Form
             KrmNilTxt.Text = tKrm.ToString(StringTable.dpl(-1967054722));
             AdKrmNilTxt.Text = tAdKrm.ToString(StringTable.dpl(-1967054722));
             string bn;
-            if (delkat.Checked)
+            if (pakaiTgljtpo)
             {
                 bn = DataAccess2.FormatPickerDate(tgljtpo);
             }
@@ -725,19 +730,25 @@ public sealed class AmDialog : Form
             {
                 mn = 1;
             }
+            string lDsc = DscNilTxt.Text;
+            string lInc = IncNilTxt.Text;
+            string lPpn = PpnNilTxt.Text;
+            string lRek = rekpotxt.Text;
+            string lTpm = cbtpm.Text.ToString();
+            string lPo = cbPo.Text.ToString();
             // The final 1 marks an addition; hkdt passes -1 in the same position.
             simpanOrder(cmCsmKds, tPpn, tInc, tDsc, tKrm, tAdKrm, bn, chdftar.Checked, glTxt.Text.ToString(), mn, dt, cbPo.Text.ToString(), cbKlsPlgn.Text.ToString(), tipetxt.Text.ToString(), BayarSplit.Text.ToString(), 1);
             // A linked amount row is written unless DscNilTxt equals the fixed string compared
-            // here. It reads IncNilTxt, PpnNilTxt and DscNilTxt as they stand after simpanOrder's
+            // here. It uses IncNilTxt, PpnNilTxt and DscNilTxt as they stood before simpanOrder's
             // reload.
-            if (DscNilTxt.Text != StringTable.dpl(-1967055144))
+            if (lDsc != StringTable.dpl(-1967055144))
             {
                 double aa = 0;
                 double cc = 0;
                 double dd = 0;
                 try
                 {
-                    aa = System.Convert.ToDouble(IncNilTxt.Text);
+                    aa = System.Convert.ToDouble(lInc);
                 }
                 catch
                 {
@@ -745,7 +756,7 @@ public sealed class AmDialog : Form
                 }
                 try
                 {
-                    cc = System.Convert.ToDouble(PpnNilTxt.Text);
+                    cc = System.Convert.ToDouble(lPpn);
                 }
                 catch
                 {
@@ -764,11 +775,11 @@ public sealed class AmDialog : Form
                 double bb = aa * cc;
                 if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
                 {
-                    DataAccess2.InsertAmountRecord(DscNilTxt.Text, rekpotxt.Text, cbtpm.Text.ToString(), cbPo.Text.ToString(), aa, cc, dd, bb);
+                    DataAccess2.InsertAmountRecord(lDsc, lRek, lTpm, lPo, aa, cc, dd, bb);
                 }
                 if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
                 {
-                    DataQueries.InsertSpreadRecord(DscNilTxt.Text, rekpotxt.Text, cbtpm.Text.ToString(), cbPo.Text.ToString(), aa, cc, dd, bb);
+                    DataQueries.InsertSpreadRecord(lDsc, lRek, lTpm, lPo, aa, cc, dd, bb);
                 }
             }
         }
@@ -780,6 +791,7 @@ public sealed class AmDialog : Form
             msg.bsc = TextResources.cyt;
             msg.bsd = TextResources.cyu;
             msg.ShowDialog();
+            msg.Dispose();
         }
     }
     //========================
@@ -862,6 +874,7 @@ public sealed class AmDialog : Form
         }
         if (df10 == 0 && dfldstts == true)
         {
+            Boolean pakaiTgljtpo = delkat.Checked;
             dfldstts = false;
             chVAt.Checked = dfldstts;
             chInc.Checked = dfldstts;
@@ -883,7 +896,7 @@ public sealed class AmDialog : Form
             KrmNilTxt.Text = tKrm.ToString(StringTable.dpl(-1967054722));
             AdKrmNilTxt.Text = tAdKrm.ToString(StringTable.dpl(-1967054722));
             string bn;
-            if (delkat.Checked)
+            if (pakaiTgljtpo)
             {
                 bn = DataAccess2.FormatPickerDate(tgljtpo);
             }
@@ -913,6 +926,7 @@ public sealed class AmDialog : Form
             msg.bsc = TextResources.cyt;
             msg.bsd = TextResources.cyu;
             msg.ShowDialog();
+            msg.Dispose();
         }
     }
     //========================
@@ -979,6 +993,7 @@ public sealed class AmDialog : Form
                     msg.bsc = TextResources.cyt;
                     msg.bsd = TextResources.cyu;
                     msg.ShowDialog();
+                    msg.Dispose();
                 }
             }
             catch
@@ -993,7 +1008,7 @@ public sealed class AmDialog : Form
         // and glTxt, both amount and tax above zero, and pfl equal to zero.
         Boolean dfhu = false;
         Boolean dfhd = false;
-        if (cbRek.Text.Length > 0)
+        if (cbRek.Text.Length > 0 && cbRek.SelectedValue != null)
         {
             dfhu = drpt(cbRek.SelectedValue.ToString(), glTxt.Text);
         }
@@ -1047,6 +1062,7 @@ public sealed class AmDialog : Form
             msg.bsc = TextResources.cyt;
             msg.bsd = TextResources.cyu;
             msg.ShowDialog();
+            msg.Dispose();
         }
         else
         {
