@@ -258,6 +258,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.option1CheckBox.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967047878)));
@@ -266,6 +267,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.option4CheckBox.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967047849)));
@@ -274,6 +276,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.option2CheckBox.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967057026)));
@@ -291,6 +294,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.columnCheckBox4.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048129)));
@@ -299,6 +303,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.columnCheckBox3.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048125)));
@@ -307,6 +312,7 @@ public sealed class ConnectionSettingsForm : Form
 		{
 		}
 		this.columnCheckBox2.Checked = value;
+		value = false;
 		try
 		{
 			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048105)));
@@ -388,6 +394,14 @@ public sealed class ConnectionSettingsForm : Form
 		PathResolver.em(StringTable.dpl(-1967048129), this.columnCheckBox3.Checked.ToString());
 		PathResolver.em(StringTable.dpl(-1967048125), this.columnCheckBox2.Checked.ToString());
 		PathResolver.em(StringTable.dpl(-1967048105), this.columnCheckBox1.Checked.ToString());
+		PathResolver.em(StringTable.dpl(-1967047977), this.row1TextBox1.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967047973), this.row1TextBox2.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967047953), this.row1TextBox3.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967047949), this.row1TextBox4.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967048185), this.row2TextBox1.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967048180), this.row2TextBox2.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967048175), this.row2TextBox3.Text.ToString());
+		PathResolver.em(StringTable.dpl(-1967048154), this.row2TextBox4.Text.ToString());
 		this.Close();
 	}
 
