@@ -4,7 +4,8 @@
  * create the connection. Each query method then opens that connection and builds a command, adding
  * the command type and parameters in the overloads. It executes the command as a non-query, a
  * reader, an adapter fill or a scalar, and closes and disposes the connection in its finally block
- * whether or not the call failed. GetTableByName builds its own distinct-account query, and
+ * whether or not the call failed, except that a returned reader keeps it open and closes it when the
+ * reader is closed. GetTableByName builds its own distinct-account query, and
  * TransposeTable pivots a table in memory without touching the database.
  */
 using System;
@@ -119,13 +120,15 @@ public sealed class DataAccess {
             // try and handed back only after the finally block has run.
             dbCommand = new MySqlCommand(strSQLQuery, dbConn);
             dbCommand.CommandType = CommandType.Text;
-            dbReader = dbCommand.ExecuteReader();
+            dbReader = dbCommand.ExecuteReader(CommandBehavior.CloseConnection);
         } catch (Exception ex) {
             throw ex;
         } finally {
-            dbCommand.Dispose();
-            dbConn.Close();
-            dbConn.Dispose();
+            if (dbReader == null) {
+                if (dbCommand != null) dbCommand.Dispose();
+                dbConn.Close();
+                dbConn.Dispose();
+            }
         }
         return dbReader;
     }
@@ -150,13 +153,15 @@ public sealed class DataAccess {
                     dbCommand.Parameters.Add(oParam[start]);
                 }
             }
-            dbReader = dbCommand.ExecuteReader();
+            dbReader = dbCommand.ExecuteReader(CommandBehavior.CloseConnection);
         } catch (Exception ex) {
             throw ex;
         } finally {
-            dbCommand.Dispose();
-            dbConn.Close();
-            dbConn.Dispose();
+            if (dbReader == null) {
+                if (dbCommand != null) dbCommand.Dispose();
+                dbConn.Close();
+                dbConn.Dispose();
+            }
         }
         return dbReader;
     }
@@ -181,7 +186,7 @@ public sealed class DataAccess {
             throw ex;
         } finally {
 
-            dbCommand.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -212,8 +217,8 @@ public sealed class DataAccess {
             throw ex;
         } finally {
 
-            dataAdapter.Dispose();
-            dbCommand.Dispose();
+            if (dataAdapter != null) dataAdapter.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -238,8 +243,8 @@ public sealed class DataAccess {
             throw ex;
         } finally {
 
-            dataAdapter.Dispose();
-            dbCommand.Dispose();
+            if (dataAdapter != null) dataAdapter.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -273,8 +278,8 @@ public sealed class DataAccess {
             throw ex;
         } finally {
 
-            dataAdapter.Dispose();
-            dbCommand.Dispose();
+            if (dataAdapter != null) dataAdapter.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -300,8 +305,8 @@ public sealed class DataAccess {
         } catch (Exception ex) {
             throw ex;
         } finally {
-            dataAdapter.Dispose();
-            dbCommand.Dispose();
+            if (dataAdapter != null) dataAdapter.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -360,10 +365,11 @@ public sealed class DataAccess {
     /// <returns>Object that MUST be converted to expected return type</returns>
     public static Object GetScalar(string strSQLQuery) {
         Object returnValue;
+        MySqlCommand mySqlCmd = null;
         try {
             dbConn.Open();
             // Uses a local command created from the connection, leaving dbCommand untouched.
-            MySqlCommand mySqlCmd = dbConn.CreateCommand();
+            mySqlCmd = dbConn.CreateCommand();
             mySqlCmd.CommandText = strSQLQuery;
             if (dbConn.State == System.Data.ConnectionState.Closed)
                 dbConn.Open();
@@ -376,6 +382,7 @@ public sealed class DataAccess {
         } catch (Exception ex) {
             throw ex;
         } finally {
+            if (mySqlCmd != null) mySqlCmd.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
@@ -407,7 +414,7 @@ public sealed class DataAccess {
         } catch (Exception ex) {
             throw ex;
         } finally {
-            dbCommand.Dispose();
+            if (dbCommand != null) dbCommand.Dispose();
             dbConn.Close();
             dbConn.Dispose();
         }
