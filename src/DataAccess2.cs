@@ -144,6 +144,20 @@ internal sealed class DataAccess2 {
         return result;
     }
 
+    private static string EscapeSqlText(string value) {
+        return value == null ? value : value.Replace("'", "''");
+    }
+
+    internal static object PictureToBytes(PictureBox picture) {
+        if (picture == null || picture.Image == null) {
+            return System.DBNull.Value;
+        }
+        using (System.IO.MemoryStream stream = new System.IO.MemoryStream()) {
+            picture.Image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+            return stream.ToArray();
+        }
+    }
+
     public static string JoinDateParts(string year, string month, string day) {
         string result = year + StringTable.dpl(-1967042171) + month + StringTable.dpl(-1967042171) + day;
         return result;
@@ -766,6 +780,8 @@ internal sealed class DataAccess2 {
             }
         }
         reader.Close();
+        command.Dispose();
+        connection.Close();
 
     }
 
@@ -774,7 +790,7 @@ internal sealed class DataAccess2 {
         SqliteDatabase.ConnectionString = connection;
         SqliteDatabase db = new SqliteDatabase(SqliteDatabase.ConnectionString);
         string sql;
-        sql = StringTable.dpl(-1967015640) + FormatPickerDate(tgl) + StringTable.dpl(-1967036705) + CurrentUserId + StringTable.dpl(-1967059394) + plat + StringTable.dpl(-1967059394) + plat2 + StringTable.dpl(-1967059394) + plat3 + StringTable.dpl(-1967059394) + sup + StringTable.dpl(-1967059394) + harga + StringTable.dpl(-1967059394) + jarak + StringTable.dpl(-1967116855);
+        sql = StringTable.dpl(-1967015640) + FormatPickerDate(tgl) + StringTable.dpl(-1967036705) + CurrentUserId + StringTable.dpl(-1967059394) + EscapeSqlText(plat) + StringTable.dpl(-1967059394) + EscapeSqlText(plat2) + StringTable.dpl(-1967059394) + EscapeSqlText(plat3) + StringTable.dpl(-1967059394) + EscapeSqlText(sup) + StringTable.dpl(-1967059394) + EscapeSqlText(harga) + StringTable.dpl(-1967059394) + EscapeSqlText(jarak) + StringTable.dpl(-1967116855);
 
         int result = Convert.ToInt32(SqliteDatabase.ExecuteScalar3(sql));
         return result;
@@ -1014,7 +1030,7 @@ internal sealed class DataAccess2 {
     public static int InsertLinkedRecord(string Sopir, string plat, string bb, string mesin, string Los) {
         string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
-        string sql = StringTable.dpl(-1967016883) + Sopir + StringTable.dpl(-1967059394) + plat + StringTable.dpl(-1967030633) + bb + StringTable.dpl(-1967059402) + mesin + StringTable.dpl(-1967059402) + Los + StringTable.dpl(-1967059402) + CurrentUserId.ToString() + StringTable.dpl(-1967030626);
+        string sql = StringTable.dpl(-1967016883) + EscapeSqlText(Sopir) + StringTable.dpl(-1967059394) + EscapeSqlText(plat) + StringTable.dpl(-1967030633) + EscapeSqlText(bb) + StringTable.dpl(-1967059402) + EscapeSqlText(mesin) + StringTable.dpl(-1967059402) + EscapeSqlText(Los) + StringTable.dpl(-1967059402) + CurrentUserId.ToString() + StringTable.dpl(-1967030626);
         return SqliteDatabase.ExecuteNonQuery5(sql);
     }
 
@@ -1780,7 +1796,7 @@ internal sealed class DataAccess2 {
         string sql = StringTable.dpl(-1967112237);
 
         if (plat != StringTable.dpl(-1967055144)) {
-            sql = sql + StringTable.dpl(-1967112684) + plat + StringTable.dpl(-1967059578);
+            sql = sql + StringTable.dpl(-1967112684) + EscapeSqlText(plat) + StringTable.dpl(-1967059578);
 
             if (sopir.Trim().ToString().Length > 0) {
                 hasFilter = 1;
@@ -1809,29 +1825,29 @@ internal sealed class DataAccess2 {
             }
 
             if (sopir.ToString().Length > 0) {
-                sql = sql + StringTable.dpl(-1967112658) + sopir + StringTable.dpl(-1967059578);
+                sql = sql + StringTable.dpl(-1967112658) + EscapeSqlText(sopir) + StringTable.dpl(-1967059578);
             }
 
             if (dateFrom.ToString().Length > 0 & dateTo.ToString().Length > 0) {
-                sql = sql + StringTable.dpl(-1967112636) + dateFrom + StringTable.dpl(-1967028574) + dateTo + StringTable.dpl(-1967028556);
+                sql = sql + StringTable.dpl(-1967112636) + EscapeSqlText(dateFrom) + StringTable.dpl(-1967028574) + EscapeSqlText(dateTo) + StringTable.dpl(-1967028556);
             }
             else {
                 if (dateFrom.ToString().Length > 0) {
-                    sql = sql + StringTable.dpl(-1967112593) + dateFrom + StringTable.dpl(-1967059578);
+                    sql = sql + StringTable.dpl(-1967112593) + EscapeSqlText(dateFrom) + StringTable.dpl(-1967059578);
                 }
                 if (dateTo.ToString().Length > 0) {
-                    sql = sql + StringTable.dpl(-1967112829) + dateTo + StringTable.dpl(-1967059578);
+                    sql = sql + StringTable.dpl(-1967112829) + EscapeSqlText(dateTo) + StringTable.dpl(-1967059578);
                 }
             }
 
             if (supplier.ToString().Length > 0) {
-                sql = sql + StringTable.dpl(-1967112794) + supplier + StringTable.dpl(-1967059578);
+                sql = sql + StringTable.dpl(-1967112794) + EscapeSqlText(supplier) + StringTable.dpl(-1967059578);
             }
             if (alamat.ToString().Length > 0) {
-                sql = sql + StringTable.dpl(-1967112784) + alamat + StringTable.dpl(-1967059578);
+                sql = sql + StringTable.dpl(-1967112784) + EscapeSqlText(alamat) + StringTable.dpl(-1967059578);
             }
             if (tarif.ToString().Length > 0) {
-                sql = sql + StringTable.dpl(-1967112756) + tarif + StringTable.dpl(-1967059578);
+                sql = sql + StringTable.dpl(-1967112756) + EscapeSqlText(tarif) + StringTable.dpl(-1967059578);
             }
 
             if (hasFilter == 1) {
@@ -1901,10 +1917,10 @@ internal sealed class DataAccess2 {
         string sql = StringTable.dpl(-1967029038);
         sql = sql + StringTable.dpl(-1967112732);
         if (change >= 0) {
-            sql = sql + change.ToString();
+            sql = sql + change.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
         else {
-            sql = sql + StringTable.dpl(-1967112958) + change.ToString() + StringTable.dpl(-1967059539);
+            sql = sql + StringTable.dpl(-1967112958) + change.ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.dpl(-1967059539);
         }
         sql = sql + StringTable.dpl(-1967112950);
         sql = sql + StringTable.dpl(-1967112943) + alamat + StringTable.dpl(-1967059578);
@@ -1955,7 +1971,7 @@ internal sealed class DataAccess2 {
         string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
 
-        string sql = StringTable.dpl(-1967029130) + text + StringTable.dpl(-1967060106);
+        string sql = StringTable.dpl(-1967029130) + EscapeSqlText(text) + StringTable.dpl(-1967060106);
         System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql);
         return table;
     }
@@ -2017,7 +2033,7 @@ internal sealed class DataAccess2 {
         param[21] = new SQLiteParameter(StringTable.dpl(-1967022216), category);
         param[22] = new SQLiteParameter(StringTable.dpl(-1967022455), group);
         param[23] = new SQLiteParameter(StringTable.dpl(-1967022435), remark);
-        param[24] = new SQLiteParameter(StringTable.dpl(-1967022432), picture);
+        param[24] = new SQLiteParameter(StringTable.dpl(-1967022432), PictureToBytes(picture));
         param[25] = new SQLiteParameter(StringTable.dpl(-1967022412), printed);
         param[26] = new SQLiteParameter(StringTable.dpl(-1967031822), blmlns);
         param[27] = new SQLiteParameter(StringTable.dpl(-1967022391), GetScalarText());
@@ -2068,7 +2084,7 @@ internal sealed class DataAccess2 {
         param[20] = new SQLiteParameter(StringTable.dpl(-1967022216), category);
         param[21] = new SQLiteParameter(StringTable.dpl(-1967022455), group);
         param[22] = new SQLiteParameter(StringTable.dpl(-1967022435), remark);
-        param[23] = new SQLiteParameter(StringTable.dpl(-1967022432), picture);
+        param[23] = new SQLiteParameter(StringTable.dpl(-1967022432), PictureToBytes(picture));
         param[24] = new SQLiteParameter(StringTable.dpl(-1967022412), printed);
         param[25] = new SQLiteParameter(StringTable.dpl(-1967031822), blmlns);
         param[26] = new SQLiteParameter(StringTable.dpl(-1967022391), GetScalarText());
