@@ -9,6 +9,11 @@ internal sealed class DataQueries
 
     public DataQueries() { }
 
+    private static string EscapeText(string s_deger)
+    {
+        return s_deger == null ? null : MySqlHelper.EscapeString(s_deger);
+    }
+
     public static DataTable LoadTableByCode(string s_p1)
     {
         string s_db = ConnectionString;
@@ -96,7 +101,7 @@ internal sealed class DataQueries
     {
         string s_db = ConnectionString;
         new DataAccess(s_db);
-        string s_qry = StringTable.dpl(-1967035591) + s_p1 + StringTable.dpl(-1967035551) + s_p2 + StringTable.dpl(-1967059578);
+        string s_qry = StringTable.dpl(-1967035591) + EscapeText(s_p1) + StringTable.dpl(-1967035551) + EscapeText(s_p2) + StringTable.dpl(-1967059578);
         return DataAccess.ExecuteNonQuery3(s_qry);
     }
     public static double ReadRateForCode(string s_no)
@@ -131,7 +136,7 @@ internal sealed class DataQueries
         string s_db = ConnectionString;
         new DataAccess(s_db);
         string s_qry = StringTable.dpl(-1967035853);
-        s_qry = s_qry + StringTable.dpl(-1967015234) + s_p1.ToString() + StringTable.dpl(-1967059578);
+        s_qry = s_qry + StringTable.dpl(-1967015234) + EscapeText(s_p1.ToString()) + StringTable.dpl(-1967059578);
         return DataAccess.GetDataTable(s_qry);
     }
     public static DataSet LoadAllDataSet()
@@ -886,7 +891,7 @@ internal sealed class DataQueries
         string s_qry = StringTable.dpl(-1967013678);
         if (s_p1 != StringTable.dpl(-1967055144))
         {
-            s_qry = s_qry + StringTable.dpl(-1967013782) + s_p1 + StringTable.dpl(-1967059578);
+            s_qry = s_qry + StringTable.dpl(-1967013782) + EscapeText(s_p1) + StringTable.dpl(-1967059578);
             if (s_p2.Trim().Length > 0) bl_filtre = true;
             if (s_p3.Trim().Length > 0) bl_filtre = true;
             if (s_p4.Trim().Length > 0) bl_filtre = true;
@@ -897,24 +902,24 @@ internal sealed class DataQueries
             if (bl_filtre)
                 s_qry += StringTable.dpl(-1967028391);
             if (s_p2.Length > 0)
-                s_qry = s_qry + StringTable.dpl(-1967028375) + s_p2 + StringTable.dpl(-1967059578);
+                s_qry = s_qry + StringTable.dpl(-1967028375) + EscapeText(s_p2) + StringTable.dpl(-1967059578);
             if (s_p3.Length > 0 & s_p4.Length > 0)
             {
-                s_qry = s_qry + StringTable.dpl(-1967028605) + s_p3 + StringTable.dpl(-1967028574) + s_p4 + StringTable.dpl(-1967028556);
+                s_qry = s_qry + StringTable.dpl(-1967028605) + EscapeText(s_p3) + StringTable.dpl(-1967028574) + EscapeText(s_p4) + StringTable.dpl(-1967028556);
             }
             else
             {
                 if (s_p3.Length > 0)
-                    s_qry = s_qry + StringTable.dpl(-1967028550) + s_p3 + StringTable.dpl(-1967059578);
+                    s_qry = s_qry + StringTable.dpl(-1967028550) + EscapeText(s_p3) + StringTable.dpl(-1967059578);
                 if (s_p4.Length > 0)
-                    s_qry = s_qry + StringTable.dpl(-1967028526) + s_p4 + StringTable.dpl(-1967059578);
+                    s_qry = s_qry + StringTable.dpl(-1967028526) + EscapeText(s_p4) + StringTable.dpl(-1967059578);
             }
             if (s_p5.Length > 0)
-                s_qry = s_qry + StringTable.dpl(-1967028503) + s_p5 + StringTable.dpl(-1967059578);
+                s_qry = s_qry + StringTable.dpl(-1967028503) + EscapeText(s_p5) + StringTable.dpl(-1967059578);
             if (s_p6.Length > 0)
-                s_qry = s_qry + StringTable.dpl(-1967028729) + s_p6 + StringTable.dpl(-1967059578);
+                s_qry = s_qry + StringTable.dpl(-1967028729) + EscapeText(s_p6) + StringTable.dpl(-1967059578);
             if (s_p7.Length > 0)
-                s_qry = s_qry + StringTable.dpl(-1967028713) + s_p7 + StringTable.dpl(-1967059578);
+                s_qry = s_qry + StringTable.dpl(-1967028713) + EscapeText(s_p7) + StringTable.dpl(-1967059578);
             if (bl_filtre)
                 s_qry += StringTable.dpl(-1967059539);
         }
@@ -1032,7 +1037,7 @@ internal sealed class DataQueries
             new MySqlParameter(StringTable.dpl(-1967006577), s_p21),
             new MySqlParameter(StringTable.dpl(-1967006576), s_p22),
             new MySqlParameter(StringTable.dpl(-1967006556), s_p23),
-            new MySqlParameter(StringTable.dpl(-1967006537), s_p24),
+            new MySqlParameter(StringTable.dpl(-1967006537), DataAccess2.PictureToBytes(s_p24)),
             new MySqlParameter(StringTable.dpl(-1967006533), s_p25),
             new MySqlParameter(StringTable.dpl(-1967010252), s_p26),
             new MySqlParameter(StringTable.dpl(-1967006512), DateTime.Now),
@@ -1076,7 +1081,7 @@ internal sealed class DataQueries
             new MySqlParameter(StringTable.dpl(-1967006577), s_p22),
             new MySqlParameter(StringTable.dpl(-1967006576), s_p23),
             new MySqlParameter(StringTable.dpl(-1967006556), s_p24),
-            new MySqlParameter(StringTable.dpl(-1967006537), s_p25),
+            new MySqlParameter(StringTable.dpl(-1967006537), DataAccess2.PictureToBytes(s_p25)),
             new MySqlParameter(StringTable.dpl(-1967006533), s_p26),
             new MySqlParameter(StringTable.dpl(-1967010252), s_p27),
             new MySqlParameter(StringTable.dpl(-1967006512), DateTime.Now),
@@ -1143,8 +1148,8 @@ internal sealed class DataQueries
     {
         string s_db = ConnectionString;
         new DataAccess(s_db);
-        string s_qry = StringTable.dpl(-1967007159) + DataAccess2.CurrentUserId + StringTable.dpl(-1967059402) + s_p1 +
-            StringTable.dpl(-1967059329) + s_p2 + StringTable.dpl(-1967059394) + s_p3 + StringTable.dpl(-1967059394) + s_p4 +
+        string s_qry = StringTable.dpl(-1967007159) + DataAccess2.CurrentUserId + StringTable.dpl(-1967059402) + EscapeText(s_p1) +
+            StringTable.dpl(-1967059329) + EscapeText(s_p2) + StringTable.dpl(-1967059394) + EscapeText(s_p3) + StringTable.dpl(-1967059394) + EscapeText(s_p4) +
             StringTable.dpl(-1967007106);
         return DataAccess.ExecuteNonQuery3(s_qry);
     }
