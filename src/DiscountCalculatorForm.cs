@@ -37,6 +37,8 @@ public sealed class DiscountCalculatorForm : System.Windows.Forms.Form
 
 	public string Reference;
 
+	private string originalUnitPrice;
+
 	private System.ComponentModel.IContainer components;
 	private DevComponents.DotNetBar.PanelEx mainPanel;
 	private DevComponents.DotNetBar.LabelX unitNameLabel;
@@ -71,24 +73,32 @@ public sealed class DiscountCalculatorForm : System.Windows.Forms.Form
 
 	private void CloseXButton_Click(object sender, EventArgs e)
 	{
+		UnitPrice = originalUnitPrice;
 		Close();
 	}
 
 	private void CloseButton_Click(object sender, EventArgs e)
 	{
+		UnitPrice = originalUnitPrice;
 		Close();
 	}
 
 	/// <summary>
-	/// Each parse can throw on text that is not a number. The fields are written one at a time in
-	/// this order before Close runs.
+	/// Save does nothing while any box holds text that is not a number. The fields are written one
+	/// at a time in this order before Close runs.
 	/// </summary>
 	private void SaveButton_Click(object sender, EventArgs e)
 	{
-		UnitPrice = Convert.ToDouble(unitPriceTextBox.Text.ToString()).ToString(TextResources.cxn);
-		Quantity = Convert.ToDouble(quantityTextBox.Text.ToString()).ToString(TextResources.cxn);
-		DiscountPercent = Convert.ToDouble(discountTextBox.Text.ToString()).ToString(TextResources.cxn);
-		Total = Convert.ToDouble(totalTextBox.Text.ToString()).ToString(TextResources.cxn);
+		double unitPrice, quantity, discount, total;
+		if (!double.TryParse(unitPriceTextBox.Text, out unitPrice) || !double.TryParse(quantityTextBox.Text, out quantity)
+			|| !double.TryParse(discountTextBox.Text, out discount) || !double.TryParse(totalTextBox.Text, out total))
+		{
+			return;
+		}
+		UnitPrice = unitPrice.ToString(TextResources.cxn);
+		Quantity = quantity.ToString(TextResources.cxn);
+		DiscountPercent = discount.ToString(TextResources.cxn);
+		Total = total.ToString(TextResources.cxn);
 		Reference = referenceTextBox.Text.ToString();
 		Close();
 	}
@@ -118,6 +128,7 @@ public sealed class DiscountCalculatorForm : System.Windows.Forms.Form
 		savedValueThreeTextBox.Text = SavedValueThree;
 		savedValueFourTextBox.Text = SavedValueFour;
 		savedValueFiveTextBox.Text = SavedValueFive;
+		originalUnitPrice = UnitPrice;
 		unitPriceTextBox.Text = UnitPrice;
 		quantityTextBox.Text = Quantity;
 		discountTextBox.Text = DiscountPercent;
