@@ -287,6 +287,10 @@ public sealed class EntryEditorForm : Form
 		{
 			num++;
 		}
+		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || !IsNumeric(this.Rate) || (DataAccess2.TimeFormat == DataAccess2.sqite && !IsNumeric(this.Adjustment)))
+		{
+			num++;
+		}
 		if (num == 0)
 		{
 			int num2 = 0;
@@ -351,6 +355,11 @@ public sealed class EntryEditorForm : Form
 		this.SixthValue = this.excessTextBox.Text;
 		this.Total = this.totalTextBox.Text;
 		this.Rate = this.rateTextBox.Text;
+		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || (DataAccess2.TimeFormat == DataAccess2.sqite && !IsNumeric(this.Adjustment)))
+		{
+			MessageBox.Show("ไม่สามารถบันทึกข้อมูลได้", "Error!");
+			return;
+		}
 		// OK writes the entry under its existing EntryNumber; Cancel clears the public fields. The
 		// form closes either way.
 		DialogResult dialogResult = MessageBox.Show("ข้อมูลจะถูกบันทึก ไม่สามารถเรียกคืนได้ ยืนยัน?", "Please confirm...", MessageBoxButtons.OKCancel);
@@ -414,6 +423,7 @@ public sealed class EntryEditorForm : Form
 		this.SelectedId = dialog.Result;
 		this.SelectedItemText = dialog.FirstValue;
 		this.customerComboBox.Text = dialog.FirstValue;
+		dialog.Dispose();
 	}
 	/// <summary>
 	/// Every amount handler clears messageLabel on a successful parse, so a valid edit in one box
@@ -502,6 +512,11 @@ public sealed class EntryEditorForm : Form
 		this.totalAmount += this.distanceAmount;
 		this.totalAmount += this.excessAmount;
 		this.totalTextBox.Text = this.totalAmount.ToString();
+	}
+	private static bool IsNumeric(string text)
+	{
+		double value;
+		return double.TryParse(text, out value);
 	}
 	private void currencyComboBox_SelectedIndexChanged(Object sender, EventArgs e)
 	{
