@@ -200,8 +200,10 @@ public sealed class EntryForm : System.Windows.Forms.Form
                     Close();
 
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, TextResources.DialogTitle);
+                }
             }
     }
 
