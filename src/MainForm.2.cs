@@ -305,7 +305,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
     private void ShowHomeView(object sender, EventArgs e)
     {
         // Clearing first keeps a single view in the panel, and each call builds a fresh MenuPanel.
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         MenuPanel cat = new MenuPanel();
         this.contentPanel.Controls.Add(cat);
     }
@@ -316,6 +316,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
     {
         HelpDialog in_o = new HelpDialog();
           in_o.ShowDialog();
+          in_o.Dispose();
     }
 
    
@@ -389,5 +390,6 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
         // closes.
         ReportForm2 frmop = new ReportForm2();
       frmop.ShowDialog();
+      frmop.Dispose();
     }
 }

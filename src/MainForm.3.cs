@@ -18,7 +18,7 @@ public sealed partial class MainForm : Form
     {
         // Clearing first keeps exactly one view in the panel; without it, each menu click would
         // stack another view on top of the last.
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         ReportOptionsPanel pr = new ReportOptionsPanel();
         contentPanel.Controls.Add(pr);
     }
@@ -55,7 +55,7 @@ public sealed partial class MainForm : Form
 
     private void OnShowListReverseClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         LedgerPanel tr = new LedgerPanel();
         // The sign of Mode is the only difference between this handler and the forward one, which
         // sets 1.
@@ -65,7 +65,7 @@ public sealed partial class MainForm : Form
 
     private void OnShowListForwardClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         LedgerPanel tr = new LedgerPanel();
         tr.Mode = 1;
         contentPanel.Controls.Add(tr);
@@ -81,7 +81,7 @@ public sealed partial class MainForm : Form
 
     private void OnShowChartClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         RecordManagerControl tr = new RecordManagerControl();
         contentPanel.Controls.Add(tr);
     }
@@ -109,6 +109,7 @@ public sealed partial class MainForm : Form
         string tp2 = frm.SelectedItemText;
         string tp3 = frm.EntryNumber;
         string tp4 = frm.Title;
+        frm.Dispose();
 
         // The second dialog opens only when the editor returns a non-empty EntryNumber; the values
         // shift between names, so EntryNumber becomes CurrentTitle and Title becomes CurrentCode.
@@ -120,12 +121,13 @@ public sealed partial class MainForm : Form
             xpr.CurrentTitle = tp3;
             xpr.CurrentCode = tp4;
             xpr.ShowDialog();
+            xpr.Dispose();
         }
     }
 
     private void OnShowListReverseAltClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         LedgerPanel tr = new LedgerPanel();
         tr.Mode = -1;
         contentPanel.Controls.Add(tr);
@@ -133,7 +135,7 @@ public sealed partial class MainForm : Form
 
     private void OnShowListForwardAltClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         LedgerPanel tr = new LedgerPanel();
         tr.Mode = 1;
         contentPanel.Controls.Add(tr);
@@ -141,7 +143,7 @@ public sealed partial class MainForm : Form
 
     private void OnShowLookupClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         RecordManagerView pr = new RecordManagerView();
         // Zero starts the lookup view at its first page.
         pr.PageIndex = 0;
@@ -154,25 +156,26 @@ public sealed partial class MainForm : Form
         frm.ReservedCounter = 0;
         frm.RecordId = 0;
         frm.ShowDialog();
+        frm.Dispose();
     }
 
     private void OnShowReportClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         ReportView xp = new ReportView();
         contentPanel.Controls.Add(xp);
     }
 
     private void OnShowSummaryClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         SummaryView r = new SummaryView();
         contentPanel.Controls.Add(r);
     }
 
     private void OnShowDetailsClick(object sender, EventArgs e)
     {
-        contentPanel.Controls.Clear();
+        ClearContentPanel();
         DetailsView o = new DetailsView();
         // bqu is set before the view is added, so the value is already in place when the panel
         // shows it.
@@ -199,6 +202,18 @@ public sealed partial class MainForm : Form
     {
         RecordEditorForm bnr = new RecordEditorForm();
         bnr.ShowDialog();
+        bnr.Dispose();
+    }
+
+    private void ClearContentPanel()
+    {
+        Control[] old = new Control[contentPanel.Controls.Count];
+        contentPanel.Controls.CopyTo(old, 0);
+        contentPanel.Controls.Clear();
+        foreach (Control c in old)
+        {
+            c.Dispose();
+        }
     }
 
     protected override void Dispose(bool disposing)
