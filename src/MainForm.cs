@@ -479,7 +479,7 @@ public sealed partial class MainForm : Form
 	/// </summary>
 	void ShowHomePanel(object sender, System.EventArgs e)
 	{
-		contentPanel.Controls.Clear();
+		ClearContentPanel();
 		PointOfSaleControl kk = new PointOfSaleControl();
 		contentPanel.Controls.Add(kk);
 
@@ -487,7 +487,7 @@ public sealed partial class MainForm : Form
 
 	void ShowSecondaryPanel()
 	{
-		contentPanel.Controls.Clear();
+		ClearContentPanel();
 		DetailsView kk = new DetailsView();
 		contentPanel.Controls.Add(kk);
 
@@ -506,6 +506,7 @@ public sealed partial class MainForm : Form
 		// bse is set to false before ShowDialog so the dialog opens in that mode.
 		kk.bse = false;
 		kk.ShowDialog();
+		kk.Dispose();
 		System.Windows.Forms.Application.Exit();
 	}
 
@@ -513,6 +514,7 @@ public sealed partial class MainForm : Form
 	{
 		RecordEditorForm3 kk = new RecordEditorForm3();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -520,6 +522,7 @@ public sealed partial class MainForm : Form
 	{
 		EntryForm kk = new EntryForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -527,6 +530,7 @@ public sealed partial class MainForm : Form
 	{
 		PasswordChangeForm kk = new PasswordChangeForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -542,12 +546,14 @@ public sealed partial class MainForm : Form
 		kk.FilterText = String.Empty;
 		kk.ReportKind = String.Empty;
 		kk.ShowDialog();
+		kk.Dispose();
 	}
 
 	void OpenBvDialog(object sender, System.EventArgs e)
 	{
 		LookupForm kk = new LookupForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -559,6 +565,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = string.Empty;
 		kk.ReportKind = string.Empty;
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -575,6 +582,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = StringTable.dpl(-1967042882);
 		kk.ReportKind = StringTable.dpl(-1967042902);
 		kk.ShowDialog();
+		kk.Dispose();
 	}
 
 	/// <summary>
@@ -589,6 +597,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = StringTable.dpl(-1967042863);
 		kk.ReportKind = StringTable.dpl(-1967051111);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -607,6 +616,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = sss;
 		kk.ReportKind = StringTable.dpl(-1967058786);
 		kk.ShowDialog();
+		kk.Dispose();
 
 
 	}
@@ -624,6 +634,7 @@ public sealed partial class MainForm : Form
 		kk.ProductName = StringTable.dpl(-1967043538);
 		kk.CustomerName = StringTable.dpl(-1967060031);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -637,6 +648,7 @@ public sealed partial class MainForm : Form
 		kk.ProductName = StringTable.dpl(-1967043607);
 		kk.CustomerName = StringTable.dpl(-1967060003);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -648,6 +660,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = String.Empty;
 		kk.ReportKind = String.Empty;
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -656,7 +669,7 @@ public sealed partial class MainForm : Form
 	/// </summary>
 	void ShowCountPanel(object sender, System.EventArgs e)
 	{
-		contentPanel.Controls.Clear();
+		ClearContentPanel();
 		ReportControl kk = new ReportControl();
 		kk.CategoryFilter = DataAccess2.CurrentUserId.ToString();
 		contentPanel.Controls.Add(kk);
@@ -667,6 +680,7 @@ public sealed partial class MainForm : Form
 	{
 		RecordsForm kk = new RecordsForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -674,6 +688,7 @@ public sealed partial class MainForm : Form
 	{
 		MasterDataForm kk = new MasterDataForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -681,6 +696,7 @@ public sealed partial class MainForm : Form
 	{
 		AmDialog kk = new AmDialog();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -692,6 +708,7 @@ public sealed partial class MainForm : Form
 		kk.FilterText = StringTable.dpl(-1967043882);
 		kk.ReportKind = StringTable.dpl(-1967043971);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -705,6 +722,7 @@ public sealed partial class MainForm : Form
 		kk.statusText = TextResources.djj;
 		kk.dataSource = StringTable.dpl(-1967060059);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -714,6 +732,7 @@ public sealed partial class MainForm : Form
 		kk.statusText = TextResources.dji;
 		kk.dataSource = StringTable.dpl(-1967058814);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -723,6 +742,7 @@ public sealed partial class MainForm : Form
 		kk.statusText = TextResources.djk;
 		kk.dataSource = StringTable.dpl(-1967058594);
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -734,6 +754,7 @@ public sealed partial class MainForm : Form
 		ConnectionSettingsForm kk = new ConnectionSettingsForm();
 		kk.DetailsVisible = true;
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -741,6 +762,7 @@ public sealed partial class MainForm : Form
 	{
 		EntryListForm kk = new EntryListForm();
 		kk.ShowDialog();
+		kk.Dispose();
 	}
 
 	/// <summary>
@@ -756,6 +778,7 @@ public sealed partial class MainForm : Form
 	{
 		ExpiryNoticeForm kk = new ExpiryNoticeForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -763,6 +786,7 @@ public sealed partial class MainForm : Form
 	{
 		EntryForm2 kk = new EntryForm2();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
@@ -770,12 +794,13 @@ public sealed partial class MainForm : Form
 	{
 		RateEditForm kk = new RateEditForm();
 		kk.ShowDialog();
+		kk.Dispose();
 
 	}
 
 	void ShowPanelP(object sender, System.EventArgs e)
 	{
-		contentPanel.Controls.Clear();
+		ClearContentPanel();
 		RecordBrowser kk = new RecordBrowser();
 		contentPanel.Controls.Add(kk);
 
@@ -791,7 +816,7 @@ public sealed partial class MainForm : Form
 
 	/// <summary>
 	/// UseShellExecute must be false for RedirectStandardOutput, so FileName has to name an
-	/// executable, not a document; the redirected output is not read here, and Start throws if the
+	/// executable, not a document; the redirected output is drained asynchronously, and Start throws if the
 	/// file cannot be found.
 	/// </summary>
 	void LaunchProcess(object sender, System.EventArgs e)
@@ -802,6 +827,9 @@ public sealed partial class MainForm : Form
 		kk.StartInfo.CreateNoWindow = true;
 		kk.StartInfo.FileName = StringTable.dpl(-1967044214);
 		kk.Start();
+		kk.BeginOutputReadLine();
+		kk.Exited += delegate { kk.WaitForExit(); kk.Dispose(); };
+		kk.EnableRaisingEvents = true;
 	}
 
 	/// <summary>
@@ -809,7 +837,7 @@ public sealed partial class MainForm : Form
 	/// </summary>
 	void ShowPanelAo(object sender, System.EventArgs e)
 	{
-		contentPanel.Controls.Clear();
+		ClearContentPanel();
 		PanelAo kk = new PanelAo();
 		contentPanel.Controls.Add(kk);
 
