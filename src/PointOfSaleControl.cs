@@ -629,13 +629,13 @@ public sealed class PointOfSaleControl : UserControl
                 {
                     itemIndex = 0;
                 }
-                // With DataAccess2.ConfirmDeletes the row goes to the top and itemIndex stays 0,
-                // so the sub-items land on the new first row. Otherwise the row is appended at
+                // With DataAccess2.ConfirmDeletes the row goes to the top, and itemIndex takes the
+                // index the list gave the new row and returns to 0 afterwards. Otherwise the row is appended at
                 // itemIndex, which must equal the previous row count, and itemIndex then moves
                 // past it.
                 if (DataAccess2.ConfirmDeletes)
                 {
-                    listItems.Items.Insert(0, rowNumber);
+                    itemIndex = listItems.Items.Insert(0, rowNumber).Index;
                 }
                 else
                 {
@@ -658,6 +658,10 @@ public sealed class PointOfSaleControl : UserControl
                 if (!DataAccess2.ConfirmDeletes)
                 {
                     itemIndex++;
+                }
+                else
+                {
+                    itemIndex = 0;
                 }
             }
             // Renumbering keeps column 0 running 1..n, whichever end received the row.
@@ -1146,9 +1150,8 @@ public sealed class PointOfSaleControl : UserControl
         for (int i = 0; i <= count - 1; i++)
         {
             string emptyCode = string.Empty;
-            // The order date is parsed back from the picker's displayed text, so DateTime.Parse
-            // must accept the picker's custom format in the current culture.
-            DateTime orderDate = DateTime.Parse(dateTransaction.Text.ToString());
+            // The order date is taken from the picker's value.
+            DateTime orderDate = dateTransaction.Value;
             string transactionText = textTransactionNo.Text.ToString();
             int rowNumber = Convert.ToInt32(listItems.Items[i].SubItems[0].Text.ToString());
             int itemId = Convert.ToInt32(listItems.Items[i].SubItems[1].Text.ToString());
@@ -1322,7 +1325,7 @@ public sealed class PointOfSaleControl : UserControl
             }
             // Tax is recomputed from the unit's current rate, not copied from column 10.
             double lineTax = lineTotal - lineTotal / (1 + taxRate);
-            DateTime orderDate = Convert.ToDateTime(dateTransaction.Text.ToString());
+            DateTime orderDate = dateTransaction.Value;
             // The transaction number box must hold an integer. It does once SaveTransaction has
             // written the new number.
             int transactionNumber = Convert.ToInt32(textTransactionNo.Text);
@@ -2234,7 +2237,7 @@ public sealed class PointOfSaleControl : UserControl
         }
         catch (Exception ex)
         {
-            new StreamWriter(ex.Message.ToString());
+            MessageBox.Show(ex.Message.ToString());
         }
         try
         {
@@ -2264,6 +2267,10 @@ public sealed class PointOfSaleControl : UserControl
                 finally
                 {
                     this.printReader.Close();
+                    if (this.printFont != null)
+                    {
+                        this.printFont.Dispose();
+                    }
                 }
                 copy++;
             }
@@ -2278,13 +2285,13 @@ public sealed class PointOfSaleControl : UserControl
     /// <summary>
     /// Fits an item name to half the line width. A shorter name gets padding − 1 copies of a fixed
     /// piece appended, a longer name is cut to half − 1 characters, and a name exactly half as long
-    /// returns an empty string. Example with width 32: an 11-character name gets 4 pieces, and a
+    /// is kept as it is. Example with width 32: an 11-character name gets 4 pieces, and a
     /// 20-character name keeps its first 15 characters.
     /// </summary>
     private string PadText(string value, int width)
     {
         string text = string.Empty;
-        if (value.Length < width / 2)
+        if (value.Length <= width / 2)
         {
             text = value;
             int padding = width / 2 - value.Length;
