@@ -172,16 +172,17 @@ public sealed class RateEditForm : Form
 
 	/// <summary>
 	/// Copies the selected row into the edit fields by subitem position, skipping subitem 7; with
-	/// no selection it reads row 0. Selecting a row during a session puts a real id in the id box,
+	/// no selection it leaves the fields as they are. Selecting a row during a session puts a real id in the id box,
 	/// which Update needs and which makes Save refuse.
 	/// </summary>
 	private void RatesListView_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		int selectedIndex = 0;
-		if (this.ratesListView.SelectedItems.Count > 0)
+		if (this.ratesListView.SelectedItems.Count == 0)
 		{
-			selectedIndex = this.ratesListView.SelectedIndices[0];
+			return;
 		}
+		selectedIndex = this.ratesListView.SelectedIndices[0];
 		this.idTextBox.Text = this.ratesListView.Items[selectedIndex].SubItems[0].Text.ToString();
 		this.codeTextBox.Text = this.ratesListView.Items[selectedIndex].SubItems[1].Text.ToString();
 		this.nameTextBox.Text = this.ratesListView.Items[selectedIndex].SubItems[2].Text.ToString();
@@ -281,15 +282,17 @@ public sealed class RateEditForm : Form
 	}
 
 	/// <summary>
-	/// Parses the id box, and if that fails shows a message and uses 0. The delete and reload sit
-	/// in finally, so they run after either branch whenever a session is open.
+	/// Parses the id box, and if that fails shows a message and deletes nothing. The delete and reload sit
+	/// in finally, so they run after a successful parse whenever a session is open.
 	/// </summary>
 	private void DeleteButton_Click(object sender, EventArgs e)
 	{
 		int num = 0;
+		bool parsed = false;
 		try
 		{
 			num = Convert.ToInt32(this.idTextBox.Text);
+			parsed = true;
 		}
 		catch
 		{
@@ -304,7 +307,7 @@ public sealed class RateEditForm : Form
 		}
 		finally
 		{
-			if (this.isEditing)
+			if (this.isEditing && parsed)
 			{
 				if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
 				{
@@ -327,8 +330,9 @@ public sealed class RateEditForm : Form
 	/// </summary>
 	private void PercentTextBox_TextChanged(object sender, EventArgs e)
 	{
-		double num = 1.0 + this.ParseDouble(this.percentTextBox.Text) / 100.0;
-		double num2 = 1.0 / this.ParseDouble(this.percentTextBox.Text);
+		double percent = this.ParseDouble(this.percentTextBox.Text);
+		double num = 1.0 + percent / 100.0;
+		double num2 = 1.0 / percent;
 		this.multiplierTextBox.Text = num.ToString();
 		this.inverseTextBox.Text = num2.ToString();
 	}
