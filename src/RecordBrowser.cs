@@ -148,6 +148,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 			preview.ReportData = DataQueries.LoadTableFiltered(number.ToString());
 		}
 		preview.ShowDialog();
+		preview.Dispose();
 	}
 	private void RecordBrowser_Load(object sender, System.EventArgs e)
 	{
@@ -183,7 +184,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 	}
 	/// <summary>
 	/// The number is only checked here for being an integer; the raw text is what gets saved.
-	/// comACC must have a selected value, because SelectedValue.ToString() is outside any try.
+	/// Under the first format, without a selected value in comACC nothing is saved.
 	/// </summary>
 	private void simpanmanajemen_Click(object sender, System.EventArgs e)
 	{
@@ -195,6 +196,10 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 			System.Convert.ToInt32(txtnokode.Text);
 		}
 		catch
+		{
+			invalid = 1;
+		}
+		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983) && comACC.SelectedValue == null)
 		{
 			invalid = 1;
 		}
@@ -216,7 +221,8 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 			System.Windows.Forms.MessageBox.Show(StringTable.Get(-1967057226), StringTable.Get(-1967059250));
 			return;
 		}
-		// Reached only when txtnokode is not an Int32, for example "12a" or an empty box.
+		// Reached when txtnokode is not an Int32, for example "12a" or an empty box, or when
+		// the first format's save has no comACC value to write.
 		System.Windows.Forms.MessageBox.Show(StringTable.Get(-1967057196), StringTable.Get(-1967059250));
 	}
 	private void chkdetail_CheckedChanged(object sender, System.EventArgs e)
@@ -270,9 +276,10 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 					}
 				}
 			}
-			catch
+			catch (System.Exception ex)
 			{
 				number = 0;
+				System.Windows.Forms.MessageBox.Show(ex.Message, StringTable.Get(-1967059250));
 			}
 			Nonton(string.Empty, string.Empty, string.Empty, string.Empty);
 		}
@@ -292,14 +299,18 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 				DataAccess2.DeleteRecordByKey(dthapus1.Text, number.ToString());
 				Nonton(string.Empty, string.Empty, string.Empty, string.Empty);
 			}
-			catch
+			catch (System.Exception ex)
 			{
 				// number is still 0 only when parsing failed or the text was "0". A failure in the
-				// update or delete after a good parse shows no message, and the grid is not
-				// refreshed.
+				// update or delete after a good parse shows the error, and the grid is refreshed.
 				if (number == 0)
 				{
 					System.Windows.Forms.MessageBox.Show(StringTable.Get(-1967057298), StringTable.Get(-1967059250));
+				}
+				else
+				{
+					System.Windows.Forms.MessageBox.Show(ex.Message, StringTable.Get(-1967059250));
+					Nonton(string.Empty, string.Empty, string.Empty, string.Empty);
 				}
 			}
 		}
@@ -325,7 +336,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 	}
 	private void gridView1_Click(object sender, System.EventArgs e)
 	{
-		if (gridView1.SelectedRowsCount > 0)
+		if (gridView1.SelectedRowsCount > 0 && gridView1.IsDataRow(gridView1.FocusedRowHandle))
 		{
 			// Each cell must be non-null, since ToString() is called on it. Column order depends
 			// on the bound table.

@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int FocusedRowHandle { get { int r = Grid?.CurrentCellAddress.Y ?? -1; return r >= 0 ? r : RowCount > 0 ? 0 : -1; } }
         public int SelectedRowsCount => FocusedRowHandle >= 0 ? Math.Max(1, Grid.SelectedRows.Count) : 0;
+        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
