@@ -478,7 +478,7 @@ public sealed class RecordEditorForm : Form
         if (fnGetStringIntegerOrStringDouble(txtTOPDays.Text.ToString()) == true) { _flagAppeared += 16; }
         #endregion
 
-        switch (_flagAppeared)
+        switch (_flagAppeared >= 16 ? _flagAppeared & 7 : _flagAppeared)
         {
             case 1:
                 _genMsgFlag = TextResources.czh;
@@ -507,6 +507,10 @@ public sealed class RecordEditorForm : Form
             case 16:
                 _genMsgFlag = TextResources.czo;
                 break;
+        }
+        if (_flagAppeared >= 16)
+        {
+            _genMsgFlag = (_genMsgFlag.Length > 0 ? _genMsgFlag + Environment.NewLine : string.Empty) + TextResources.czo;
         }
         /*common for case 0 no error*/
         if (_flagAppeared == 0)
@@ -644,7 +648,11 @@ public sealed class RecordEditorForm : Form
                 if (_custNameCheck == 0)
                 {
                     RecordEditorForm_frmListCust(null, null);
-                    cboSalesman.SelectedIndex = 0;
+                    try
+                    {
+                        cboSalesman.SelectedIndex = 0;
+                    }
+                    catch { }
                     lblCustCode.ForeColor = Color.Black;
                     lblCity.ForeColor = Color.Black;
                     lblSalesman.ForeColor = Color.Black;
