@@ -147,7 +147,7 @@ public sealed class RecordEditorForm2 : Form
     private void UpdateButton_Click(object sender, EventArgs e)
     {
         // If the id text is not an integer, for example after New fills the box, the caught
-        // exception leaves 0, and that 0 is still passed on while editing.
+        // exception ends the handler without passing any id on.
         int num = 0;
         try
         {
@@ -155,6 +155,7 @@ public sealed class RecordEditorForm2 : Form
         }
         catch
         {
+            return;
         }
         if (this.isEditing)
         {
@@ -166,7 +167,7 @@ public sealed class RecordEditorForm2 : Form
 
     private void DeleteButton_Click(object sender, EventArgs e)
     {
-        // Same conversion as update: text that is not an integer gives 0, which then goes to the
+        // Same conversion as update: text that is not an integer ends the handler before the
         // delete call.
         int num = 0;
         try
@@ -175,6 +176,7 @@ public sealed class RecordEditorForm2 : Form
         }
         catch
         {
+            return;
         }
         if (this.isEditing)
         {
