@@ -239,12 +239,17 @@ public sealed class RecordEditorForm3 : Form
 	}
 	private void OnListSelectionChanged(object sender, EventArgs e)
 	{
-		// Falls back to item 0 when the selection is empty, as it briefly is when a click
+		// Resets the marker and returns when the selection is empty, as it briefly is when a click
 		// deselects the old item before selecting the new one.
 		int i = 0;
 		if (this.listView1.SelectedItems.Count > 0)
 		{
 			i = this.listView1.SelectedIndices[0];
+		}
+		else
+		{
+			this.SelectedMarker = StringTable.dpl(-1967055144);
+			return;
 		}
 		this.textBox3.Text = this.listView1.Items[i].SubItems[0].Text.ToString();
 		this.textBox11.Text = this.listView1.Items[i].SubItems[1].Text.ToString();
