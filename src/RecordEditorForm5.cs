@@ -102,6 +102,9 @@ public sealed class RecordEditorForm5
 	private void OnFormLoad(object sender, EventArgs e)
 	{
 		idTextBox.Text = this.RecordId.ToString();
+		int payeeId = 0;
+		int accountId = 0;
+		int categoryId = 0;
 		if (this.RecordId == 0)
 		{
 			this.saveChangesButton.Visible = false;
@@ -136,7 +139,6 @@ public sealed class RecordEditorForm5
 			string typeText = table.Rows[0][10].ToString();
 			string column11Text = table.Rows[0][11].ToString();
 			string column12Text = table.Rows[0][12].ToString();
-			int payeeId = 0;
 			// A payee id that is not an integer is swallowed, and the payee combo box is left
 			// without a selection.
 			try
@@ -147,7 +149,6 @@ public sealed class RecordEditorForm5
 			catch
 			{
 			}
-			int accountId = 0;
 			try
 			{
 				accountId = Convert.ToInt32(accountIdText);
@@ -158,9 +159,9 @@ public sealed class RecordEditorForm5
 			}
 			try
 			{
-				// The category text comes from DataAccess2.DefaultSearchText, not from a column of
-				// the loaded row.
-				this.categoryComboBox.Text = DataAccess2.DefaultSearchText;
+				// The category id comes from column 5 of the loaded row and is selected after the
+				// category list is bound.
+				categoryId = Convert.ToInt32(column5Text);
 			}
 			catch
 			{
@@ -227,6 +228,10 @@ public sealed class RecordEditorForm5
 		// integer id.
 		this.payeeComboBox.ValueMember = StringTable.dpl(-1967055661);
 		this.payeeComboBox.DisplayMember = StringTable.dpl(-1967055642);
+		if (this.RecordId != 0)
+		{
+			this.payeeComboBox.SelectedValue = payeeId;
+		}
 		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
 		{
 			this.accountComboBox.DataSource = DataAccess2.LoadLikeRows(StringTable.dpl(-1967060059));
@@ -237,6 +242,10 @@ public sealed class RecordEditorForm5
 		}
 		this.accountComboBox.ValueMember = StringTable.dpl(-1967060051);
 		this.accountComboBox.DisplayMember = StringTable.dpl(-1967060036);
+		if (this.RecordId != 0)
+		{
+			this.accountComboBox.SelectedValue = accountId;
+		}
 		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
 		{
 			this.categoryComboBox.DataSource = DataAccess2.LoadFixedViewA();
@@ -247,6 +256,10 @@ public sealed class RecordEditorForm5
 		}
 		this.categoryComboBox.ValueMember = StringTable.dpl(-1967062173);
 		this.categoryComboBox.DisplayMember = StringTable.dpl(-1967062154);
+		if (this.RecordId != 0)
+		{
+			this.categoryComboBox.SelectedValue = categoryId;
+		}
 		string styleName;
 		// A null file name, or one missing from the lookup, leaves the designer default
 		// Office2010Silver.
@@ -457,8 +470,8 @@ public sealed class RecordEditorForm5
 		double total = 0.0;
 		double firstFactor = 0.0;
 		double secondFactor = 0.0;
-		// A rate text that does not parse only sets a message and is not counted as an error. Its
-		// factor stays 0, which makes the total 0 in any mode that uses it.
+		// A rate text that does not parse sets a message, and counts as an error when the rate
+		// mode uses it.
 		try
 		{
 			// A percentage becomes a multiplier. For example, 10 gives (100+10)/100 = 1.1.
@@ -468,6 +481,10 @@ public sealed class RecordEditorForm5
 		catch
 		{
 			this.messageLabel.Text = StringTable.dpl(-1967055982);
+			if (rateMode == 1 || rateMode == 3)
+			{
+				errorCount++;
+			}
 		}
 		try
 		{
@@ -477,6 +494,10 @@ public sealed class RecordEditorForm5
 		catch
 		{
 			this.messageLabel.Text = StringTable.dpl(-1967055933);
+			if (rateMode == 2 || rateMode == 3)
+			{
+				errorCount++;
+			}
 		}
 		// Worked example: amount 200, first rate 10, second rate 5. Mode 1 gives 220, mode 2 gives
 		// 210, and mode 3 gives 200 × 1.1 × 1.05 = 231.
@@ -530,6 +551,7 @@ public sealed class RecordEditorForm5
 	/// </summary>
 	private void OnAddClick(object sender, EventArgs e)
 	{
+		int callerPayeeId = this.PayeeId;
 		int errorCount = 0;
 		int categoryId = 0;
 		double amount = 0.0;
@@ -622,6 +644,10 @@ public sealed class RecordEditorForm5
 		catch
 		{
 			this.messageLabel.Text = StringTable.dpl(-1967055982);
+			if (rateMode == 1 || rateMode == 3)
+			{
+				errorCount++;
+			}
 		}
 		try
 		{
@@ -631,6 +657,10 @@ public sealed class RecordEditorForm5
 		catch
 		{
 			this.messageLabel.Text = StringTable.dpl(-1967055933);
+			if (rateMode == 2 || rateMode == 3)
+			{
+				errorCount++;
+			}
 		}
 		if (rateMode == 1)
 		{
@@ -667,6 +697,7 @@ public sealed class RecordEditorForm5
 		else
 		{
 			this.messageLabel.Text = StringTable.dpl(-1967056063);
+			this.PayeeId = callerPayeeId;
 		}
 	}
 	private void OnTypeOneChanged(object sender, EventArgs e)
@@ -684,9 +715,11 @@ public sealed class RecordEditorForm5
 	/// </summary>
 	private void OnPayeeSearchClick(object sender, EventArgs e)
 	{
-		RecordEditorForm4 payeeForm = new RecordEditorForm4();
-		payeeForm.ShowDialog();
-		this.payeeComboBox.Text = payeeForm.SelectedValue;
+		using (RecordEditorForm4 payeeForm = new RecordEditorForm4())
+		{
+			payeeForm.ShowDialog();
+			this.payeeComboBox.Text = payeeForm.SelectedValue;
+		}
 	}
 	/// <summary>
 	/// Stores the dialog result both as text for OnAddClick and as an integer. Convert.ToInt32
@@ -695,11 +728,13 @@ public sealed class RecordEditorForm5
 	/// </summary>
 	private void OnAccountSearchClick(object sender, EventArgs e)
 	{
-		QueryDialog accountDialog = new QueryDialog();
-		accountDialog.ShowDialog();
-		this.AccountIdText = accountDialog.Result;
-		this.AccountId = Convert.ToInt32(accountDialog.Result);
-		this.accountComboBox.Text = accountDialog.FirstValue;
+		using (QueryDialog accountDialog = new QueryDialog())
+		{
+			accountDialog.ShowDialog();
+			this.AccountIdText = accountDialog.Result;
+			this.AccountId = Convert.ToInt32(accountDialog.Result);
+			this.accountComboBox.Text = accountDialog.FirstValue;
+		}
 		MessageBox.Show(StringTable.dpl(-1967056148), StringTable.dpl(-1967056376));
 	}
 	/// <summary>
@@ -813,13 +848,16 @@ public sealed class RecordEditorForm5
 		this.RecalculateTotal(null, null);
 	}
 	/// <summary>
-	/// Runs on every change of the none box, and each time it clears both rate boxes before
-	/// recalculating.
+	/// Runs on every change of the none box. When it becomes checked it clears both rate boxes,
+	/// and it always recalculates.
 	/// </summary>
 	private void OnNoRateChanged(object sender, EventArgs e)
 	{
-		this.firstRateCheckBox.Checked = false;
-		this.secondRateCheckBox.Checked = false;
+		if (this.noRateCheckBox.Checked)
+		{
+			this.firstRateCheckBox.Checked = false;
+			this.secondRateCheckBox.Checked = false;
+		}
 		this.RecalculateTotal(null, null);
 	}
 	private void OnFirstRateTextChanged(object sender, EventArgs e)
