@@ -28,7 +28,7 @@ public sealed class RecordEditorForm6 : Form
     bool TambahKseluruhan = false;
     /// <summary>
     /// Suggestion source for comboBoxEx1, built from column 1 of each loaded row. listview()
-    /// appends to it on every reload and never clears it.
+    /// clears and rebuilds it on every reload.
     /// </summary>
     AutoCompleteStringCollection myCollection = new AutoCompleteStringCollection();
     Color myColor;
@@ -105,6 +105,7 @@ public sealed class RecordEditorForm6 : Form
     void listview()
     {
         listView1.Items.Clear();
+        myCollection.Clear();
         DataTable dt = new DataTable();
         // These are two independent ifs, not if/else. If TimeFormat matches neither string, dt
         // stays an empty table, so the grid and combo come up empty.
@@ -287,6 +288,10 @@ public sealed class RecordEditorForm6 : Form
     {
         // This runs outside both try blocks, before any lookup. The key box shows the selected
         // value even if the lookup later fails.
+        if (comboBoxEx1.SelectedValue == null)
+        {
+            return;
+        }
         textBoxX14.Text = comboBoxEx1.SelectedValue.ToString();
 
         DataTable dt = new DataTable();
