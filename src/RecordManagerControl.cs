@@ -199,12 +199,12 @@ public sealed partial class RecordManagerControl : UserControl
     }
 
     /// <summary>
-    /// Runs FormatPickerDate on the from picker when checkBoxXTraziPartnera is ticked and on the to
+    /// Runs FormatPickerDate on the from picker when checkBoxXOd is ticked and on the to
     /// picker when checkBoxXDo is ticked, then always shows a message; it does not reload the grid.
     /// </summary>
     private void buttonXTraziPartnera_Click(object sender, EventArgs e)
     {
-        if (checkBoxXTraziPartnera.Checked)
+        if (checkBoxXOd.Checked)
         {
             DataAccess2.FormatPickerDate(dateTimePickerOd);
         }
@@ -251,6 +251,18 @@ public sealed partial class RecordManagerControl : UserControl
         SelectedKey = sForm.SelectedId;
         SelectedId = sForm.EntryNumber;
         SelectedName = sForm.Title;
+        SelectedCode = string.Empty;
+        SelectedDate = DataAccess2.FormatDateForQuery(DateTime.Now);
+        SelectedAmount = StringTable.GetString(-1967054750);
+        SelectedTax = StringTable.GetString(-1967054750);
+        SelectedTotal = StringTable.GetString(-1967054750);
+        SelectedNote = StringTable.GetString(-1967054750);
+        SelectedStatus = StringTable.GetString(-1967054750);
+        SelectedCreated = StringTable.GetString(-1967054750);
+        SelectedModified = StringTable.GetString(-1967054750);
+        IsPrimaryFlag = false;
+        IsSecondaryFlag = false;
+        sForm.Dispose();
         RefreshGrid();
 
         // Opens the new entry in EntryForm2 at once; that handler reads neither sender nor e, so
@@ -286,6 +298,7 @@ public sealed partial class RecordManagerControl : UserControl
             sForm.IsLocked = false;
             sForm.IsReadOnly = false;
             sForm.ShowDialog();
+            sForm.Dispose();
         }
 
         RefreshGrid();
@@ -322,6 +335,7 @@ public sealed partial class RecordManagerControl : UserControl
             kForm.CurrentNote = SelectedModified; 
 
             kForm.ShowDialog();
+            kForm.Dispose();
         }
         else
         {
@@ -331,8 +345,8 @@ public sealed partial class RecordManagerControl : UserControl
 
     /// <summary>
     /// Asks Yes/No first, yet parses textBoxXIdDok either way: "12" gives 12, and text that does
-    /// not parse gives 0. On Yes, both deletes run with that number, and the grid is refreshed
-    /// whatever the answer.
+    /// not parse skips both deletes. On Yes, both deletes run with that number, and the grid is
+    /// refreshed whatever the answer.
     /// </summary>
     private void buttonXStorno_Click(object sender, EventArgs e)
     {
@@ -346,6 +360,7 @@ public sealed partial class RecordManagerControl : UserControl
         catch
         {
             i = 0;
+            dialog = DialogResult.No;
         }
 
         if (dialog == DialogResult.Yes)
@@ -391,10 +406,18 @@ public sealed partial class RecordManagerControl : UserControl
         if (gridView1.SelectedRowsCount > 0)
         {
             // A null cell makes ToString throw, and so does flag text that Convert.ToBoolean
-            // rejects; the catch then stops partway, so the earlier fields hold the new row and
-            // the later ones keep the previous row.
+            // rejects; such a row is checked first, so every field keeps the previous row.
             try
             {
+                for (int c = 0; c < 14; c++)
+                {
+                    object v = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[c]);
+                    bool b;
+                    if (v == null || ((c == 7 || c == 8) && !bool.TryParse(v.ToString(), out b)))
+                    {
+                        return;
+                    }
+                }
                 SelectedId = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[0])).ToString();
                 textBoxXIdDok.Text = SelectedId;
                 SelectedName = (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[1])).ToString();
