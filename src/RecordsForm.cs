@@ -88,7 +88,10 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         // UpdateButton_Click is read from id_pelanggan.
         customerComboBox.DisplayMember = "nama_pelanggan";
         customerComboBox.ValueMember = "id_pelanggan";
-        customerComboBox.SelectedIndex = 0;
+        if (customerComboBox.Items.Count > 0)
+        {
+            customerComboBox.SelectedIndex = 0;
+        }//end if
 
         if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
@@ -152,12 +155,16 @@ public sealed class RecordsForm : System.Windows.Forms.Form
     }//end funct
 
     /// <summary>
-    /// When nothing is selected, falls back to item 0. ListView raises this event once when the old
-    /// selection is cleared and again when the new one is set, so moving between rows runs this
-    /// body twice.
+    /// When nothing is selected, returns without changes. ListView raises this event once when the old
+    /// selection is cleared and again when the new one is set, so moving between rows raises it
+    /// twice.
     /// </summary>
     private void CustomerListView_SelectedIndexChanged(object sender, EventArgs e)
     {
+        if (customerListView.SelectedItems.Count == 0)
+        {
+            return;
+        }//end if
         int index = 0;
         if (customerListView.SelectedItems.Count > 0)
         {
@@ -182,7 +189,7 @@ public sealed class RecordsForm : System.Windows.Forms.Form
                 DataQueries.ExecuteFlagged(idTextBox.Text.ToString(), false);
             }//end if
             activeCheckBox.Checked = false;
-            customerListView.Items[index].SubItems[3].Text = "0";
+            customerListView.Items[index].SubItems[3].Text = "False";
 
         }//end if
     }//end funct
