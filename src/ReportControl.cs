@@ -161,6 +161,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
             preview.ReportData = DataQueries.LoadTableFiltered(code.ToString());
         }
         preview.ShowDialog();
+        preview.Dispose();
     }
 
     void ReportControl_Load(object sender, EventArgs e)
@@ -210,6 +211,10 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
             Convert.ToInt32(codeTextBox.Text);
         }
         catch
+        {
+            invalidCode = 1;
+        }
+        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983) && categoryComboBox.SelectedValue == null)
         {
             invalidCode = 1;
         }
@@ -287,9 +292,10 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 code = 0;
+                MessageBox.Show(ex.Message, StringTable.dpl(-1967059250));
             }
             LoadRecords(string.Empty, string.Empty, currentDate, string.Empty, CategoryFilter);
         }
@@ -304,8 +310,8 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
             try
             {
                 // A non-numeric code throws before any database call and leaves code at 0, so the
-                // message appears. A failure after parsing keeps the parsed code and shows
-                // nothing.
+                // message appears. A failure after parsing keeps the parsed code and shows the
+                // error text instead.
                 code = Convert.ToInt32(codeTextBox.Text);
                 // The date goes as displayed text in the picker's custom format, not as a
                 // DateTime.
@@ -313,11 +319,15 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 DataAccess2.DeleteRecordByKey(updateDatePicker.Text, code.ToString());
                 LoadRecords(string.Empty, string.Empty, currentDate, string.Empty, CategoryFilter);
             }
-            catch
+            catch (Exception ex)
             {
                 if (code == 0)
                 {
                     MessageBox.Show(StringTable.dpl(-1967057298), StringTable.dpl(-1967059250));
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message, StringTable.dpl(-1967059250));
                 }
             }
         }
