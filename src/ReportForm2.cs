@@ -207,6 +207,10 @@ public sealed class ReportForm2 : Form
                 {
                     this.balanceTextBox.Text = DataAccess2.GetValueForAmount(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
                 }
+                if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+                {
+                    this.balanceTextBox.Text = DataQueries.ReadAmountForCode(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
+                }
             }
             if (this.statusCheckBox.Checked)
             {
@@ -267,7 +271,7 @@ public sealed class ReportForm2 : Form
             query = StringTable.dpl(-1967050804);
             if (this.fromDateCheckBox.Checked)
             {
-                if (!this.toDateCheckBox.Checked)
+                if (this.toDateCheckBox.Checked)
                 {
                     query = query + StringTable.dpl(-1967058699) + DataAccess2.FormatPickerDate(this.fromDatePicker) + StringTable.dpl(-1967060124) + DataAccess2.FormatPickerDate(this.toDatePicker) + StringTable.dpl(-1967060106);
                 }
@@ -323,7 +327,7 @@ public sealed class ReportForm2 : Form
                 }
                 if (this.toDateCheckBox.Checked && !this.fromDateCheckBox.Checked)
                 {
-                    specialQuery = specialQuery + StringTable.dpl(-1967051316) + DataAccess2.FormatPickerDate(this.fromDatePicker) + StringTable.dpl(-1967051292);
+                    specialQuery = specialQuery + StringTable.dpl(-1967051316) + DataAccess2.FormatPickerDate(this.toDatePicker) + StringTable.dpl(-1967051292);
                 }
                 if (this.fromDateCheckBox.Checked && this.toDateCheckBox.Checked)
                 {
@@ -384,7 +388,7 @@ public sealed class ReportForm2 : Form
         }
         if ((this.dateFilterCheckBox.Checked & this.toDateCheckBox.Checked) & !this.fromDateCheckBox.Checked)
         {
-            dateCondition = StringTable.dpl(-1967051607) + DataAccess2.FormatPickerDate(this.fromDatePicker) + StringTable.dpl(-1967059578);
+            dateCondition = StringTable.dpl(-1967051607) + DataAccess2.FormatPickerDate(this.toDatePicker) + StringTable.dpl(-1967059578);
         }
         if ((this.dateFilterCheckBox.Checked & this.fromDateCheckBox.Checked) & this.toDateCheckBox.Checked)
         {
