@@ -144,7 +144,7 @@ public static class ReportPrinter
 		}
 		// The result is cast and its Copies forced to 1, so each run prints one copy whatever the
 		// viewer's settings held.
-		object objectPropertyValue2 = ReportPrinter.InvokeMethod(o, null, "PrinterSettings");
+		object objectPropertyValue2 = ReportPrinter.GetObjectPropertyValue(o, "PrinterSettings");
 		(objectPropertyValue2 as PrinterSettings).Copies = 1;
 		object[] paramValues2 = new object[]
 		{
