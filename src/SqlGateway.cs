@@ -1206,7 +1206,7 @@ internal sealed class SqlGateway {
         sqlParameters[21] = new SqlParameter(StringTable.Get(-1967022216), usk);
         sqlParameters[22] = new SqlParameter(StringTable.Get(-1967022455), qp);
         sqlParameters[23] = new SqlParameter(StringTable.Get(-1967022435), myg);
-        sqlParameters[24] = new SqlParameter(StringTable.Get(-1967022432), pb_img);
+        sqlParameters[24] = new SqlParameter(StringTable.Get(-1967022432), DataAccess2.PictureToBytes(pb_img));
         sqlParameters[25] = new SqlParameter(StringTable.Get(-1967022412), uys);
         sqlParameters[26] = new SqlParameter(StringTable.Get(-1967031822), nss);
         sqlParameters[27] = new SqlParameter(StringTable.Get(-1967022391), GetFirstValue());
@@ -1281,7 +1281,7 @@ internal sealed class SqlGateway {
         sqlParameters[20] = new SqlParameter(StringTable.Get(-1967022216), text17);
         sqlParameters[21] = new SqlParameter(StringTable.Get(-1967022455), text18);
         sqlParameters[22] = new SqlParameter(StringTable.Get(-1967022435), text19);
-        sqlParameters[23] = new SqlParameter(StringTable.Get(-1967022432), pictureBox);
+        sqlParameters[23] = new SqlParameter(StringTable.Get(-1967022432), DataAccess2.PictureToBytes(pictureBox));
         sqlParameters[24] = new SqlParameter(StringTable.Get(-1967022412), flag2);
         sqlParameters[25] = new SqlParameter(StringTable.Get(-1967031822), flag3);
         sqlParameters[26] = new SqlParameter(StringTable.Get(-1967022391), GetFirstValue());
@@ -1953,7 +1953,7 @@ internal sealed class SqlGateway {
         var connectionString = ConnectionString;
         var database = new DatabaseHelper(connectionString);
 
-        var sqlParameters = new SqlParameter[20];
+        var sqlParameters = new SqlParameter[21];
         sqlParameters[0] = new SqlParameter(StringTable.Get(-1967032224), id);
         sqlParameters[1] = new SqlParameter(StringTable.Get(-1967032193), text1);
         sqlParameters[2] = new SqlParameter(StringTable.Get(-1967037429), text2);
@@ -1974,6 +1974,7 @@ internal sealed class SqlGateway {
         sqlParameters[17] = new SqlParameter(StringTable.Get(-1967032043), flag2);
         sqlParameters[18] = new SqlParameter(StringTable.Get(-1967032031), number3);
         sqlParameters[19] = new SqlParameter(StringTable.Get(-1967032004), text6);
+        sqlParameters[20] = new SqlParameter(StringTable.Get(-1967031730), amount3);
         return Convert.ToInt32(DatabaseHelper.ExecuteScalar(query, CommandType.Text, sqlParameters).ToString());
     }
 
