@@ -120,7 +120,7 @@ using System.Data.SQLite;
                 connection.Open();
                 command = new SQLiteCommand(sql, connection);
                 command.CommandType = CommandType.Text;
-                result = command.ExecuteReader();
+                result = command.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception ex)
             {
@@ -128,8 +128,11 @@ using System.Data.SQLite;
             }
             finally
             {
-                command.Dispose();
-                connection.Close();
+                if (result == null)
+                {
+                    command?.Dispose();
+                    connection.Close();
+                }
             }
             return result;
         }
@@ -152,7 +155,7 @@ using System.Data.SQLite;
                         command.Parameters.Add(param[i]);
                     }
                 }
-                result = command.ExecuteReader();
+                result = command.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception ex)
             {
@@ -160,8 +163,11 @@ using System.Data.SQLite;
             }
             finally
             {
-                command.Dispose();
-                connection.Close();
+                if (result == null)
+                {
+                    command?.Dispose();
+                    connection.Close();
+                }
             }
             return result;
         }
@@ -186,7 +192,7 @@ using System.Data.SQLite;
             }
             finally
             {
-                command.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             return result;
@@ -215,8 +221,8 @@ using System.Data.SQLite;
             }
             finally
             {
-                adapter.Dispose();
-                command.Dispose();
+                adapter?.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             return result;
@@ -242,8 +248,8 @@ using System.Data.SQLite;
             }
             finally
             {
-                adapter.Dispose();
-                command.Dispose();
+                adapter?.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             return dataSet.Tables[0];
@@ -276,8 +282,8 @@ using System.Data.SQLite;
             }
             finally
             {
-                adapter.Dispose();
-                command.Dispose();
+                adapter?.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             return dataSet.Tables[0];
@@ -302,8 +308,8 @@ using System.Data.SQLite;
             }
             finally
             {
-                adapter.Dispose();
-                command.Dispose();
+                adapter?.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             DataColumn dataColumn = dataSet.Tables[0].Columns[1];
@@ -361,17 +367,17 @@ using System.Data.SQLite;
         public static object ExecuteScalar3(string sql)
         {
             object result;
+            SQLiteCommand sQLiteCommand = null;
             try
             {
                 connection.Open();
-                SQLiteCommand sQLiteCommand = connection.CreateCommand();
+                sQLiteCommand = connection.CreateCommand();
                 sQLiteCommand.CommandText = sql;
                 if (connection.State == ConnectionState.Closed)
                 {
                     connection.Open();
                 }
                 result = sQLiteCommand.ExecuteScalar();
-                sQLiteCommand.Dispose();
             }
             catch (Exception ex)
             {
@@ -379,6 +385,7 @@ using System.Data.SQLite;
             }
             finally
             {
+                sQLiteCommand?.Dispose();
                 connection.Close();
             }
             return result;
@@ -410,7 +417,7 @@ using System.Data.SQLite;
             }
             finally
             {
-                command.Dispose();
+                command?.Dispose();
                 connection.Close();
             }
             return result;
