@@ -234,7 +234,7 @@ public sealed class XmlExcelWriter : IDisposable
         else
         {
             // Anything else, including strings, bool and null, is written as General.
-            this.WriteFormattedCell(oValue, CellFormat.General);
+            this.WriteFormattedCell(oValue ?? string.Empty, CellFormat.General);
         }
     }
 
