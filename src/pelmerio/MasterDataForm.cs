@@ -173,6 +173,8 @@ namespace pelmerio
         private void lvclick(object sender, EventArgs e)
         {
             int i = 0;
+            if (listView1.Items.Count == 0)
+                return;
             if (listView1.SelectedItems.Count > 0)
                 i = listView1.SelectedIndices[0];
 
@@ -332,6 +334,8 @@ namespace pelmerio
         private void lvclick1(object sender, EventArgs e)
         {
             int i = 0;
+            if (listView3.Items.Count == 0)
+                return;
             if (listView3.SelectedItems.Count > 0)
                 i = listView3.SelectedIndices[0];
 
@@ -472,6 +476,8 @@ namespace pelmerio
         private void lvclick2(object sender, EventArgs e)
         {
             int i = 0;
+            if (listView4.Items.Count == 0)
+                return;
             if (listView4.SelectedItems.Count > 0)
                 i = listView4.SelectedIndices[0];
 
@@ -568,7 +574,7 @@ namespace pelmerio
             {
                 MessageDialog bq = new MessageDialog();
                 bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dat;
+                bq.bsa = TextResources.dau;
                 bq.bsc = TextResources.cyt;
                 bq.bsd = TextResources.cyu;
                 bq.ShowDialog();
