@@ -41,8 +41,8 @@ namespace pelmerio
         public static void SetPropValue(object obj, object v, string propertyName)
         {
             // GetProperties with no flags lists only public properties, so a non-public or unknown
-            // name is silently skipped.
-            foreach (var prop in obj.GetType().GetProperties().Where(p => p.Name == propertyName))
+            // name, a read-only property or a value of the wrong type is silently skipped.
+            foreach (var prop in obj.GetType().GetProperties().Where(p => p.Name == propertyName && p.CanWrite && (v == null || p.PropertyType.IsInstanceOfType(v))))
                 prop.SetValue(obj, v, null);
         }
 
@@ -82,11 +82,11 @@ namespace pelmerio
                     object[] parameters = new object[] { provider };
                     InvokeMethodHelper(type, parameters, "SetDocumentMap");
                 }
-                if (type.Name.Contains("Document"))
+                if (type.Name.Contains("Document") && dalList == null && !type.IsAbstract && type.GetConstructor(new Type[] { typeof(bool), typeof(bool) }) != null)
                     dalList = Activator.CreateInstance(type, new object[] { false, false });
             }
 
-            object printerSettings = InvokeMethodHelper(viewerObj, null, "PrinterSettings");
+            object printerSettings = GetPropValue(viewerObj, "PrinterSettings");
 
             (printerSettings as PrinterSettings).Copies = 1;  //set 1 copies print
 
@@ -94,7 +94,7 @@ namespace pelmerio
             InvokeMethodHelper(viewerObj, propInt, "PrinterSettings");
 
             object[] parameters1 = new object[] { 0, 0 };
-            string currentPage = InvokeMethodHelper(viewerObj, parameters1, "GetCurrentPage").ToString();
+            string currentPage = GetPropValue(viewerObj, "CurrentPage").ToString();
             InvokeMethodHelper(viewerObj, null, "PreviewScale");
             SetPropValue(viewerObj, true, "LocalReport");
 
@@ -110,12 +110,16 @@ namespace pelmerio
                 // Each page viewer gets its own clone, so its changes never reach
                 // compiledPageSettings.
                 object[] parameters5 = new object[] { tipe, compiledPageSettings.Clone() };
-                object pageViewer = type.GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { tipe.GetType(), typeof(PageSettings) }, null).Invoke(parameters5);
+                ConstructorInfo ctor = type.GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { tipe.GetType(), typeof(PageSettings) }, null);
+                if (ctor == null)
+                    continue;
+                object pageViewer = ctor.Invoke(parameters5);
                 SetPropValue(pageViewer, printerSettings, "PrinterSettings");
                 SetPropValue(pageViewer, report.DisplayName, "DocumentName");
-                // Prints once for every type whose name contains PageViewer, and not at all if
-                // none is found.
+                // Prints once with the first type whose name contains PageViewer and that has a
+                // matching constructor, and not at all if none is found.
                 InvokeMethodHelper(pageViewer, null, "PrintDocument");
+                break;
             }
         }
     }
