@@ -55,7 +55,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -134,7 +133,6 @@ internal sealed class ReportBuilder
             }
             catch (System.Exception e)
             {
-                writer = new System.IO.StreamWriter(e.Message.ToString());
             }
             // An extra amount of exactly zero writes no line, so in the file a zero extra looks
             // the same as no extra.
@@ -184,7 +182,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -208,7 +205,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -224,7 +220,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -247,7 +242,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -263,7 +257,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }
@@ -279,7 +272,6 @@ internal sealed class ReportBuilder
         }
         catch (Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             success = false;
             return success;
         }

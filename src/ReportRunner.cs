@@ -33,7 +33,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -148,7 +147,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -176,7 +174,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -204,7 +201,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -230,7 +226,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -256,7 +251,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
@@ -282,7 +276,6 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
-            writer = new System.IO.StreamWriter(ex.Message.ToString());
             result = false;
             return result;
         }
