@@ -114,6 +114,13 @@ public class ScreensTests
 		ListViewItem line = Lines(till).Items[0];
 		Assert.Equal(new[] { 10000.0, 3, 10, 27000 }, new[] { 5, 6, 7, 8 }.Select(i => Num(line.SubItems[i].Text)));
 		Assert.Equal("36,000.00", C(till, "textSubtotal").Text);
+		// Closing without saving keeps the line's price, even after the price box was edited.
+		WithModal<DiscountCalculatorForm>(f =>
+		{
+			C(f, "unitPriceTextBox").Text = "12000";
+			Ui.Field<Button>(f, "closeButton").PerformClick();
+		}, () => Click(till, "EditItem"));
+		Assert.Equal(10000.0, Num(Lines(till).Items[0].SubItems[5].Text));
 	}
 
 	static CalculatorForm PackOf12(bool perPiece)
@@ -235,6 +242,10 @@ public class ScreensTests
 		Assert.Equal(60, total(), 6);
 		C(form, "amountTextBox").Text = "abc";
 		Assert.Equal(0, total());
+		// Ticking a rate box while the none box is ticked, as the form opens, keeps that rate.
+		form = Entry();
+		Ui.Field<CheckBox>(form, "firstRateCheckBox").Checked = true;
+		Assert.Equal(55, total(), 6);
 	}
 
 	[Fact]
@@ -292,6 +303,8 @@ public class ScreensTests
 		});
 		Assert.True(File.Exists(path(-1967053479)));
 		Assert.Equal(lines, File.ReadAllLines(path(-1967053657)));
+		// A folder that cannot be written gives false, not a second exception.
+		Assert.False(builder.CreateProbeFile(folder + "missing/"));
 	}
 
 	[Fact]

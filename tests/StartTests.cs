@@ -88,6 +88,8 @@ public class StartTests
 		Ui.Field<ComboBox>(settings, "databaseTypeComboBox").Text = DataAccess2.myslq;
 		Ui.Field<TextBox>(settings, "serverTextBox").Text = "db.local";
 		Ui.Field<ComboBox>(settings, "extraComboBox2").Text = "second";
+		string row = Guid.NewGuid().ToString();
+		Ui.Field<TextBox>(settings, "row2TextBox4").Text = row;
 		Ui.Field<Button>(settings, "saveButton").PerformClick();
 		using (ConnectionSettingsForm again = new ConnectionSettingsForm())
 		{
@@ -95,6 +97,7 @@ public class StartTests
 			Assert.Equal(DataAccess2.myslq, Ui.Field<ComboBox>(again, "databaseTypeComboBox").Text);
 			Assert.Equal("db.local", Ui.Field<TextBox>(again, "serverTextBox").Text);
 			Assert.Equal("second", Ui.Field<ComboBox>(again, "extraComboBox2").Text);
+			Assert.Equal(row, Ui.Field<TextBox>(again, "row2TextBox4").Text);
 		}
 	}
 
