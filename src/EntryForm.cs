@@ -60,11 +60,11 @@ public sealed class EntryForm : System.Windows.Forms.Form
         rateTypeLabel.Text = TextResources.RateTypeLabelText;
         try
         {
-            if(DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+            if(DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 rateTypeComboBox.DataSource = DataAccess2.LoadDefaultRows();
             }
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 rateTypeComboBox.DataSource = DataQueries.LoadCatalogTable();
             }
@@ -179,12 +179,12 @@ public sealed class EntryForm : System.Windows.Forms.Form
                     DateTimePicker date = datePicker;
                     // The date goes in as the DateTimePicker itself. InitializeComponent disables
                     // that picker, so the user cannot change it in this form.
-                    if(DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+                    if(DataAccess2.TimeFormat == DataAccess2.sqite)
                     { result = DataAccess2.InsertScheduledEntry(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price); }
                     // This call runs for either TimeFormat value, alongside the insert that
                     // matches TimeFormat, and its return value is not kept.
                     DataAccess2.InsertScheduledEntryCopy(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price);
-                    if(DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+                    if(DataAccess2.TimeFormat == DataAccess2.myslq)
                     { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.cpu, DataAccess2.DateFormat, days, price); }
                     // Shows whatever result last holds: the insert's return value, or the
                     // GetIntegerCount value when TimeFormat matched neither branch.

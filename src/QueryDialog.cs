@@ -59,11 +59,11 @@ public sealed class QueryDialog : RibbonForm
         int num = 0;
         // Both layers get the same arguments: the five box texts in positions two, three, six,
         // seven and eight, with every other argument empty, false, 0.0 or null.
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             num = DataAccess2.InsertRecordWithPicture(StringTable.dpl(-1967060059), this.firstTextBox.Text, this.secondTextBox.Text, string.Empty, string.Empty, this.thirdTextBox.Text, this.fourthTextBox.Text, this.fifthTextBox.Text, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, false, 0.0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, null, false, true);
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             num = DataQueries.InsertFullRecord(StringTable.dpl(-1967060059), this.firstTextBox.Text, this.secondTextBox.Text, string.Empty, string.Empty, this.thirdTextBox.Text, this.fourthTextBox.Text, this.fifthTextBox.Text, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, false, 0.0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, null, false, true);
         }

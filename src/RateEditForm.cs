@@ -147,11 +147,11 @@ public sealed class RateEditForm : Form
 		int num = 0;
 		this.ratesListView.Items.Clear();
 		DataTable dataTable = new DataTable();
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			dataTable = DataAccess2.LoadJournalRows();
 		}
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			dataTable = DataQueries.LoadTableQ();
 		}
@@ -236,11 +236,11 @@ public sealed class RateEditForm : Form
 				}.ShowDialog();
 				return;
 			}
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.InsertFlaggedRecord(this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				DataQueries.InsertFlagRecord(this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
@@ -268,11 +268,11 @@ public sealed class RateEditForm : Form
 				}.ShowDialog();
 				return;
 			}
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.InsertFlaggedRecordAlt(this.idTextBox.Text, this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				DataQueries.UpdateFlagRecord(this.idTextBox.Text, this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
@@ -309,11 +309,11 @@ public sealed class RateEditForm : Form
 		{
 			if (this.isEditing && parsed)
 			{
-				if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					DataAccess2.DeleteRecordByCount(num);
 				}
-				if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+				if (DataAccess2.TimeFormat == DataAccess2.myslq)
 				{
 					DataQueries.ExecuteIntWrap(num);
 				}

@@ -81,7 +81,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 	{
 		akuncabang.Items.Clear();
 		System.Data.DataTable table = new System.Data.DataTable();
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			if (!checkBoxX1.Checked)
 			{
@@ -92,7 +92,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 				table = DataAccess2.SearchTableForDisplay(s, d, f, g);
 			}
 		}
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			table = DataQueries.SearchRecords(s, d, f, g);
 		}
@@ -132,7 +132,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		}
 		ReportPreviewForm preview = new ReportPreviewForm();
 		preview.ReportFileName = reportName;
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			if (!checkBoxX1.Checked)
 			{
@@ -143,7 +143,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 				preview.ReportData = DataAccess2.LoadReportRowsSummary(number.ToString());
 			}
 		}
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			preview.ReportData = DataQueries.LoadTableFiltered(number.ToString());
 		}
@@ -155,11 +155,11 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		// The number box is editable only while chdetail is checked; chkdetail_CheckedChanged
 		// keeps the same rule.
 		txtnokode.ReadOnly = !chdetail.Checked;
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			comACC.DataSource = DataAccess2.LoadAllRows();
 		}
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			comACC.DataSource = DataQueries.LoadMainTable();
 		}
@@ -199,22 +199,22 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		{
 			invalid = 1;
 		}
-		if (DataAccess2.TimeFormat == StringTable.Get(-1967058983) && comACC.SelectedValue == null)
+		if (DataAccess2.TimeFormat == DataAccess2.sqite && comACC.SelectedValue == null)
 		{
 			invalid = 1;
 		}
 		if (invalid == 0)
 		{
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.SaveRecordWithFlag(txtflag.Text, txtnokode.Text, comACC.SelectedValue.ToString(), flag);
 			}
 			// When the first format matches, both save calls run, in this order.
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.SaveRecordWithMode(txtflag.Text, txtnokode.Text, comACC.SelectedValue.ToString(), flag);
 			}
-			if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				DataQueries.ExecuteTextCommand(txtflag.Text, txtnokode.Text);
 			}
@@ -243,19 +243,19 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 			try
 			{
 				number = System.Convert.ToInt32(txtnokode.Text);
-				if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					total = DataAccess2.GetSafeNumber(number.ToString());
 				}
 				// A total of 0 or less skips flagging and the rate inserts.
 				if (total > 0d)
 				{
-					if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+					if (DataAccess2.TimeFormat == DataAccess2.sqite)
 					{
 						DataAccess2.SetFlagByState(chdelete.Checked, number.ToString());
 					}
 					System.Data.DataTable rows = new System.Data.DataTable();
-					if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+					if (DataAccess2.TimeFormat == DataAccess2.sqite)
 					{
 						rows = DataAccess2.LoadRecordsByName(number.ToString());
 					}
@@ -265,11 +265,11 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 						code = row[0].ToString();
 						amount = row[1].ToString();
 						rate = StringTable.Get(-1967055144);
-						if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+						if (DataAccess2.TimeFormat == DataAccess2.sqite)
 						{
 							DataAccess2.InsertRateRecordAlt(code, System.Convert.ToDouble(amount), System.Convert.ToDouble(rate));
 						}
-						if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+						if (DataAccess2.TimeFormat == DataAccess2.sqite)
 						{
 							DataAccess2.InsertRateRecordBulk(code, System.Convert.ToDouble(amount), System.Convert.ToDouble(rate));
 						}

@@ -107,13 +107,13 @@ public sealed class RecordEditorForm3 : Form
 		}
 		if (num > 0L)
 		{
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				// The number goes as its decimal text, so input such as 0042 is sent as 42;
 				// backDateCheckBox.Checked is passed as the query's flag.
 				dataTable = DataAccess2.LoadRowsByFilterFlag(num.ToString(), this.backDateCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				dataTable = DataQueries.LoadTableByFlag(num.ToString(), this.backDateCheckBox.Checked);
 			}
@@ -170,28 +170,28 @@ public sealed class RecordEditorForm3 : Form
 				// InsertDetailRecord, then UpdateAmountRecord. textBox1 is passed as typed text,
 				// not the parsed number, so it differs from the searched value if the box was
 				// edited after the search.
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					DataAccess2.UpdateLinkedRecord(this.textBox1.Text.ToString(), this.textBox3.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+				if (DataAccess2.TimeFormat == DataAccess2.myslq)
 				{
 					DataQueries.InsertLinkedRecord(this.textBox1.Text.ToString(), this.textBox3.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					DataAccess2.InsertLinkedRecord(this.dateTimePicker2.Text.ToString(), this.textBox8.Text.ToString(), this.textBox1.Text.ToString(), this.textBox3.Text.ToString(), this.textBox11.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+				if (DataAccess2.TimeFormat == DataAccess2.myslq)
 				{
 					DataQueries.InsertDetailRecord(this.dateTimePicker2.Text.ToString(), this.textBox8.Text.ToString(), this.textBox1.Text.ToString(), this.textBox3.Text.ToString(), this.textBox11.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					// SelectedCode is list column 4, which LoadRecords filled from field 6.
 					DataAccess2.UpdateRateByCode(this.textBox3.Text.ToString(), this.SelectedCode);
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+				if (DataAccess2.TimeFormat == DataAccess2.myslq)
 				{
 					DataQueries.UpdateAmountRecord(this.textBox3.Text.ToString(), this.SelectedCode);
 				}
@@ -207,11 +207,11 @@ public sealed class RecordEditorForm3 : Form
 		{
 			// Without the inquiry option only the date, the typed number and the textBox8 note are
 			// saved; the selected row matters here only through the marker check above.
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.SaveLinkedRecord(this.dateTimePicker2.Text.ToString(), this.textBox1.Text.ToString(), this.textBox8.Text.ToString());
 			}
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				DataQueries.InsertCodedRecord(this.dateTimePicker2.Text.ToString(), this.textBox1.Text.ToString(), this.textBox8.Text.ToString());
 			}

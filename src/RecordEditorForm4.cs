@@ -68,11 +68,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         System.Data.DataTable table = new System.Data.DataTable();
         // The two checks are independent; if the setting matches neither string, the table stays
         // empty and the list shows no rows.
-        if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             table = DataAccess2.LoadArchivedRows();
         }
-        if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             table = DataQueries.LoadTableR();
         }
@@ -126,11 +126,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         if (this.idTextBox.Text == StringTable.Get(-1967055144))
         {
             int newId = 0;
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 newId = DataAccess2.DeleteRecordByCode(this.nameTextBox.Text);
             }
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 newId = DataQueries.ExecuteNamedCommand(this.nameTextBox.Text);
             }
@@ -150,11 +150,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         int id = System.Convert.ToInt32(this.idTextBox.Text);
         if (id != 0)
         {
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.UpdateRecordStatus(this.nameTextBox.Text, id);
             }
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteNamedCommandWithValue(this.nameTextBox.Text, id);
             }
@@ -172,11 +172,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         else
         {
             int id = System.Convert.ToInt32(this.idTextBox.Text);
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.DeleteRecordById(id);
             }
-            if (DataAccess2.TimeFormat == StringTable.Get(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteIdCommandD(id);
             }

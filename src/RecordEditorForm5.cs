@@ -115,11 +115,11 @@ public sealed class RecordEditorForm5
 			DataTable table = new DataTable();
 			// The same two-way test on TimeFormat recurs for every query and insert, and each
 			// branch calls the matching method of DataAccess2 or DataQueries.
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				table = DataAccess2.LoadRowsByPrefixNumber(this.RecordId.ToString());
 			}
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				table = DataQueries.LoadTableT(this.RecordId.ToString());
 			}
@@ -216,11 +216,11 @@ public sealed class RecordEditorForm5
 			base.Refresh();
 		}
 		// The lookup lists are bound for new and existing entries alike.
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			this.payeeComboBox.DataSource = DataAccess2.LoadArchivedRows();
 		}
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			this.payeeComboBox.DataSource = DataQueries.LoadTableR();
 		}
@@ -232,11 +232,11 @@ public sealed class RecordEditorForm5
 		{
 			this.payeeComboBox.SelectedValue = payeeId;
 		}
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			this.accountComboBox.DataSource = DataAccess2.LoadLikeRows(StringTable.dpl(-1967060059));
 		}
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			this.accountComboBox.DataSource = DataQueries.LoadTableL(StringTable.dpl(-1967060059));
 		}
@@ -246,11 +246,11 @@ public sealed class RecordEditorForm5
 		{
 			this.accountComboBox.SelectedValue = accountId;
 		}
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+		if (DataAccess2.TimeFormat == DataAccess2.sqite)
 		{
 			this.categoryComboBox.DataSource = DataAccess2.LoadFixedViewA();
 		}
-		if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+		if (DataAccess2.TimeFormat == DataAccess2.myslq)
 		{
 			this.categoryComboBox.DataSource = DataQueries.LoadTableO();
 		}
@@ -523,13 +523,13 @@ public sealed class RecordEditorForm5
 			DialogResult dialogResult = MessageBox.Show(StringTable.dpl(-1967055884), StringTable.dpl(-1967056087), MessageBoxButtons.OKCancel);
 			if (dialogResult == DialogResult.OK)
 			{
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+				if (DataAccess2.TimeFormat == DataAccess2.sqite)
 				{
 					// This full insert differs from the add path only in that it also passes
 					// recordId.
 					DataAccess2.InsertDatedRecordFull(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
 				}
-				if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+				if (DataAccess2.TimeFormat == DataAccess2.myslq)
 				{
 					DataQueries.InsertDatedRecordFull(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
 				}
@@ -682,11 +682,11 @@ public sealed class RecordEditorForm5
 		// form stays open with the error message.
 		if (errorCount == 0)
 		{
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+			if (DataAccess2.TimeFormat == DataAccess2.sqite)
 			{
 				DataAccess2.InsertDatedRecord(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
 			}
-			if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+			if (DataAccess2.TimeFormat == DataAccess2.myslq)
 			{
 				DataQueries.InsertDatedRecord(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
 			}

@@ -109,11 +109,11 @@ public sealed class RecordEditorForm6 : Form
         DataTable dt = new DataTable();
         // These are two independent ifs, not if/else. If TimeFormat matches neither string, dt
         // stays an empty table, so the grid and combo come up empty.
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             dt = DataAccess2.LoadLikeRowsAlt(dataSource);
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             dt = DataQueries.LoadTableM(dataSource);
         }
@@ -297,22 +297,22 @@ public sealed class RecordEditorForm6 : Form
         DataTable dt = new DataTable();
         try
         {
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             dt = DataAccess2.LoadRowsByChoice(dataSource, comboBoxEx1.SelectedValue.ToString(), 1);
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             dt = DataQueries.LoadTableByLevel(dataSource, comboBoxEx1.SelectedValue.ToString(), 1);
         }
         }
         catch
         {
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 dt = DataAccess2.LoadRowsByChoice(dataSource, comboBoxEx1.Text.ToString(), 2);
             }
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 dt = DataQueries.LoadTableByLevel(dataSource, comboBoxEx1.Text.ToString(), 2);
             }
@@ -501,14 +501,14 @@ public sealed class RecordEditorForm6 : Form
                 var a21 = checkBoxX4.Checked;
 
                 int O1 = 0;
-                if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     // The arguments follow the panel's column order 1 to 22, then the picture box,
                     // then columns 24 and 25. The letters of the locals do not follow that order,
                     // so reorder by column, not by name.
                     O1 = DataAccess2.InsertRecordWithPicture(Y, C, D, E, F, G, H, I, J, K, L, M, N, O, Q, q, U, V, W, P, R, X, Z, a1, a2, a21);
                 }
-                if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+                if (DataAccess2.TimeFormat == DataAccess2.myslq)
                 {
                     O1 = DataQueries.InsertFullRecord(Y, C, D, E, F, G, H, I, J, K, L, M, N, O, Q, q, U, V, W, P, R, X, Z, a1, a2, a21);
                 }
@@ -568,11 +568,11 @@ public sealed class RecordEditorForm6 : Form
             var X = checkBoxX1.Checked;
             var Z = checkBoxX4.Checked;
             int DS = 0;
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DS = DataAccess2.UpdateRecordWithPicture(A, _A, B, Y, C, D, E, F, G, H, J, K, L, M, N, P, Q, R, S, T, O, I, U, V, W, X, Z);
                     }
-                    if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+                    if (DataAccess2.TimeFormat == DataAccess2.myslq)
                     {
 
                 DS = DataQueries.UpdateFullRecord(A, _A, B, Y, C, D, E, F, G, H, J, K, L, M, N, P, Q, R, S, T, O, I, U, V, W, X, Z);
@@ -598,11 +598,11 @@ public sealed class RecordEditorForm6 : Form
         if (TambahKseluruhan)
         {
             var yy = textBoxX14.Text.ToString();
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.DeleteRecordByText(yy);
             }
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.DeleteRecordByKey(yy);
             }

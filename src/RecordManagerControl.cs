@@ -64,11 +64,11 @@ public sealed partial class RecordManagerControl : UserControl
         buttonXTraziIddok.Text = TextResources.RefreshText;
         checkBoxXTraziPartnera.Text = TextResources.FilterText;
         
-        if (DataAccess2.TimeFormat == StringTable.GetString(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             comboExRegion.DataSource = DataAccess2.LoadActiveRows();
         }
-        if (DataAccess2.TimeFormat == StringTable.GetString(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             comboExRegion.DataSource = DataQueries.LoadSecondaryTable();
         }
@@ -88,11 +88,11 @@ public sealed partial class RecordManagerControl : UserControl
         catch
         {
         } 
-        if (DataAccess2.TimeFormat == StringTable.GetString(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             comboExVrstaIzvestaja.DataSource = DataAccess2.LoadAllDetails(); 
         }
-        if (DataAccess2.TimeFormat == StringTable.GetString(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             comboExVrstaIzvestaja.DataSource = DataQueries.LoadTableF(); 
         }
@@ -365,22 +365,22 @@ public sealed partial class RecordManagerControl : UserControl
 
         if (dialog == DialogResult.Yes)
         {
-            if (DataAccess2.TimeFormat == StringTable.GetString(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.DeleteRecordByRank(i);
             }
-            if (DataAccess2.TimeFormat == StringTable.GetString(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteIdCommandA(i);
             }
 
             // The level delete always runs after the rank delete on the same source and with the
             // same number.
-            if (DataAccess2.TimeFormat == StringTable.GetString(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.DeleteRecordByLevel(i);
             }
-            if (DataAccess2.TimeFormat == StringTable.GetString(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.DeleteRecordByLevel(i);
             }
@@ -475,7 +475,7 @@ public sealed partial class RecordManagerControl : UserControl
     {
         System.Data.DataTable pI2 = new System.Data.DataTable();
 
-        if (DataAccess2.TimeFormat == StringTable.GetString(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             pI2 = DataAccess2.LoadRangeRows(StringTable.GetString(-1967055144), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }

@@ -93,7 +93,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
     {
         recordListView.Items.Clear();
         DataTable table = new DataTable();
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             if (alternateViewCheckBox.Checked == false)
             {
@@ -104,7 +104,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 table = DataAccess2.SearchTableForPrint(code, name, date, extra, category);
             }
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             table = DataQueries.SearchRecords(code, name, date, extra);
         }
@@ -145,7 +145,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
 
         // The data source follows the same backend and alternate-view choice as LoadRecords, so
         // the preview matches the kind of list on screen.
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             if (alternateViewCheckBox.Checked == false)
             {
@@ -156,7 +156,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 preview.ReportData = DataAccess2.LoadReportRowsSummary(code.ToString());
             }
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             preview.ReportData = DataQueries.LoadTableFiltered(code.ToString());
         }
@@ -169,12 +169,12 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
         // codeTextBox is editable only while codeCheckBox is checked; CodeCheckBox_CheckedChanged
         // reapplies the same rule.
         codeTextBox.ReadOnly = codeCheckBox.Checked == false;
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+        if (DataAccess2.TimeFormat == DataAccess2.sqite)
         {
             categoryComboBox.DataSource = DataAccess2.LoadAllRows();
         }
 
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+        if (DataAccess2.TimeFormat == DataAccess2.myslq)
         {
             categoryComboBox.DataSource = DataQueries.LoadMainTable();
         }
@@ -214,21 +214,21 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
         {
             invalidCode = 1;
         }
-        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983) && categoryComboBox.SelectedValue == null)
+        if (DataAccess2.TimeFormat == DataAccess2.sqite && categoryComboBox.SelectedValue == null)
         {
             invalidCode = 1;
         }
         if (invalidCode == 0)
         {
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.SaveRecordWithFlag(notesTextBox.Text, codeTextBox.Text, categoryComboBox.SelectedValue.ToString(), alternateView);
             }
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+            if (DataAccess2.TimeFormat == DataAccess2.sqite)
             {
                 DataAccess2.SaveRecordWithMode(notesTextBox.Text, codeTextBox.Text, categoryComboBox.SelectedValue.ToString(), alternateView);
             }
-            if (DataAccess2.TimeFormat == StringTable.dpl(-1967058964))
+            if (DataAccess2.TimeFormat == DataAccess2.myslq)
             {
                 DataQueries.ExecuteTextCommand(notesTextBox.Text, codeTextBox.Text);
             }
@@ -258,19 +258,19 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 // the whole posting block is skipped. The same happens when GetSafeNumber returns
                 // 0 for, say, code 5.
                 code = Convert.ToInt32(codeTextBox.Text);
-                if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                if (DataAccess2.TimeFormat == DataAccess2.sqite)
                 {
                     amount = DataAccess2.GetSafeNumber(code.ToString());
                 }
 
                 if (amount > 0)
                 {
-                    if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                    if (DataAccess2.TimeFormat == DataAccess2.sqite)
                     {
                         DataAccess2.SetFlagByState(processFlagCheckBox.Checked, code.ToString());
                     }
                     DataTable rows = new DataTable();
-                    if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                    if (DataAccess2.TimeFormat == DataAccess2.sqite)
                     {
                         rows = DataAccess2.LoadRecordsByName(code.ToString());
                     }
@@ -281,11 +281,11 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                         itemKey = row[0].ToString();
                         itemValue = row[1].ToString();
                         itemRate = StringTable.dpl(-1967055144);
-                        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
                         {
                             DataAccess2.InsertRateRecordAlt(itemKey, Convert.ToDouble(itemValue), Convert.ToDouble(itemRate));
                         }
-                        if (DataAccess2.TimeFormat == StringTable.dpl(-1967058983))
+                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
                         {
                             DataAccess2.InsertRateRecordBulk(itemKey, Convert.ToDouble(itemValue), Convert.ToDouble(itemRate));
                         }
