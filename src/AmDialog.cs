@@ -1,7 +1,7 @@
 /*
  * Keeps a list of sales records, lets the user adjust five amounts per record (tax, incentive,
  * discount, shipping and an added shipping total), saves the result, and records a linked entry
- * with an amount and the tax inside it. Every read and write first compares DataAccess2.TimeFormat
+ * with an amount and the tax inside it. Every read and write first compares DataAccess2.DatabaseType
  * with two fixed strings and then calls either DataAccess2 or DataQueries, so each data step
  * exists in two parallel forms. Loading binds the lookup combos and then fills the list; picking a
  * record in the list or in cbtpm copies its columns into the edit fields. Adjustments need the
@@ -201,14 +201,14 @@ public sealed class AmDialog : Form
     //========================
     private void TampilCombo()
     {
-        // Binds the five lookup combos, each from the table of the active backend. If TimeFormat
+        // Binds the five lookup combos, each from the table of the active backend. If DatabaseType
         // matches neither string, the combo is bound to a new empty table.
         DataTable plgn = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             plgn = DataAccess2.LoadDefaultRows();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             plgn = DataQueries.LoadCatalogTable();
         }
@@ -218,11 +218,11 @@ public sealed class AmDialog : Form
         cbPo.SelectedIndex = 0;
 
         DataTable fp = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             fp = DataAccess2.LoadAllDetails();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             fp = DataQueries.LoadTableF();
         }
@@ -234,11 +234,11 @@ public sealed class AmDialog : Form
         BayarSplit.SelectedIndex = 1;
 
         DataTable kls = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             kls = DataAccess2.LoadOverview();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             kls = DataQueries.LoadTableD();
         }
@@ -248,11 +248,11 @@ public sealed class AmDialog : Form
         cbKlsPlgn.SelectedIndex = 0;
 
         DataTable tipe = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             tipe = DataAccess2.LoadAllSummaries();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             tipe = DataQueries.LoadTableE();
         }
@@ -262,11 +262,11 @@ public sealed class AmDialog : Form
         tipetxt.SelectedIndex = 0;
 
         DataTable rek = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             rek = DataAccess2.LoadLikeRowsAlt(StringTable.dpl(-1967060059));
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             rek = DataQueries.LoadTableM(StringTable.dpl(-1967060059));
         }
@@ -287,11 +287,11 @@ public sealed class AmDialog : Form
         // hold the same records in the same order.
         lstDaftar.Items.Clear();
         DataTable tbl = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             tbl = DataAccess2.LoadAllHistory();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             tbl = DataQueries.LoadTableG();
         }
@@ -378,22 +378,22 @@ public sealed class AmDialog : Form
         // with the displayed text in mode 2.
         try
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 tbl = DataAccess2.LoadRowsByType(cbtpm.SelectedValue.ToString(), 1);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 tbl = DataQueries.LoadTableByOption(cbtpm.SelectedValue.ToString(), 1);
             }
         }
         catch
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 tbl = DataAccess2.LoadRowsByType(cbtpm.Text.ToString(), 2);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 tbl = DataQueries.LoadTableByOption(cbtpm.Text.ToString(), 2);
             }
@@ -492,11 +492,11 @@ public sealed class AmDialog : Form
         // are untouched, so TampilGrid or cleartxt brings the full list back.
         lstDaftar.Items.Clear();
         DataTable tbl = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             tbl = DataAccess2.LoadRowsByCodeSuffix(cbtpm.Text.ToString());
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             tbl = DataQueries.LoadTableH(cbtpm.Text.ToString());
         }
@@ -773,11 +773,11 @@ public sealed class AmDialog : Form
                 // bb is the product of aa and cc: for example, 4 and 2500 give 10000. dd is always
                 // 0.
                 double bb = aa * cc;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     DataAccess2.InsertAmountRecord(lDsc, lRek, lTpm, lPo, aa, cc, dd, bb);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     DataQueries.InsertSpreadRecord(lDsc, lRek, lTpm, lPo, aa, cc, dd, bb);
                 }
@@ -935,19 +935,19 @@ public sealed class AmDialog : Form
         // Writes the record through the active backend, then a second dated row carrying the key,
         // the tax total, jatgl, tnggl, glTxt and the sign n1mr. That dated row reads jatgl
         // directly rather than the chosen date in mAkBkn.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             DataAccess2.InsertSettingsRecord(mCmKds, mNpPjdt, mNlNpl, mMkmPj, mNudns, mBdnTn, mAkBkn, mOuiMr, mBnmBjn, mIdPhkMn, mTgspl, mnWnr, nmCstoo, cl, msk);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             DataAccess2.InsertWithDates(StringTable.dpl(-1967041977), jatgl, mCmKds.ToString(), mNpPjdt.ToString(), tnggl, glTxt.Text.ToString(), n1mr);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataQueries.InsertOptionRecord(mCmKds, mNpPjdt, mNlNpl, mMkmPj, mNudns, mBdnTn, mAkBkn, mOuiMr, mBnmBjn, mIdPhkMn, mTgspl, mnWnr, nmCstoo, cl, msk);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataQueries.InsertTimedRecord(StringTable.dpl(-1967041977), jatgl, mCmKds.ToString(), mNpPjdt.ToString(), tnggl, glTxt.Text.ToString(), n1mr);
         }
@@ -973,11 +973,11 @@ public sealed class AmDialog : Form
                 // Every occurrence of DataAccess2.LanguageCode is removed from the trimmed input
                 // before the lookup.
                 string idd = txt.Replace(DataAccess2.LanguageCode, string.Empty);
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     dMsl = DataAccess2.GetSettingText(idd);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     dMsl = DataQueries.ReadTextValueA(idd);
                 }
@@ -1050,7 +1050,7 @@ public sealed class AmDialog : Form
             int cmdlt = 0;
             // Only the DataQueries backend inserts here. With the other backend cmdlt stays 0, and
             // the success dialog is still shown.
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 cmdlt = DataQueries.InsertRatedRecord(cbRek.SelectedValue.ToString(), glTxt.Text, System.DateTime.Parse(DataAccess2.FormatPickerDate(tnggl)), nnjHpk, thnhu, 0, 0, 0, 0, BayarSplit.Text.Trim().ToString(), hdr.Checked, chH.Checked);
             }
@@ -1157,11 +1157,11 @@ public sealed class AmDialog : Form
         double hp = 0;
         double nmp = 0;
         // nmp is the rate looked up for the current BayarSplit text.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             nmp = DataAccess2.GetPercentageValue(BayarSplit.Text);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             nmp = DataQueries.ReadPercentRate(BayarSplit.Text);
         }

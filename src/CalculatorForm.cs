@@ -1,7 +1,7 @@
 /*
  * A borderless pop-up that the caller fills through public string fields, then shows, then reads
  * back after it closes. On Load, previewPopUp copies those fields into text boxes. It then reads
- * three stored figures for ItemCode from whichever backend DataAccess2.TimeFormat names, and
+ * three stored figures for ItemCode from whichever backend DataAccess2.DatabaseType names, and
  * derives a per-piece price as a ratio of two of them. Every numeric box has a TextChanged
  * handler, so each assignment recomputes txtNetTotal as a price times an amount, less a percentage
  * discount. chkCount chooses the pair used: per-piece price times converted amount when checked,
@@ -215,30 +215,30 @@ public sealed class CalculatorForm : Form
         double num2 = 0.0;
         double num3 = 0.0;
         double num4 = 0.0;
-        // With any other TimeFormat all three figures stay 0. For the SQLite layer, num3 comes from
+        // With any other DatabaseType all three figures stay 0. For the SQLite layer, num3 comes from
         // GetStoredTotal and num4 from GetStoredRate; for the MySQL layer, num3 comes from
         // ReadSingleRate and num4 from ReadSingleTotal.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             num2 = DataAccess2.GetStoredAmount(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             num2 = DataQueries.ReadSingleAmount(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             num3 = DataAccess2.GetStoredTotal(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             num3 = DataQueries.ReadSingleRate(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             num4 = DataAccess2.GetStoredRate(this.ItemCode);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             num4 = DataQueries.ReadSingleTotal(this.ItemCode);
         }

@@ -17,7 +17,7 @@ internal sealed class DataAccess2 {
     public static int PageSize;
     public static string NumberFormat;
     public static string DateFormat;
-    public static string TimeFormat;
+    public static string DatabaseType;
     public static string LogoPath;
     public static bool UseLogo;
     public static bool UseSignature;
@@ -69,8 +69,8 @@ internal sealed class DataAccess2 {
     // The machine name that MainForm shows; the SQLite database file; the two database types.
     public static string cpu;
     public static string sql_file;
-    public static string sqite = StringTable.dpl(-1967058983);
-    public static string myslq = StringTable.dpl(-1967058964);
+    public static string sqlite = StringTable.dpl(-1967058983);
+    public static string mysql = StringTable.dpl(-1967058964);
 
     public static string FormatDateForQuery(DateTime date) {
 

@@ -4,8 +4,8 @@
  * showing the form, and reads them back after it closes. On load the form applies a visual style,
  * binds the two combo boxes and copies the fields into the controls. While the user types, the
  * amount handlers parse each box into a private double and refresh the total box. Every database
- * call is sent to DataAccess2 when DataAccess2.TimeFormat is DataAccess2.sqite and to DataQueries
- * when it is DataAccess2.myslq; any other value loads and saves nothing.
+ * call is sent to DataAccess2 when DataAccess2.DatabaseType is DataAccess2.sqlite and to DataQueries
+ * when it is DataAccess2.mysql; any other value loads and saves nothing.
  */
 using System;
 using System.Collections.Generic;
@@ -163,11 +163,11 @@ public sealed class EntryEditorForm : Form
 				}
 			}
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			this.customerComboBox.DataSource = DataAccess2.LoadActiveRows();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			this.customerComboBox.DataSource = DataQueries.LoadSecondaryTable();
 		}
@@ -175,11 +175,11 @@ public sealed class EntryEditorForm : Form
 		// id used when saving.
 		this.customerComboBox.DisplayMember = "_Customer";
 		this.customerComboBox.ValueMember = "MID";
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			this.currencyComboBox.DataSource = DataAccess2.LoadAllDetails();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			this.currencyComboBox.DataSource = DataQueries.LoadTableF();
 		}
@@ -287,20 +287,20 @@ public sealed class EntryEditorForm : Form
 		{
 			num++;
 		}
-		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || !IsNumeric(this.Rate) || (DataAccess2.TimeFormat == DataAccess2.sqite && !IsNumeric(this.Adjustment)))
+		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || !IsNumeric(this.Rate) || (DataAccess2.DatabaseType == DataAccess2.sqlite && !IsNumeric(this.Adjustment)))
 		{
 			num++;
 		}
 		if (num == 0)
 		{
 			int num2 = 0;
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				// The MSSQL insert also takes Adjustment; the SQLite call has no such argument.
 				// Both return the new entry's number, which is shown in the entry number box.
 				num2 = DataAccess2.InsertTransactionRecord(this.SelectedId, this.Title, DateTime.Parse(DataAccess2.FormatPickerDate(this.datePicker)), Convert.ToDouble(this.Total), Convert.ToDouble(this.SecondValue), Convert.ToDouble(this.FirstValue), Convert.ToDouble(this.FourthValue), Convert.ToDouble(this.SixthValue), Convert.ToDouble(this.FifthValue), this.currencyComboBox.Text.Trim().ToString(), this.taxCheckBox.Checked, this.changedItemCheckBox.Checked, Convert.ToDouble(this.Adjustment));
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				num2 = DataQueries.InsertRatedRecord(this.SelectedId, this.Title, DateTime.Parse(DataAccess2.FormatPickerDate(this.datePicker)), Convert.ToDouble(this.Total), Convert.ToDouble(this.SecondValue), Convert.ToDouble(this.FirstValue), Convert.ToDouble(this.FourthValue), Convert.ToDouble(this.SixthValue), Convert.ToDouble(this.FifthValue), this.currencyComboBox.Text.Trim().ToString(), this.taxCheckBox.Checked, this.changedItemCheckBox.Checked);
 			}
@@ -320,11 +320,11 @@ public sealed class EntryEditorForm : Form
 			// Builds the description for the second record, for example entry 42 with title "A101"
 			// gives "42-A101".
 			string b = this.EntryNumber + "-" + this.Title;
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.InsertIndexedRecord(-1, num3, b, Convert.ToDouble(this.Total), Convert.ToDouble(this.Rate));
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.InsertIndexedEntry(-1, num3, b, Convert.ToDouble(this.Total), Convert.ToDouble(this.Rate));
 			}
@@ -355,7 +355,7 @@ public sealed class EntryEditorForm : Form
 		this.SixthValue = this.excessTextBox.Text;
 		this.Total = this.totalTextBox.Text;
 		this.Rate = this.rateTextBox.Text;
-		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || (DataAccess2.TimeFormat == DataAccess2.sqite && !IsNumeric(this.Adjustment)))
+		if (!IsNumeric(this.Total) || !IsNumeric(this.SecondValue) || !IsNumeric(this.FirstValue) || !IsNumeric(this.FourthValue) || !IsNumeric(this.SixthValue) || !IsNumeric(this.FifthValue) || (DataAccess2.DatabaseType == DataAccess2.sqlite && !IsNumeric(this.Adjustment)))
 		{
 			MessageBox.Show("ไม่สามารถบันทึกข้อมูลได้", "Error!");
 			return;
@@ -367,11 +367,11 @@ public sealed class EntryEditorForm : Form
 		{
 			if (num == 0)
 			{
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					DataAccess2.InsertDatedAmountRecord(this.EntryNumber, this.SelectedId, this.Title, DateTime.Parse(DataAccess2.FormatPickerDate(this.datePicker)), Convert.ToDouble(this.Total), Convert.ToDouble(this.SecondValue), Convert.ToDouble(this.FirstValue), Convert.ToDouble(this.FourthValue), Convert.ToDouble(this.SixthValue), Convert.ToDouble(this.FifthValue), this.taxCheckBox.Checked, this.changedItemCheckBox.Checked, Convert.ToDouble(this.Adjustment));
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.InsertDailyRecord(this.EntryNumber, this.SelectedId, this.Title, DateTime.Parse(DataAccess2.FormatPickerDate(this.datePicker)), Convert.ToDouble(this.Total), Convert.ToDouble(this.SecondValue), Convert.ToDouble(this.FirstValue), Convert.ToDouble(this.FourthValue), Convert.ToDouble(this.SixthValue), Convert.ToDouble(this.FifthValue), this.taxCheckBox.Checked, this.changedItemCheckBox.Checked);
 				}

@@ -1,7 +1,7 @@
 /*
  * Records an advance payment. On load it fills the rate-type list from one of two data sources,
- * chosen by DataAccess2.TimeFormat. On OK it parses amount, days and price, checks the payee text
- * with DataAccess2.GetIntegerCount, and saves through the data layer that matches TimeFormat.
+ * chosen by DataAccess2.DatabaseType. On OK it parses amount, days and price, checks the payee text
+ * with DataAccess2.GetIntegerCount, and saves through the data layer that matches DatabaseType.
  * Callers may set ReferenceNumber before showing the form, because load copies it into the
  * read-only reference box. Input errors and a positive count show a MessageDialog and keep the
  * form open, while a save shows a confirmation and closes it.
@@ -49,7 +49,7 @@ public sealed class EntryForm : System.Windows.Forms.Form
         InitializeComponent();
     }
     /// <summary>
-    /// If TimeFormat matches neither value, the combo gets no data source and setting SelectedIndex
+    /// If DatabaseType matches neither value, the combo gets no data source and setting SelectedIndex
     /// to 0 throws; the catch turns that into a message box.
     /// </summary>
     private void OnFormLoad(object sender, EventArgs e)
@@ -60,11 +60,11 @@ public sealed class EntryForm : System.Windows.Forms.Form
         rateTypeLabel.Text = TextResources.RateTypeLabelText;
         try
         {
-            if(DataAccess2.TimeFormat == DataAccess2.sqite)
+            if(DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 rateTypeComboBox.DataSource = DataAccess2.LoadDefaultRows();
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 rateTypeComboBox.DataSource = DataQueries.LoadCatalogTable();
             }
@@ -179,15 +179,15 @@ public sealed class EntryForm : System.Windows.Forms.Form
                     DateTimePicker date = datePicker;
                     // The date goes in as the DateTimePicker itself. InitializeComponent disables
                     // that picker, so the user cannot change it in this form.
-                    if(DataAccess2.TimeFormat == DataAccess2.sqite)
+                    if(DataAccess2.DatabaseType == DataAccess2.sqlite)
                     { result = DataAccess2.InsertScheduledEntry(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price); }
-                    // This call runs for either TimeFormat value, alongside the insert that
-                    // matches TimeFormat, and its return value is not kept.
+                    // This call runs for either DatabaseType value, alongside the insert that
+                    // matches DatabaseType, and its return value is not kept.
                     DataAccess2.InsertScheduledEntryCopy(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price);
-                    if(DataAccess2.TimeFormat == DataAccess2.myslq)
+                    if(DataAccess2.DatabaseType == DataAccess2.mysql)
                     { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.cpu, DataAccess2.DateFormat, days, price); }
                     // Shows whatever result last holds: the insert's return value, or the
-                    // GetIntegerCount value when TimeFormat matched neither branch.
+                    // GetIntegerCount value when DatabaseType matched neither branch.
                     referenceTextBox.Text = result.ToString();
                     MessageDialog successDialog = new MessageDialog();
                     successDialog.Title = TextResources.DialogTitle;

@@ -30,7 +30,7 @@ public sealed partial class ExpiryNoticeForm : Form
             lblFifthInfo.Text = TextResources.FifthInfoText;
             MachineInfo.brs();
             string sql = "select nomor_serial from tb_login";
-            string nomorserial = Convert.ToString(DataAccess2.TimeFormat == DataAccess2.myslq ? DataAccess.GetScalar(sql) : SqliteDatabase.ExecuteScalar3(sql));
+            string nomorserial = Convert.ToString(DataAccess2.DatabaseType == DataAccess2.mysql ? DataAccess.GetScalar(sql) : SqliteDatabase.ExecuteScalar3(sql));
             string lisensi = StringCrypto.DecryptAes(nomorserial, "SECRET_PLACEHOLDER_1", "SECRET_PLACEHOLDER_2", "SECRET_PLACEHOLDER_3", 5, "AES-GCM", 256);
             // Fields are pipe-separated; fewer than six makes the next line throw
             // IndexOutOfRangeException.

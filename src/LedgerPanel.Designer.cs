@@ -67,10 +67,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
         if (Mode == 1) {
             firstAmountLabel.Text = "Opening Balance";
             secondAmountLabel.Text = "Closing Balance";
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                 accountComboBox.DataSource = DataAccess2.LoadAllRows();
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                 accountComboBox.DataSource = DataQueries.LoadMainTable();
             }
             entriesListView.Columns[3].Text = firstAmountLabel.Text;
@@ -79,10 +79,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
             firstAmountLabel.Text = "Closing Balance";
             secondAmountLabel.Text = "Opening Balance";
             titleLabel.Text = "Selisih Pendapatan";
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                 accountComboBox.DataSource = DataAccess2.LoadActiveRows();
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                 accountComboBox.DataSource = DataQueries.LoadSecondaryTable();
             }
             entriesListView.Columns[3].Text = firstAmountLabel.Text;
@@ -127,17 +127,17 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                 secondAmount = Convert.ToDouble(secondAmountTextBox.Text);
             } catch { }
             if (Mode == 1) {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertIndexedRecord(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                     DataQueries.InsertIndexedEntry(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             } else {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertIndexedRecord(-1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                     DataQueries.InsertIndexedEntry(-1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             }
@@ -156,17 +156,17 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                 secondAmount = Convert.ToDouble(secondAmountTextBox.Text);
             } catch { }
             if (Mode == 1) {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertOrderedRecord(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                     DataQueries.UpdateIndexedEntry(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             } else {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertOrderedRecord(entryId, -1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                     DataQueries.UpdateIndexedEntry(entryId, -1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
                 }
             }
@@ -180,10 +180,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
             try {
                 entryId = Convert.ToInt32(idTextBox.Text);
             } catch { }
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                 DataAccess2.DeleteRecordByOrdinalAlt(entryId);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                 DataQueries.ExecuteIdCommandC(entryId);
             }
             LoadEntries(accountComboBox.SelectedValue.ToString());
@@ -220,10 +220,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
         } catch {
             accountId = 0;
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite) {
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
             table = DataAccess2.LoadRowsByOrdinal(accountId);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq) {
+        if (DataAccess2.DatabaseType == DataAccess2.mysql) {
             table = DataQueries.LoadTableByRecordId(accountId);
         }
         double firstTotal = 0;

@@ -34,7 +34,7 @@ public sealed class LoginForm : Form
 	{
 		string sql = "SELECT id, level FROM tb_login WHERE username = @user AND password = @password";
 		string database = PathResolver.em(StringTable.dpl(-1967047744));
-		if (type == DataAccess2.myslq)
+		if (type == DataAccess2.mysql)
 		{
 			DataQueries.ConnectionString = "server=" + PathResolver.em(StringTable.dpl(-1967047747)) + ";port=" + PathResolver.em(StringTable.dpl(-1967047714))
 				+ ";database=" + database + ";uid=" + PathResolver.em(StringTable.dpl(-1967047711)) + ";pwd=" + PathResolver.em(StringTable.dpl(-1967047692));
@@ -70,7 +70,7 @@ public sealed class LoginForm : Form
 			MessageBox.Show("Wrong user name or password.", this.Text);
 			return;
 		}
-		DataAccess2.TimeFormat = type;
+		DataAccess2.DatabaseType = type;
 		DataAccess2.CurrentUserId = Convert.ToInt32(user.Rows[0]["id"]);
 		DataAccess2.SortOrder = Convert.ToString(user.Rows[0]["level"]);
 		// Level 1000 is the highest access level; only it enables the debug bar.

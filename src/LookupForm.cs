@@ -18,11 +18,11 @@ public sealed class LookupForm : Form
 	private void LookupForm_Load(object sender, EventArgs e)
 	{
 		DataTable items = new DataTable();
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			items = DataAccess2.LoadRowsByStatus(DataAccess2.BackupFolder);
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			items = DataQueries.LoadTableForMode(DataAccess2.BackupFolder);
 		}

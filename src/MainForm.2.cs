@@ -3,7 +3,7 @@
  * backs up the database file and opens the form's other views and dialogs. An import reads the
  * "order" sheet into a DataTable through ReadSpreadsheet and GetCellText. It may clear the table
  * first, then converts each row's 21 cells into typed values and inserts them through the SQLite
- * or MySQL helper that DataAccess2.TimeFormat selects. Backup copies the database file under a
+ * or MySQL helper that DataAccess2.DatabaseType selects. Backup copies the database file under a
  * name built by BuildTimestamp.
  */
 using DevComponents.DotNetBar;
@@ -26,8 +26,8 @@ using System.Media;
 public sealed partial class MainForm : Form
 {
     /// <summary>
-    /// The database branch depends only on DataAccess2.TimeFormat matching DataAccess2.sqite or
-    /// DataAccess2.myslq. If it matches neither, rows are still converted but nothing is deleted or
+    /// The database branch depends only on DataAccess2.DatabaseType matching DataAccess2.sqlite or
+    /// DataAccess2.mysql. If it matches neither, rows are still converted but nothing is deleted or
     /// inserted, and Success is still shown.
     /// </summary>
     private void ImportSpreadsheet(object sender, EventArgs e)
@@ -63,7 +63,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
             // also takes order_no.
             if (DataAccess2.ShowDetails == true)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
 
                     // SQLite has no TRUNCATE statement, so a delete of every row is used here,
@@ -76,7 +76,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
                     my.ExecuteNonQuery();
                     M.Close();
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     string quer = "TRUNCATE TABLE " + tablename;
 
@@ -130,7 +130,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
 
                     // With ShowDetails true, the sheet's own order_no is passed on; otherwise it
                     // is left out and the other twenty values keep their order.
-                    if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                    if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                     {
                         if (DataAccess2.ShowDetails)
                         {
@@ -143,7 +143,7 @@ excel = this.ReadSpreadsheet(theDialog.FileName, "order");
 
 
                     }
-                    if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                    if (DataAccess2.DatabaseType == DataAccess2.mysql)
                     {
                         if (DataAccess2.ShowDetails)
                         {

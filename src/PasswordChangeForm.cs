@@ -34,12 +34,12 @@ public sealed class PasswordChangeForm : Form
 		}
 		string sql = "UPDATE tb_login SET password = @new WHERE id = @id AND password = @old";
 		int changed = 0;
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			new SqliteDatabase(DataAccess2.ConnectionString);
 			changed = SqliteDatabase.ExecuteNonQuery4(sql, CommandType.Text, new SQLiteParameter[] { new SQLiteParameter("@new", this.newTextBox.Text), new SQLiteParameter("@id", DataAccess2.CurrentUserId), new SQLiteParameter("@old", this.currentTextBox.Text) });
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			new DataAccess(DataQueries.ConnectionString);
 			changed = DataAccess.ExecuteNonQuery2(sql, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@new", this.newTextBox.Text), new MySqlParameter("@id", DataAccess2.CurrentUserId), new MySqlParameter("@old", this.currentTextBox.Text) });

@@ -4,7 +4,7 @@
  * quantity, discount percent, total and tax. The subtotal, taxTotal and itemIndex fields follow
  * the list, and text-changed handlers chain so that a new subtotal recomputes the net total and
  * then the change. To finish a sale, a handler loads the payment type's party data and saves the
- * header and every row through DataAccess2 or DataQueries, as DataAccess2.TimeFormat selects. It
+ * header and every row through DataAccess2 or DataQueries, as DataAccess2.DatabaseType selects. It
  * then builds a receipt table from the list, prints or previews it, and only then clears the list
  * and totals.
  */
@@ -186,7 +186,7 @@ public sealed class PointOfSaleControl : UserControl
 
     /// <summary>
     /// Captions, lookup sources and visibility come from TextResources, PathResolver settings and
-    /// the backend named by DataAccess2.TimeFormat. When that value is neither sqite nor myslq,
+    /// the backend named by DataAccess2.DatabaseType. When that value is neither sqlite nor mysql,
     /// both combos stay unbound.
     /// </summary>
     private void PointOfSaleControl_Load(object sender, EventArgs e)
@@ -231,11 +231,11 @@ public sealed class PointOfSaleControl : UserControl
         this.Refresh();
         // Payment types show the Text column and carry the Value column. SaveTransaction and the
         // party lookups convert that value to an int.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             comboPaymentType.DataSource = DataAccess2.LoadAllRows();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             comboPaymentType.DataSource = DataQueries.LoadMainTable();
         }
@@ -271,11 +271,11 @@ public sealed class PointOfSaleControl : UserControl
         // The item combo is filled from the backend with DataAccess2.BackupFolder as the filter.
         // It shows the DOCTORNAME column and carries DOCTORID, the value AddItem looks up.
         DataTable itemTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             itemTable = DataAccess2.LoadRowsByStatus(DataAccess2.BackupFolder);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             itemTable = DataQueries.LoadTableForMode(DataAccess2.BackupFolder);
         }
@@ -284,11 +284,11 @@ public sealed class PointOfSaleControl : UserControl
         comboItem.ValueMember = "DOCTORID";
         // The backend call for the same filter runs before the combo takes
         // DataAccess2.SearchSuggestions as its suggestion source.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             DataAccess2.LoadAutoCompleteItems(DataAccess2.BackupFolder);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataQueries.FillAutoCompleteNames(DataAccess2.BackupFolder);
         }
@@ -345,11 +345,11 @@ public sealed class PointOfSaleControl : UserControl
                 listItems.Items[i].SubItems[8].Text = lineTotal.ToString("#,##0.00");
                 string itemUnit = listItems.Items[i].SubItems[9].Text.ToString();
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     taxRate = DataAccess2.GetPercentageValue(itemUnit);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     taxRate = DataQueries.ReadPercentRate(itemUnit);
                 }
@@ -543,11 +543,11 @@ public sealed class PointOfSaleControl : UserControl
         try
         {
             selectedId = comboItem.SelectedValue.ToString();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 itemTable = DataAccess2.LoadRowsById(comboItem.SelectedValue.ToString());
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 itemTable = DataQueries.LoadTableByLike(comboItem.SelectedValue.ToString());
             }
@@ -609,11 +609,11 @@ public sealed class PointOfSaleControl : UserControl
             // The divisor is 1 plus the rate for the item's unit. The tax is taken from the
             // rounded total text, the same way MergeExistingItem works it out.
             double taxDivisor = 0.0;
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 taxDivisor = 1 + DataAccess2.GetPercentageValue(itemUnit);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 taxDivisor = 1 + DataQueries.ReadPercentRate(itemUnit);
             }
@@ -931,11 +931,11 @@ public sealed class PointOfSaleControl : UserControl
                         string barcode;
                         barcode = textBarcode.Text.Trim().ToString();
                         barcode = barcode.Replace(DataAccess2.LanguageCode, "");
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             itemValue = DataAccess2.GetSettingNote(barcode);
                         }
-                        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                        if (DataAccess2.DatabaseType == DataAccess2.mysql)
                         {
                             itemValue = DataQueries.ReadTextValueB(barcode);
                         }
@@ -1006,11 +1006,11 @@ public sealed class PointOfSaleControl : UserControl
             string code = textItemCode.Text.Substring(0, dashIndex);
             try
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     itemText = DataAccess2.GetSettingLabel(code);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     itemText = DataQueries.ReadTextValueC(code);
                 }
@@ -1077,11 +1077,11 @@ public sealed class PointOfSaleControl : UserControl
                 listItems.Items[selectedIndex].SubItems[7].Text = calculator.DiscountPercent;
                 listItems.Items[selectedIndex].SubItems[8].Text = calculator.Total;
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     taxRate = DataAccess2.GetRatePercent(calculator.Reference);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     taxRate = DataQueries.ReadRateForCode(calculator.Reference);
                 }
@@ -1103,7 +1103,7 @@ public sealed class PointOfSaleControl : UserControl
     }
 
     /// <summary>
-    /// Writes one sale through the backend TimeFormat picks: a header, then one detail record, one
+    /// Writes one sale through the backend DatabaseType picks: a header, then one detail record, one
     /// stock change and one movement entry per list row, and finally an entry with the paid and net
     /// amounts. Mode 2 uses SaveDailyEntryCopy or UpdateScheduleEntry for the header and
     /// UpdateLimitByCode for stock. Any other mode uses SaveDailyEntry or InsertScheduleEntry and
@@ -1123,22 +1123,22 @@ public sealed class PointOfSaleControl : UserControl
         double change = Convert.ToDouble(textChange.Text.ToString());
         if (mode == 2)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 transactionNumber = DataAccess2.SaveDailyEntryCopy(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 transactionNumber = DataQueries.UpdateScheduleEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
         }
         else
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 transactionNumber = DataAccess2.SaveDailyEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 transactionNumber = DataQueries.InsertScheduleEntry(dateTransaction, paymentTypeId.ToString(), subtotalValue.ToString(), totalDiscount.ToString(), netTotal.ToString(), paid.ToString(), change.ToString());
             }
@@ -1175,11 +1175,11 @@ public sealed class PointOfSaleControl : UserControl
             // ReportStamp is refreshed for each row and stored with it; BuildReceiptTable reuses
             // the last value.
             ReportStamp = DateTime.Now.ToString("HH:mm");
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.InsertFullRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.InsertPageRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp, DataAccess2.cpu, DataAccess2.DateFormat);
             }
@@ -1187,29 +1187,29 @@ public sealed class PointOfSaleControl : UserControl
             // made in that mode.
             if (mode == 2)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     DataAccess2.UpdateLimitByCode(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
             }
             else
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     DataAccess2.UpdateAmountByCode(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     DataQueries.UpdateRateRecord(listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString());
                 }
             }
             // Each row also gets a movement entry holding a fixed description, the item id, the
             // quantity text, the transaction number and -1.
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.InsertWithDates("Transaksi Penjualan Obat", dateTransaction, listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString(), dateTransaction, textTransactionNo.Text.ToString(), -1);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.InsertTimedRecord("Transaksi Penjualan Obat", dateTransaction, listItems.Items[i].SubItems[1].Text.ToString(), listItems.Items[i].SubItems[6].Text.ToString(), dateTransaction, textTransactionNo.Text.ToString(), -1);
             }
@@ -1217,11 +1217,11 @@ public sealed class PointOfSaleControl : UserControl
         // The closing entry describes the sale by its number and records type 1, the payment type,
         // the paid amount and the net total.
         string description = "No. Transaksi : " + transactionNumber.ToString();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             DataAccess2.InsertIndexedRecord(1, paymentTypeId, description, paid, Convert.ToDouble(textNetTotal.Text));
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataQueries.InsertIndexedEntry(1, paymentTypeId, description, paid, Convert.ToDouble(textNetTotal.Text));
         }
@@ -1315,11 +1315,11 @@ public sealed class PointOfSaleControl : UserControl
             double lineTotal = Convert.ToDouble(listItems.Items[i].SubItems[8].Text.ToString());
             string itemUnit = listItems.Items[i].SubItems[9].Text.ToString();
             double taxRate = 0.0;
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 taxRate = DataAccess2.GetPercentageValue(itemUnit);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 taxRate = DataQueries.ReadPercentRate(itemUnit);
             }
@@ -1462,11 +1462,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1628,11 +1628,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1691,11 +1691,11 @@ public sealed class PointOfSaleControl : UserControl
             string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
             PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 dataSet = DataAccess2.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 dataSet = DataQueries.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
@@ -1789,11 +1789,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }
@@ -1905,11 +1905,11 @@ public sealed class PointOfSaleControl : UserControl
             string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
             PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 dataSet = DataAccess2.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 dataSet = DataQueries.LoadDataSetByPair(reportKey, this.lastTransactionNumber);
             }
@@ -1977,15 +1977,15 @@ public sealed class PointOfSaleControl : UserControl
         double stock = 0.0;
         double balance = 0.0;
         double total = 0.0;
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             stock = DataAccess2.GetAmountValue(this.comboItem.SelectedValue.ToString());
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             stock = DataQueries.ReadNumericValue(this.comboItem.SelectedValue.ToString());
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             balance = DataAccess2.GetBalanceValue(this.comboItem.SelectedValue.ToString());
         }
@@ -2398,11 +2398,11 @@ public sealed class PointOfSaleControl : UserControl
                 this.listItems.Items[selectedIndex].SubItems[7].Text = calculator.DiscountPercent;
                 this.listItems.Items[selectedIndex].SubItems[8].Text = calculator.NetTotal;
                 double taxRate = 0.0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     taxRate = DataAccess2.GetRatePercent(calculator.Remark);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     taxRate = DataQueries.ReadRateForCode(calculator.Remark);
                 }
@@ -2476,11 +2476,11 @@ public sealed class PointOfSaleControl : UserControl
             paymentTypeId = 1;
         }
         DataTable partyTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             partyTable = DataAccess2.LoadRowsByNumber(paymentTypeId);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             partyTable = DataQueries.LoadTableById(paymentTypeId);
         }

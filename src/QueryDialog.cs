@@ -1,6 +1,6 @@
 /*
  * A borderless dialog with five text boxes. Save inserts a record through one of two data layers,
- * chosen by comparing DataAccess2.TimeFormat with two table strings. It stores the returned id as
+ * chosen by comparing DataAccess2.DatabaseType with two table strings. It stores the returned id as
  * a string in Result, copies the box texts into the public value fields and closes. Close and
  * Cancel only close the form, leaving Result and the values unset. The caller reads these fields
  * after the form has closed.
@@ -54,16 +54,16 @@ public sealed class QueryDialog : RibbonForm
     private void saveButton_Click(object sender, EventArgs e)
     {
         this.Result = StringTable.dpl(-1967055144);
-        // If TimeFormat matches neither string, no insert runs, num stays 0 and Result becomes
+        // If DatabaseType matches neither string, no insert runs, num stays 0 and Result becomes
         // "0".
         int num = 0;
         // Both layers get the same arguments: the five box texts in positions two, three, six,
         // seven and eight, with every other argument empty, false, 0.0 or null.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             num = DataAccess2.InsertRecordWithPicture(StringTable.dpl(-1967060059), this.firstTextBox.Text, this.secondTextBox.Text, string.Empty, string.Empty, this.thirdTextBox.Text, this.fourthTextBox.Text, this.fifthTextBox.Text, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, false, 0.0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, null, false, true);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             num = DataQueries.InsertFullRecord(StringTable.dpl(-1967060059), this.firstTextBox.Text, this.secondTextBox.Text, string.Empty, string.Empty, this.thirdTextBox.Text, this.fourthTextBox.Text, this.fifthTextBox.Text, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, false, 0.0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, null, false, true);
         }

@@ -1,6 +1,6 @@
 /*
  * Loads rate rows into a list view from whichever of two data layers the shared
- * DataAccess2.TimeFormat setting selects. It copies the selected row into edit fields and writes
+ * DataAccess2.DatabaseType setting selects. It copies the selected row into edit fields and writes
  * new, changed or deleted rates back through that same layer, then reloads the list. An edit
  * session starts with New, which puts a placeholder in the id box and tints the write buttons red.
  * Save, Update and Delete do nothing outside a session, and each one ends it. Typing a percentage
@@ -147,11 +147,11 @@ public sealed class RateEditForm : Form
 		int num = 0;
 		this.ratesListView.Items.Clear();
 		DataTable dataTable = new DataTable();
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			dataTable = DataAccess2.LoadJournalRows();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			dataTable = DataQueries.LoadTableQ();
 		}
@@ -236,11 +236,11 @@ public sealed class RateEditForm : Form
 				}.ShowDialog();
 				return;
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.InsertFlaggedRecord(this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.InsertFlagRecord(this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
@@ -268,11 +268,11 @@ public sealed class RateEditForm : Form
 				}.ShowDialog();
 				return;
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.InsertFlaggedRecordAlt(this.idTextBox.Text, this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.UpdateFlagRecord(this.idTextBox.Text, this.codeTextBox.Text, this.nameTextBox.Text, this.percentTextBox.Text, this.multiplierTextBox.Text, this.inverseTextBox.Text, this.activeCheckBox.Checked);
 			}
@@ -309,11 +309,11 @@ public sealed class RateEditForm : Form
 		{
 			if (this.isEditing && parsed)
 			{
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					DataAccess2.DeleteRecordByCount(num);
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.ExecuteIntWrap(num);
 				}

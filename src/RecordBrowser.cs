@@ -1,7 +1,7 @@
 /// <summary>
 /// Presents ledger entries in a grid with a summed second column and lets the user save, flag or
 /// remove an entry and print or export the results. Every data call first compares
-/// DataAccess2.TimeFormat with two StringTable values and goes to DataAccess2 or DataQueries to
+/// DataAccess2.DatabaseType with two StringTable values and goes to DataAccess2 or DataQueries to
 /// match. Clicking a grid row copies its first four cells into txtnokode, txtakun, tglin and
 /// comACC, and the save, report, flag and delete handlers read those same controls back. The flag
 /// and delete handlers end by calling Nonton with empty criteria so the grid shows the new state.
@@ -74,14 +74,14 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 	{
 	}
 	/// <summary>
-	/// The four criteria go unchanged to whichever query the format test picks. If TimeFormat
+	/// The four criteria go unchanged to whichever query the format test picks. If DatabaseType
 	/// matches neither value, the new empty table is bound and the grid is cleared.
 	/// </summary>
 	private void Nonton(string s, string d, string f, string g)
 	{
 		akuncabang.Items.Clear();
 		System.Data.DataTable table = new System.Data.DataTable();
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			if (!checkBoxX1.Checked)
 			{
@@ -92,7 +92,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 				table = DataAccess2.SearchTableForDisplay(s, d, f, g);
 			}
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			table = DataQueries.SearchRecords(s, d, f, g);
 		}
@@ -132,7 +132,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		}
 		ReportPreviewForm preview = new ReportPreviewForm();
 		preview.ReportFileName = reportName;
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			if (!checkBoxX1.Checked)
 			{
@@ -143,7 +143,7 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 				preview.ReportData = DataAccess2.LoadReportRowsSummary(number.ToString());
 			}
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			preview.ReportData = DataQueries.LoadTableFiltered(number.ToString());
 		}
@@ -155,11 +155,11 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		// The number box is editable only while chdetail is checked; chkdetail_CheckedChanged
 		// keeps the same rule.
 		txtnokode.ReadOnly = !chdetail.Checked;
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			comACC.DataSource = DataAccess2.LoadAllRows();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			comACC.DataSource = DataQueries.LoadMainTable();
 		}
@@ -199,22 +199,22 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 		{
 			invalid = 1;
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.sqite && comACC.SelectedValue == null)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite && comACC.SelectedValue == null)
 		{
 			invalid = 1;
 		}
 		if (invalid == 0)
 		{
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.SaveRecordWithFlag(txtflag.Text, txtnokode.Text, comACC.SelectedValue.ToString(), flag);
 			}
 			// When the first format matches, both save calls run, in this order.
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.SaveRecordWithMode(txtflag.Text, txtnokode.Text, comACC.SelectedValue.ToString(), flag);
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.ExecuteTextCommand(txtflag.Text, txtnokode.Text);
 			}
@@ -243,19 +243,19 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 			try
 			{
 				number = System.Convert.ToInt32(txtnokode.Text);
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					total = DataAccess2.GetSafeNumber(number.ToString());
 				}
 				// A total of 0 or less skips flagging and the rate inserts.
 				if (total > 0d)
 				{
-					if (DataAccess2.TimeFormat == DataAccess2.sqite)
+					if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 					{
 						DataAccess2.SetFlagByState(chdelete.Checked, number.ToString());
 					}
 					System.Data.DataTable rows = new System.Data.DataTable();
-					if (DataAccess2.TimeFormat == DataAccess2.sqite)
+					if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 					{
 						rows = DataAccess2.LoadRecordsByName(number.ToString());
 					}
@@ -265,11 +265,11 @@ public sealed class RecordBrowser: System.Windows.Forms.UserControl
 						code = row[0].ToString();
 						amount = row[1].ToString();
 						rate = StringTable.Get(-1967055144);
-						if (DataAccess2.TimeFormat == DataAccess2.sqite)
+						if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 						{
 							DataAccess2.InsertRateRecordAlt(code, System.Convert.ToDouble(amount), System.Convert.ToDouble(rate));
 						}
-						if (DataAccess2.TimeFormat == DataAccess2.sqite)
+						if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 						{
 							DataAccess2.InsertRateRecordBulk(code, System.Convert.ToDouble(amount), System.Convert.ToDouble(rate));
 						}

@@ -1,5 +1,5 @@
 /*
- * Runs a customer maintenance form whose data calls all branch on DataAccess2.TimeFormat: one
+ * Runs a customer maintenance form whose data calls all branch on DataAccess2.DatabaseType: one
  * StringTable value routes to DataAccess2 and the other to DataQueries. On load the form sets
  * captions, binds the area and term combos, and fills the customer list and cboSalesman from one
  * table. Picking a list row, picking a cboSalesman entry or pressing Enter in the name box copies
@@ -56,13 +56,13 @@ public sealed class RecordEditorForm : Form
         
         try
         {
-            // Neither branch runs when TimeFormat matches neither value, so DataSource stays unset
+            // Neither branch runs when DatabaseType matches neither value, so DataSource stays unset
             // and the index assignment below throws into the catch.
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 cboCustomerList.DataSource = DataAccess2.LoadDefaultRows();
             }
-            else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            else if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 cboCustomerList.DataSource = DataQueries.LoadCatalogTable();
             }                
@@ -85,11 +85,11 @@ public sealed class RecordEditorForm : Form
         // _dt starts as an empty table, so cboListTOP binds to zero rows rather than null when no
         // backend matches.
         DataTable _dt = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             _dt = DataAccess2.LoadAllDetails();
         }
-        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             _dt = DataQueries.LoadTableF();
         }
@@ -132,20 +132,20 @@ public sealed class RecordEditorForm : Form
                 // before it is used as the lookup key.
                 string _CustCodeClean = _CustCode.Replace(DataAccess2.LanguageCode, string.Empty);
 
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     txtCustomerCode.Text = DataAccess2.GetSettingText(_CustCodeClean);
                 }
-                else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     txtCustomerCode.Text = DataQueries.ReadTextValueA(_CustCodeClean);
                 }
 
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     txtTOPDays.Text = DataAccess2.GetStoredAmount(_CustCodeClean).ToString();
                 }
-                else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     txtTOPDays.Text = DataQueries.ReadSingleAmount(_CustCodeClean).ToString();
                 }
@@ -198,22 +198,22 @@ public sealed class RecordEditorForm : Form
             DataTable _dt = new DataTable();
             try
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     _dt = DataAccess2.LoadRowsByMode(cboSalesman.SelectedValue.ToString(), 1);
                 }
-                else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     _dt = DataQueries.LoadTableByLevelOption(cboSalesman.SelectedValue.ToString(), 1);
                 }                    
             }
             catch
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     _dt = DataAccess2.LoadRowsByMode(cboSalesman.Text.ToString(), 2);
                 }
-                else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     _dt = DataQueries.LoadTableByLevelOption(cboSalesman.Text.ToString(), 2);
                 } 
@@ -319,11 +319,11 @@ public sealed class RecordEditorForm : Form
         lstListCust.Items.Clear();
 
         DataTable _dt = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             _dt = DataAccess2.LoadRowsByKeyPair(cboSalesman.Text.ToString());
         }
-        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             _dt = DataQueries.LoadTableForSearch(cboSalesman.Text.ToString());
         }
@@ -356,7 +356,7 @@ public sealed class RecordEditorForm : Form
         lstListCust.Items.Clear();
       
         DataTable _dt = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             _dt = DataAccess2.LoadTotalRows();
         }
@@ -384,11 +384,11 @@ public sealed class RecordEditorForm : Form
         }
         // Suggestions are loaded, taking DataAccess2.BackupFolder as the argument, before
         // DataAccess2.SearchSuggestions is attached below as the combo's custom source.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             DataAccess2.LoadAutoCompleteItems(DataAccess2.BackupFolder);
         }
-        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataQueries.FillAutoCompleteNames(DataAccess2.BackupFolder);
         }
@@ -540,11 +540,11 @@ public sealed class RecordEditorForm : Form
 
                     try
                     {
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             _custkodeCheck = DataAccess2.GetIntegerValue(_W_QUERY_COMPARE);
                         }
-                        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                         {
                             _custkodeCheck = DataQueries.ReadCountA(_W_QUERY_COMPARE);
                         }
@@ -557,11 +557,11 @@ public sealed class RecordEditorForm : Form
                     string _dupCustName = txtCustomerCode.Text.ToString();
                     try
                     {
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             _custkodeCheck = DataAccess2.GetIntegerCount(_dupCustName);
                         }
-                        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                         {
                             _custkodeCheck = DataQueries.ReadCountB(_dupCustName);
                         }
@@ -596,14 +596,14 @@ public sealed class RecordEditorForm : Form
                         string _CustCity = txtCustomerCode.Text.ToString();
                         string _SalesCode = cboCustomerList.Text.ToString();
                         DateTimePicker _CustLastTrx = dtmpckLastTransaction;
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             _custkodeCheck = DataAccess2.InsertScheduledEntry(_CustCode, _CustName, _CustCity, _SalesCode, _CustLastTrx, 
                                                     chkCash.Checked, System.Convert.ToDouble(txtTOPDays.Text), 
                                                     cboListTOP.Text.ToString(), System.Convert.ToDouble(txtNSFP.Text), 
                                                     System.Convert.ToDouble(txtNPWP.Text));
                         }
-                        else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
                         {
                             _custkodeCheck = DataQueries.InsertPlannedRecord(_CustCode, _CustName, _CustCity, _SalesCode, _CustLastTrx,
                                                     chkCash.Checked, System.Convert.ToDouble(txtTOPDays.Text),
@@ -721,7 +721,7 @@ public sealed class RecordEditorForm : Form
         {
             if (_flagEvent2 == true)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     DataAccess2.UpdateStatusRecord(_CustCode,txtLimitKonsAmount2.Text, txtLimitKonsAmount1.Text);
                 }
@@ -777,11 +777,11 @@ public sealed class RecordEditorForm : Form
 
         if (_flagAppeared == true)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.RunStatement(txtCity.Text.ToString());
             }
-            else if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            else if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteRawCommand(txtCity.Text.ToString());
             }

@@ -68,11 +68,11 @@ public sealed class RecordEditorForm2 : Form
         DataTable dataTable = new DataTable();
         // The second check runs after the first, so if both matched, the second source's rows
         // would replace the first's; if neither matches, the empty table leaves the list cleared.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             dataTable = DataAccess2.LoadProjectRows();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             dataTable = DataQueries.LoadTableV();
         }

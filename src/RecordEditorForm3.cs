@@ -3,7 +3,7 @@
  * boxes from the returned DataTable, and lets the chosen row drive a save. OnListSelectionChanged
  * copies the picked row into textBox3, textBox11, textBox10 and textBox9, and into the
  * SelectedCode and SelectedMarker fields, which OnConfirmClick then reads. Every query and write
- * goes to DataAccess2 or to DataQueries, depending on which of two values DataAccess2.TimeFormat
+ * goes to DataAccess2 or to DataQueries, depending on which of two values DataAccess2.DatabaseType
  * holds; if it holds neither, nothing is loaded or written. After any confirm, LoadRecords runs
  * again so the list reflects the saved data.
  */
@@ -107,13 +107,13 @@ public sealed class RecordEditorForm3 : Form
 		}
 		if (num > 0L)
 		{
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				// The number goes as its decimal text, so input such as 0042 is sent as 42;
 				// backDateCheckBox.Checked is passed as the query's flag.
 				dataTable = DataAccess2.LoadRowsByFilterFlag(num.ToString(), this.backDateCheckBox.Checked);
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				dataTable = DataQueries.LoadTableByFlag(num.ToString(), this.backDateCheckBox.Checked);
 			}
@@ -170,28 +170,28 @@ public sealed class RecordEditorForm3 : Form
 				// InsertDetailRecord, then UpdateAmountRecord. textBox1 is passed as typed text,
 				// not the parsed number, so it differs from the searched value if the box was
 				// edited after the search.
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					DataAccess2.UpdateLinkedRecord(this.textBox1.Text.ToString(), this.textBox3.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.InsertLinkedRecord(this.textBox1.Text.ToString(), this.textBox3.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					DataAccess2.InsertLinkedRecord(this.dateTimePicker2.Text.ToString(), this.textBox8.Text.ToString(), this.textBox1.Text.ToString(), this.textBox3.Text.ToString(), this.textBox11.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.InsertDetailRecord(this.dateTimePicker2.Text.ToString(), this.textBox8.Text.ToString(), this.textBox1.Text.ToString(), this.textBox3.Text.ToString(), this.textBox11.Text.ToString());
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					// SelectedCode is list column 4, which LoadRecords filled from field 6.
 					DataAccess2.UpdateRateByCode(this.textBox3.Text.ToString(), this.SelectedCode);
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.UpdateAmountRecord(this.textBox3.Text.ToString(), this.SelectedCode);
 				}
@@ -207,11 +207,11 @@ public sealed class RecordEditorForm3 : Form
 		{
 			// Without the inquiry option only the date, the typed number and the textBox8 note are
 			// saved; the selected row matters here only through the marker check above.
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.SaveLinkedRecord(this.dateTimePicker2.Text.ToString(), this.textBox1.Text.ToString(), this.textBox8.Text.ToString());
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.InsertCodedRecord(this.dateTimePicker2.Text.ToString(), this.textBox1.Text.ToString(), this.textBox8.Text.ToString());
 			}

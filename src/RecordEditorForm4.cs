@@ -1,6 +1,6 @@
 /// <summary>
 /// Lets the user browse, add, rename and delete ID-and-name entries in one of two stores, picked by
-/// comparing DataAccess2.TimeFormat with two fixed strings. Picking a row copies its ID and name
+/// comparing DataAccess2.DatabaseType with two fixed strings. Picking a row copies its ID and name
 /// into the edit boxes and the public fields. New puts a marker in the ID box, and Add and Delete
 /// test for that marker to tell an unsaved entry from a stored one. Every change ends by reloading
 /// the whole list.
@@ -68,11 +68,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         System.Data.DataTable table = new System.Data.DataTable();
         // The two checks are independent; if the setting matches neither string, the table stays
         // empty and the list shows no rows.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             table = DataAccess2.LoadArchivedRows();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             table = DataQueries.LoadTableR();
         }
@@ -126,11 +126,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         if (this.idTextBox.Text == StringTable.Get(-1967055144))
         {
             int newId = 0;
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 newId = DataAccess2.DeleteRecordByCode(this.nameTextBox.Text);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 newId = DataQueries.ExecuteNamedCommand(this.nameTextBox.Text);
             }
@@ -150,11 +150,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         int id = System.Convert.ToInt32(this.idTextBox.Text);
         if (id != 0)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.UpdateRecordStatus(this.nameTextBox.Text, id);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteNamedCommandWithValue(this.nameTextBox.Text, id);
             }
@@ -172,11 +172,11 @@ public sealed class RecordEditorForm4 : DevComponents.DotNetBar.RibbonForm
         else
         {
             int id = System.Convert.ToInt32(this.idTextBox.Text);
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.DeleteRecordById(id);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteIdCommandD(id);
             }

@@ -2,7 +2,7 @@
  * Loads an existing entry when RecordId is nonzero, or starts blank when it is zero. It then fills
  * the payee, account and category lists and picks a visual style from
  * DataAccess2.DatabaseFileName. Every query and insert goes to one of two data layers, chosen by
- * comparing DataAccess2.TimeFormat with two fixed values. The add and save-changes handlers both
+ * comparing DataAccess2.DatabaseType with two fixed values. The add and save-changes handlers both
  * read the controls, turn the rate check boxes into a rate mode, compute factors and a total, and
  * insert through the chosen layer. RecalculateTotal repeats that arithmetic to refresh the
  * read-only total box. RecordId must be set before the form loads, because OnFormLoad uses it to
@@ -113,13 +113,13 @@ public sealed class RecordEditorForm5
 		{
 			this.addButton.Visible = false;
 			DataTable table = new DataTable();
-			// The same two-way test on TimeFormat recurs for every query and insert, and each
+			// The same two-way test on DatabaseType recurs for every query and insert, and each
 			// branch calls the matching method of DataAccess2 or DataQueries.
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				table = DataAccess2.LoadRowsByPrefixNumber(this.RecordId.ToString());
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				table = DataQueries.LoadTableT(this.RecordId.ToString());
 			}
@@ -216,11 +216,11 @@ public sealed class RecordEditorForm5
 			base.Refresh();
 		}
 		// The lookup lists are bound for new and existing entries alike.
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			this.payeeComboBox.DataSource = DataAccess2.LoadArchivedRows();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			this.payeeComboBox.DataSource = DataQueries.LoadTableR();
 		}
@@ -232,11 +232,11 @@ public sealed class RecordEditorForm5
 		{
 			this.payeeComboBox.SelectedValue = payeeId;
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			this.accountComboBox.DataSource = DataAccess2.LoadLikeRows(StringTable.dpl(-1967060059));
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			this.accountComboBox.DataSource = DataQueries.LoadTableL(StringTable.dpl(-1967060059));
 		}
@@ -246,11 +246,11 @@ public sealed class RecordEditorForm5
 		{
 			this.accountComboBox.SelectedValue = accountId;
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			this.categoryComboBox.DataSource = DataAccess2.LoadFixedViewA();
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			this.categoryComboBox.DataSource = DataQueries.LoadTableO();
 		}
@@ -523,13 +523,13 @@ public sealed class RecordEditorForm5
 			DialogResult dialogResult = MessageBox.Show(StringTable.dpl(-1967055884), StringTable.dpl(-1967056087), MessageBoxButtons.OKCancel);
 			if (dialogResult == DialogResult.OK)
 			{
-				if (DataAccess2.TimeFormat == DataAccess2.sqite)
+				if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 				{
 					// This full insert differs from the add path only in that it also passes
 					// recordId.
 					DataAccess2.InsertDatedRecordFull(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
 				}
-				if (DataAccess2.TimeFormat == DataAccess2.myslq)
+				if (DataAccess2.DatabaseType == DataAccess2.mysql)
 				{
 					DataQueries.InsertDatedRecordFull(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, recordId, firstFactor, secondFactor, total);
 				}
@@ -682,11 +682,11 @@ public sealed class RecordEditorForm5
 		// form stays open with the error message.
 		if (errorCount == 0)
 		{
-			if (DataAccess2.TimeFormat == DataAccess2.sqite)
+			if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 			{
 				DataAccess2.InsertDatedRecord(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
 			}
-			if (DataAccess2.TimeFormat == DataAccess2.myslq)
+			if (DataAccess2.DatabaseType == DataAccess2.mysql)
 			{
 				DataQueries.InsertDatedRecord(DateTime.Parse(this.datePicker.Text), this.PayeeId, this.descriptionTextBox.Text, this.AccountId, categoryId, this.documentTextBox.Text, this.noteTextBox.Text, amount, rateMode, entryType, DateTime.Now, DataAccess2.CurrentUserId, firstFactor, secondFactor, total);
 			}

@@ -1,6 +1,6 @@
 /*
  * A borderless Windows Forms editor for item records. The records are loaded from one of two data
- * classes, chosen by comparing DataAccess2.TimeFormat with two table strings. listview() fills the
+ * classes, chosen by comparing DataAccess2.DatabaseType with two table strings. listview() fills the
  * grid and the name combo from one DataTable. Picking a grid row or a combo entry copies that
  * row's columns into the detail controls, and every grid item keeps all 26 column values for this.
  * buttonX1 sets an add flag and clears the panel. The insert, update and delete handlers act only
@@ -107,13 +107,13 @@ public sealed class RecordEditorForm6 : Form
         listView1.Items.Clear();
         myCollection.Clear();
         DataTable dt = new DataTable();
-        // These are two independent ifs, not if/else. If TimeFormat matches neither string, dt
+        // These are two independent ifs, not if/else. If DatabaseType matches neither string, dt
         // stays an empty table, so the grid and combo come up empty.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             dt = DataAccess2.LoadLikeRowsAlt(dataSource);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             dt = DataQueries.LoadTableM(dataSource);
         }
@@ -297,22 +297,22 @@ public sealed class RecordEditorForm6 : Form
         DataTable dt = new DataTable();
         try
         {
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             dt = DataAccess2.LoadRowsByChoice(dataSource, comboBoxEx1.SelectedValue.ToString(), 1);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             dt = DataQueries.LoadTableByLevel(dataSource, comboBoxEx1.SelectedValue.ToString(), 1);
         }
         }
         catch
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 dt = DataAccess2.LoadRowsByChoice(dataSource, comboBoxEx1.Text.ToString(), 2);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 dt = DataQueries.LoadTableByLevel(dataSource, comboBoxEx1.Text.ToString(), 2);
             }
@@ -501,14 +501,14 @@ public sealed class RecordEditorForm6 : Form
                 var a21 = checkBoxX4.Checked;
 
                 int O1 = 0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     // The arguments follow the panel's column order 1 to 22, then the picture box,
                     // then columns 24 and 25. The letters of the locals do not follow that order,
                     // so reorder by column, not by name.
                     O1 = DataAccess2.InsertRecordWithPicture(Y, C, D, E, F, G, H, I, J, K, L, M, N, O, Q, q, U, V, W, P, R, X, Z, a1, a2, a21);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     O1 = DataQueries.InsertFullRecord(Y, C, D, E, F, G, H, I, J, K, L, M, N, O, Q, q, U, V, W, P, R, X, Z, a1, a2, a21);
                 }
@@ -568,11 +568,11 @@ public sealed class RecordEditorForm6 : Form
             var X = checkBoxX1.Checked;
             var Z = checkBoxX4.Checked;
             int DS = 0;
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DS = DataAccess2.UpdateRecordWithPicture(A, _A, B, Y, C, D, E, F, G, H, J, K, L, M, N, P, Q, R, S, T, O, I, U, V, W, X, Z);
                     }
-                    if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                    if (DataAccess2.DatabaseType == DataAccess2.mysql)
                     {
 
                 DS = DataQueries.UpdateFullRecord(A, _A, B, Y, C, D, E, F, G, H, J, K, L, M, N, P, Q, R, S, T, O, I, U, V, W, X, Z);
@@ -598,11 +598,11 @@ public sealed class RecordEditorForm6 : Form
         if (TambahKseluruhan)
         {
             var yy = textBoxX14.Text.ToString();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.DeleteRecordByText(yy);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.DeleteRecordByKey(yy);
             }

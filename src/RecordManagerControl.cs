@@ -3,7 +3,7 @@
  * Selected* fields and flags. Those fields are the shared state that the add, edit, open and
  * cancel handlers pass to EntryEditorForm or EntryForm2, and each handler that can change data
  * then calls RefreshGrid again. Wherever data is loaded or deleted, the value of
- * DataAccess2.TimeFormat picks DataAccess2 or DataQueries through two separate ifs, so a value
+ * DataAccess2.DatabaseType picks DataAccess2 or DataQueries through two separate ifs, so a value
  * that matches neither lookup loads or deletes nothing. Loading binds both combo boxes before the
  * first refresh, and the export handler writes the grid view to an .xlsx file.
  */
@@ -52,7 +52,7 @@ public sealed partial class RecordManagerControl : UserControl
     public string SelectedModified = StringTable.GetString(-1967054750);
 
     /// <summary>
-    /// Binds the region and report-type combos to the source that TimeFormat chooses, resets
+    /// Binds the region and report-type combos to the source that DatabaseType chooses, resets
     /// SelectedKey, refreshes the grid and only then shows the total labels.
     /// </summary>
     private void RecordManagerControl_Load(object sender, EventArgs e)
@@ -64,11 +64,11 @@ public sealed partial class RecordManagerControl : UserControl
         buttonXTraziIddok.Text = TextResources.RefreshText;
         checkBoxXTraziPartnera.Text = TextResources.FilterText;
         
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             comboExRegion.DataSource = DataAccess2.LoadActiveRows();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             comboExRegion.DataSource = DataQueries.LoadSecondaryTable();
         }
@@ -79,7 +79,7 @@ public sealed partial class RecordManagerControl : UserControl
         comboExRegion.ValueMember = StringTable.GetString(-1967055159);
 
         // Setting SelectedIndex to 0 throws when the combo has no items, for example when
-        // TimeFormat matched neither lookup; the empty catch lets loading continue with nothing
+        // DatabaseType matched neither lookup; the empty catch lets loading continue with nothing
         // selected.
         try
         {
@@ -88,11 +88,11 @@ public sealed partial class RecordManagerControl : UserControl
         catch
         {
         } 
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             comboExVrstaIzvestaja.DataSource = DataAccess2.LoadAllDetails(); 
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             comboExVrstaIzvestaja.DataSource = DataQueries.LoadTableF(); 
         }
@@ -365,22 +365,22 @@ public sealed partial class RecordManagerControl : UserControl
 
         if (dialog == DialogResult.Yes)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.DeleteRecordByRank(i);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteIdCommandA(i);
             }
 
             // The level delete always runs after the rank delete on the same source and with the
             // same number.
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.DeleteRecordByLevel(i);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.DeleteRecordByLevel(i);
             }
@@ -475,7 +475,7 @@ public sealed partial class RecordManagerControl : UserControl
     {
         System.Data.DataTable pI2 = new System.Data.DataTable();
 
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             pI2 = DataAccess2.LoadRangeRows(StringTable.GetString(-1967055144), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }

@@ -1,7 +1,7 @@
 /*
  * Shows customers in a list view and copies one row into the edit fields on the left. Every data
- * call branches on DataAccess2.TimeFormat: DataAccess2.sqite goes to DataAccess2 and
- * DataAccess2.myslq goes to DataQueries. For any other value the query table stays empty, so the list is cleared and nothing
+ * call branches on DataAccess2.DatabaseType: DataAccess2.sqlite goes to DataAccess2 and
+ * DataAccess2.mysql goes to DataQueries. For any other value the query table stays empty, so the list is cleared and nothing
  * is added. The Day, All, Reload and Customer buttons all pass the same filter controls to
  * LoadRows and differ only in the mode number and the IsEditing value they set. IsAdding and
  * IsEditing are the shared state: IsEditing decides whether selecting a row writes a flag back,
@@ -76,11 +76,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
 
     private void RecordsForm_Load(object sender, EventArgs e)
     {
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             customerComboBox.DataSource = DataAccess2.LoadSummaryByCode();
         }//end if
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             customerComboBox.DataSource = DataQueries.LoadTableN();
         }//end if
@@ -93,11 +93,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
             customerComboBox.SelectedIndex = 0;
         }//end if
 
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             filterCustomerComboBox.DataSource = DataAccess2.LoadSummaryByCode();
         }//end if
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             filterCustomerComboBox.DataSource = DataQueries.LoadTableN();
         }//end if
@@ -122,11 +122,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         customerListView.Items.Clear();
 
         DataTable table = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             table = DataAccess2.LoadFilteredRows(dateRange, customer, byCustomer, startDate, byTransaction, endDate, active, mode, DataAccess2.CurrentUserId.ToString());
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             table = DataQueries.LoadFilteredTable(dateRange, customer, byCustomer, startDate, byTransaction, endDate, active, mode, DataAccess2.CurrentUserId.ToString());
         }
@@ -180,11 +180,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
         // match, so the screen reflects the write without a reload.
         if (IsEditing)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.LoadConfiguredRows(idTextBox.Text.ToString(), false);
             }//end if
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteFlagged(idTextBox.Text.ToString(), false);
             }//end if
@@ -277,11 +277,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
 
             if (dialog.Confirmed)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     idTextBox.Text = DataAccess2.InsertLinkedRecordAlt(customerComboBox.SelectedValue.ToString(), DataAccess2.FormatPickerDate(entryDatePicker), nameTextBox.Text, notesTextBox.Text).ToString();
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     idTextBox.Text = DataQueries.InsertUserLog(customerComboBox.SelectedValue.ToString(), DataAccess2.FormatPickerDate(entryDatePicker), nameTextBox.Text, notesTextBox.Text).ToString();
                 }
@@ -300,11 +300,11 @@ public sealed class RecordsForm : System.Windows.Forms.Form
     {
         if (IsAdding)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.LoadConfiguredRows(idTextBox.Text, true);
             }//end if
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteFlagged(idTextBox.Text, true);
             }//end if

@@ -1,7 +1,7 @@
 /*
  * Shows stored records in an XtraGrid with a Sum footer on its second column, and lets staff
  * preview a report, save, process, update and export to Excel. Every data action compares
- * DataAccess2.TimeFormat with two StringTable values and calls either DataAccess2 or DataQueries,
+ * DataAccess2.DatabaseType with two StringTable values and calls either DataAccess2 or DataQueries,
  * so a new call needs both branches. LoadRecords is the only path that refills the grid. The form
  * load, the show-all and refresh buttons, the alternate-view checkbox and the process and update
  * actions all end in it. codeTextBox is shared input: grid clicks fill it, and print, save,
@@ -87,13 +87,13 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
     /// <summary>
     /// Picks the query by backend: under DataAccess2, alternateViewCheckBox chooses
     /// SearchByDateRange or SearchTableForPrint, while DataQueries.SearchRecords gets no category.
-    /// If TimeFormat matches neither value, the grid is bound to an empty DataTable.
+    /// If DatabaseType matches neither value, the grid is bound to an empty DataTable.
     /// </summary>
     void LoadRecords(string code, string name, string date, string extra, string category)
     {
         recordListView.Items.Clear();
         DataTable table = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             if (alternateViewCheckBox.Checked == false)
             {
@@ -104,7 +104,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 table = DataAccess2.SearchTableForPrint(code, name, date, extra, category);
             }
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             table = DataQueries.SearchRecords(code, name, date, extra);
         }
@@ -145,7 +145,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
 
         // The data source follows the same backend and alternate-view choice as LoadRecords, so
         // the preview matches the kind of list on screen.
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             if (alternateViewCheckBox.Checked == false)
             {
@@ -156,7 +156,7 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 preview.ReportData = DataAccess2.LoadReportRowsSummary(code.ToString());
             }
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             preview.ReportData = DataQueries.LoadTableFiltered(code.ToString());
         }
@@ -169,12 +169,12 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
         // codeTextBox is editable only while codeCheckBox is checked; CodeCheckBox_CheckedChanged
         // reapplies the same rule.
         codeTextBox.ReadOnly = codeCheckBox.Checked == false;
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             categoryComboBox.DataSource = DataAccess2.LoadAllRows();
         }
 
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             categoryComboBox.DataSource = DataQueries.LoadMainTable();
         }
@@ -214,21 +214,21 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
         {
             invalidCode = 1;
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite && categoryComboBox.SelectedValue == null)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite && categoryComboBox.SelectedValue == null)
         {
             invalidCode = 1;
         }
         if (invalidCode == 0)
         {
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.SaveRecordWithFlag(notesTextBox.Text, codeTextBox.Text, categoryComboBox.SelectedValue.ToString(), alternateView);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 DataAccess2.SaveRecordWithMode(notesTextBox.Text, codeTextBox.Text, categoryComboBox.SelectedValue.ToString(), alternateView);
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 DataQueries.ExecuteTextCommand(notesTextBox.Text, codeTextBox.Text);
             }
@@ -258,19 +258,19 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                 // the whole posting block is skipped. The same happens when GetSafeNumber returns
                 // 0 for, say, code 5.
                 code = Convert.ToInt32(codeTextBox.Text);
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     amount = DataAccess2.GetSafeNumber(code.ToString());
                 }
 
                 if (amount > 0)
                 {
-                    if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                    if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                     {
                         DataAccess2.SetFlagByState(processFlagCheckBox.Checked, code.ToString());
                     }
                     DataTable rows = new DataTable();
-                    if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                    if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                     {
                         rows = DataAccess2.LoadRecordsByName(code.ToString());
                     }
@@ -281,11 +281,11 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
                         itemKey = row[0].ToString();
                         itemValue = row[1].ToString();
                         itemRate = StringTable.dpl(-1967055144);
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             DataAccess2.InsertRateRecordAlt(itemKey, Convert.ToDouble(itemValue), Convert.ToDouble(itemRate));
                         }
-                        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                         {
                             DataAccess2.InsertRateRecordBulk(itemKey, Convert.ToDouble(itemValue), Convert.ToDouble(itemRate));
                         }

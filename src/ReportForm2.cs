@@ -78,33 +78,33 @@ public sealed class ReportForm2 : Form
         this.toDateCheckBox.Text = TextResources.dgv;
         this.closeBottomButton.Text = TextResources.dgw;
         this.showButton.Text = TextResources.dgx;
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             this.groupComboBox.DataSource = DataAccess2.LoadLikeRows(StringTable.dpl(-1967058814));
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             this.groupComboBox.DataSource = DataQueries.LoadTableL(StringTable.dpl(-1967058814));
         }
         this.groupComboBox.ValueMember = StringTable.dpl(-1967060051);
         this.groupComboBox.DisplayMember = StringTable.dpl(-1967060036);
         this.groupComboBox.SelectedValue = 1;
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             this.categoryComboBox.DataSource = DataAccess2.LoadFixedViewA();
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             this.categoryComboBox.DataSource = DataQueries.LoadTableO();
         }
         this.categoryComboBox.ValueMember = StringTable.dpl(-1967062173);
         this.categoryComboBox.DisplayMember = StringTable.dpl(-1967062154);
         this.categoryComboBox.SelectedValue = 1;
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             this.itemComboBox.DataSource = DataAccess2.LoadRowsByStatus(DataAccess2.BackupFolder);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             this.itemComboBox.DataSource = DataQueries.LoadTableForMode(DataAccess2.BackupFolder);
         }
@@ -149,11 +149,11 @@ public sealed class ReportForm2 : Form
             this.userFilterCheckBox.Visible = false;
             this.balanceTextBox.Visible = true;
             this.balanceLabel.Visible = true;
-            if (DataAccess2.TimeFormat == DataAccess2.sqite)
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 this.balanceTextBox.Text = DataAccess2.GetValueForAmount(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
             }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq)
+            if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 this.balanceTextBox.Text = DataQueries.ReadAmountForCode(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
             }
@@ -203,11 +203,11 @@ public sealed class ReportForm2 : Form
             this.balanceLabel.Visible = true;
             if (!this.statusCheckBox.Checked)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     this.balanceTextBox.Text = DataAccess2.GetValueForAmount(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     this.balanceTextBox.Text = DataQueries.ReadAmountForCode(DataAccess2.CurrentUserId, this.PeriodCode).ToString(StringTable.dpl(-1967058767));
                 }
@@ -288,11 +288,11 @@ public sealed class ReportForm2 : Form
         {
             if (this.RunImmediately)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     table = SqliteDatabase.ExecuteDataTable(query);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     DataAccess dataAccess = new DataAccess();
                     table = DataAccess.GetDataTable(query);
@@ -341,11 +341,11 @@ public sealed class ReportForm2 : Form
                 {
                     specialQuery = specialQuery + StringTable.dpl(-1967050855);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.sqite)
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
                     table = SqliteDatabase.ExecuteDataTable(specialQuery);
                 }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq)
+                if (DataAccess2.DatabaseType == DataAccess2.mysql)
                 {
                     DataAccess dataAccess = new DataAccess();
                     table = DataAccess.GetDataTable(specialQuery);
@@ -414,11 +414,11 @@ public sealed class ReportForm2 : Form
         {
             fullQuery = fullQuery + StringTable.dpl(-1967051752);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             table = SqliteDatabase.ExecuteDataTable(fullQuery);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataAccess dataAccess = new DataAccess();
             table = DataAccess.GetDataTable(fullQuery);
@@ -477,11 +477,11 @@ public sealed class ReportForm2 : Form
     private void PrintButton_Click(object sender, EventArgs e)
     {
         DataTable queryTable = new DataTable();
-        if (DataAccess2.TimeFormat == DataAccess2.sqite)
+        if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             queryTable = SqliteDatabase.ExecuteDataTable(this.GeneratedQuery);
         }
-        if (DataAccess2.TimeFormat == DataAccess2.myslq)
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
         {
             DataAccess dataAccess = new DataAccess();
             queryTable = DataAccess.GetDataTable(this.GeneratedQuery);

@@ -27,12 +27,12 @@ public sealed class SearchForm : Form
 	private void showButton_Click(object sender, EventArgs e)
 	{
 		DataTable rows = null;
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			new SqliteDatabase(DataAccess2.ConnectionString);
 			rows = SqliteDatabase.ExecuteDataTable(this.ProductName);
 		}
-		if (DataAccess2.TimeFormat == DataAccess2.myslq)
+		if (DataAccess2.DatabaseType == DataAccess2.mysql)
 		{
 			new DataAccess(DataQueries.ConnectionString);
 			rows = DataAccess.GetDataTable(this.ProductName);

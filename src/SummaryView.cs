@@ -18,7 +18,7 @@ public sealed class SummaryView : UserControl
 
 	private void SummaryView_Load(object sender, EventArgs e)
 	{
-		if (DataAccess2.TimeFormat == DataAccess2.sqite)
+		if (DataAccess2.DatabaseType == DataAccess2.sqlite)
 		{
 			summaryGrid.DataSource = DataAccess2.LoadSummaryRows();
 		}

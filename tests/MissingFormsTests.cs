@@ -10,7 +10,7 @@ public class MissingFormsTests
 	internal static void LoggedInAsAnn()
 	{
 		string file = StartTests.MakeDatabaseWithUser("ann", "old", 4);
-		DataAccess2.TimeFormat = DataAccess2.sqite;
+		DataAccess2.DatabaseType = DataAccess2.sqlite;
 		DataAccess2.ConnectionString = "Data Source=" + file;
 		new SqliteDatabase(DataAccess2.ConnectionString);
 		DataAccess2.CurrentUserId = 7;

@@ -38,7 +38,7 @@ public class MissingViewsTests
 	[Fact]
 	public void RecordManagerViewPagesThroughItsRecords()
 	{
-		DataAccess2.TimeFormat = null;
+		DataAccess2.DatabaseType = null;
 		DataAccess2.PageSize = 2;
 		RecordManagerView view = new RecordManagerView();
 		view.Records.Columns.Add("id", typeof(int));
@@ -65,7 +65,7 @@ public class MissingViewsTests
 	public void SummaryViewLoadsFromTheSqliteDatabase()
 	{
 		// The list's SQL is hidden, so the database refuses it: that shows the load reached it.
-		DataAccess2.TimeFormat = DataAccess2.sqite;
+		DataAccess2.DatabaseType = DataAccess2.sqlite;
 		DataAccess2.ConnectionString = "Data Source=" + Path.GetTempFileName();
 		try
 		{
@@ -74,7 +74,7 @@ public class MissingViewsTests
 		}
 		finally
 		{
-			DataAccess2.TimeFormat = null;
+			DataAccess2.DatabaseType = null;
 		}
 	}
 }

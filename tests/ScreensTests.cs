@@ -17,7 +17,7 @@ public class ScreensTests
 	public ScreensTests()
 	{
 		Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-		DataAccess2.TimeFormat = null;
+		DataAccess2.DatabaseType = null;
 	}
 
 	static Control C(object owner, string name) => Ui.Field<Control>(owner, name);
@@ -41,7 +41,7 @@ public class ScreensTests
 
 	static void UseSqlite()
 	{
-		DataAccess2.TimeFormat = DataAccess2.sqite;
+		DataAccess2.DatabaseType = DataAccess2.sqlite;
 		DataAccess2.ConnectionString = "Data Source=" + Path.GetTempFileName();
 		new SqliteDatabase(DataAccess2.ConnectionString);
 	}
@@ -315,7 +315,7 @@ public class ScreensTests
 			+ "INSERT INTO account VALUES (1, 'Cash'), (2, 'Bank'); INSERT INTO journal VALUES (1, '2024-01-05', 1, 'a', 10, 0), (2, '2024-01-06', 2, 'b', 0, 4), (3, '2024-01-07', 2, 'c', 5, 0);");
 		LedgerPanel panel = new LedgerPanel();
 		Assert.Throws<SQLiteException>(() => Click(panel, "LedgerPanel_Load"));
-		DataAccess2.TimeFormat = null;
+		DataAccess2.DatabaseType = null;
 		ComboBox account = Ui.Field<ComboBox>(panel, "accountComboBox");
 		account.BindingContext = new BindingContext();
 		account.DisplayMember = "name";

@@ -20,7 +20,7 @@ public class StartTests
 		SqliteDatabase.ExecuteNonQuery5(File.ReadAllText(PathResolver.ResolvePath("schema.sql")));
 		SqliteDatabase.ExecuteNonQuery4("INSERT INTO tb_login (id, username, password, level) VALUES (7, @user, @password, @level)", CommandType.Text,
 			new[] { new SQLiteParameter("@user", user), new SQLiteParameter("@password", password), new SQLiteParameter("@level", level) });
-		PathResolver.em(StringTable.dpl(-1967048068), DataAccess2.sqite);
+		PathResolver.em(StringTable.dpl(-1967048068), DataAccess2.sqlite);
 		PathResolver.em(StringTable.dpl(-1967047744), file);
 		return file;
 	}
@@ -37,11 +37,11 @@ public class StartTests
 	public void WrongPasswordAndEmptyNameAreRefused()
 	{
 		MakeDatabaseWithUser("ben", "right", 2);
-		DataAccess2.TimeFormat = null;
+		DataAccess2.DatabaseType = null;
 		LoginForm login = new LoginForm();
 		Assert.Equal(new[] { login.Text }, LogIn(login, "ben", "wrong"));
 		Assert.Equal(new[] { login.Text }, LogIn(login, " ", "right"));
-		Assert.Null(DataAccess2.TimeFormat);
+		Assert.Null(DataAccess2.DatabaseType);
 	}
 
 	[Fact]
@@ -85,7 +85,7 @@ public class StartTests
 	{
 		ConnectionSettingsForm settings = new ConnectionSettingsForm();
 		settings.Show();
-		Ui.Field<ComboBox>(settings, "databaseTypeComboBox").Text = DataAccess2.myslq;
+		Ui.Field<ComboBox>(settings, "databaseTypeComboBox").Text = DataAccess2.mysql;
 		Ui.Field<TextBox>(settings, "serverTextBox").Text = "db.local";
 		Ui.Field<ComboBox>(settings, "extraComboBox2").Text = "second";
 		string row = Guid.NewGuid().ToString();
@@ -94,7 +94,7 @@ public class StartTests
 		using (ConnectionSettingsForm again = new ConnectionSettingsForm())
 		{
 			again.Show();
-			Assert.Equal(DataAccess2.myslq, Ui.Field<ComboBox>(again, "databaseTypeComboBox").Text);
+			Assert.Equal(DataAccess2.mysql, Ui.Field<ComboBox>(again, "databaseTypeComboBox").Text);
 			Assert.Equal("db.local", Ui.Field<TextBox>(again, "serverTextBox").Text);
 			Assert.Equal("second", Ui.Field<ComboBox>(again, "extraComboBox2").Text);
 			Assert.Equal(row, Ui.Field<TextBox>(again, "row2TextBox4").Text);
@@ -121,14 +121,14 @@ public partial class LoginTests
 	public void LoginReachesMainFormWithTheUsersState()
 	{
 		StartTests.MakeDatabaseWithUser("ana", "secret", 4);
-		DataAccess2.TimeFormat = null;
+		DataAccess2.DatabaseType = null;
 		LoginForm login = new LoginForm();
 		// MainForm's load meets the hidden SQL, which the database refuses: its dialog is closed
 		// and MainForm stays open.
 		Assert.NotEmpty(StartTests.LogIn(login, "ana", "secret"));
 		Assert.False(login.Visible);
 		Assert.True(Application.OpenForms.OfType<MainForm>().Last().Visible);
-		Assert.Equal(DataAccess2.sqite, DataAccess2.TimeFormat);
+		Assert.Equal(DataAccess2.sqlite, DataAccess2.DatabaseType);
 		Assert.Equal(7, DataAccess2.CurrentUserId);
 		Assert.Equal("4", DataAccess2.SortOrder);
 		Assert.True(DataAccess2.ShowFooter);

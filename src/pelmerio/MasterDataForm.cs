@@ -2,7 +2,7 @@
  * Runs one borderless window that shows three side-by-side two-column lists, each with its own
  * code box, name box and five buttons. On Load, muatForm replaces every designer caption with
  * TextResources texts and fills all three lists through isiLV, isiLV1 and isiLV2. Every data call
- * first compares DataAccess2.TimeFormat with two StringTable values and then calls either
+ * first compares DataAccess2.DatabaseType with two StringTable values and then calls either
  * DataAccess2 or DataQueries. Clicking a row copies its two cells into the text boxes. In each
  * section, the add button sets that section's flag and turns three buttons red. The save, change
  * and delete buttons run only while that flag is set, then reload the list, clear the flag and
@@ -149,10 +149,10 @@ namespace pelmerio
         {
             listView1.Items.Clear();
             DataTable d = new DataTable();
-            // The two checks are separate ifs, not else-if; if TimeFormat matches neither value, d
+            // The two checks are separate ifs, not else-if; if DatabaseType matches neither value, d
             // stays the empty table and the list ends up empty.
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) { d = DataAccess2.LoadDefaultRows(); }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) { d = DataQueries.LoadCatalogTable(); }
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) { d = DataAccess2.LoadDefaultRows(); }
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) { d = DataQueries.LoadCatalogTable(); }
 
             // After Clear, Items.Add appends, so the counter equals the new item's index; for
             // example, the third row gets no = 2 and its sub-item lands on Items[2].
@@ -208,8 +208,8 @@ namespace pelmerio
             {
                 Int64 z = 0;
                 // If neither back end matches, z stays 0 and txtKode shows "0".
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { z = DataAccess2.GetLongValue(txtNama.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { z = DataQueries.ReadLongA(txtNama.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { z = DataAccess2.GetLongValue(txtNama.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { z = DataQueries.ReadLongA(txtNama.Text.ToString()); }
               
              
                 txtKode.Text = z.ToString();
@@ -244,8 +244,8 @@ namespace pelmerio
             if (bAdd && txtKode.Text.Trim().Length > 0)
             {
                 Int64 z = 0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { z = DataAccess2.GetLongValueRange(txtNama.Text.ToString(), txtKode.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { z = DataQueries.ReadLongB(txtNama.Text.ToString(), txtKode.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { z = DataAccess2.GetLongValueRange(txtNama.Text.ToString(), txtKode.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { z = DataQueries.ReadLongB(txtNama.Text.ToString(), txtKode.Text.ToString()); }
                 
                 txtKode.Text = z.ToString();
                 isiLV();
@@ -274,8 +274,8 @@ namespace pelmerio
             if (bAdd && txtKode.Text.Trim().Length > 0)
             {
                 Int64 z = 0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { z = DataAccess2.GetLongByKey(txtKode.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { z = DataQueries.ReadLongC(txtKode.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { z = DataAccess2.GetLongByKey(txtKode.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { z = DataQueries.ReadLongC(txtKode.Text.ToString()); }
                 
                 txtKode.Text = z.ToString();
                 isiLV();
@@ -316,8 +316,8 @@ namespace pelmerio
         {
             listView3.Items.Clear();
             DataTable d = new DataTable();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) { d = DataAccess2.LoadOverview(); }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) { d = DataQueries.LoadTableD(); }
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) { d = DataAccess2.LoadOverview(); }
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) { d = DataQueries.LoadTableD(); }
 
             int no = 0;
             foreach (DataRow r in d.Rows)
@@ -361,8 +361,8 @@ namespace pelmerio
             if (bEdit)
             {
                 Int64 z = 0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { z = DataAccess2.GetLongTotal(txtNama2.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { z = DataQueries.ReadLongD(txtNama2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { z = DataAccess2.GetLongTotal(txtNama2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { z = DataQueries.ReadLongD(txtNama2.Text.ToString()); }
                 
                 txtKode2.Text = z.ToString();
                 isiLV1();
@@ -390,8 +390,8 @@ namespace pelmerio
             {
                 // The back-end result is not read here, so txtKode2 keeps the code the user
                 // picked.
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { DataAccess2.GetLongTotalRange(txtNama2.Text.ToString(), txtKode2.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { DataQueries.ReadLongE(txtNama2.Text.ToString(), txtKode2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { DataAccess2.GetLongTotalRange(txtNama2.Text.ToString(), txtKode2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { DataQueries.ReadLongE(txtNama2.Text.ToString(), txtKode2.Text.ToString()); }
                 
                 isiLV1();
                 bEdit = false;
@@ -418,8 +418,8 @@ namespace pelmerio
         {
             if (bEdit && txtKode2.Text != StringTable.dpl(-1967055144))
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { DataAccess2.GetLongCount(txtKode2.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { DataQueries.ReadLongF(txtKode2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { DataAccess2.GetLongCount(txtKode2.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { DataQueries.ReadLongF(txtKode2.Text.ToString()); }
                 isiLV1();
                 bEdit = false;
                 btGanti1.TextColor = warna;
@@ -459,8 +459,8 @@ namespace pelmerio
         {
             listView4.Items.Clear();
             DataTable d = new DataTable();
-            if (DataAccess2.TimeFormat == DataAccess2.sqite) { d = DataAccess2.LoadAllSummaries(); }
-            if (DataAccess2.TimeFormat == DataAccess2.myslq) { d = DataQueries.LoadTableE(); }
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite) { d = DataAccess2.LoadAllSummaries(); }
+            if (DataAccess2.DatabaseType == DataAccess2.mysql) { d = DataQueries.LoadTableE(); }
             int no = 0;
             foreach (DataRow r in d.Rows)
             {
@@ -506,8 +506,8 @@ namespace pelmerio
             if (bEdit2)
             {
                 Int64 z = 0;
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { z = DataAccess2.GetLongSum(txtQty.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { z = DataQueries.ReadLongG(txtQty.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { z = DataAccess2.GetLongSum(txtQty.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { z = DataQueries.ReadLongG(txtQty.Text.ToString()); }
                 txtPengali.Text = z.ToString();
                 isiLV2();
                 bEdit2 = false;
@@ -534,8 +534,8 @@ namespace pelmerio
         {
             if (bEdit2 && txtPengali.Text.Trim().Length > 0)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { DataAccess2.GetLongSumRange(txtQty.Text.ToString(), txtPengali.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { DataQueries.ReadLongH(txtQty.Text.ToString(), txtPengali.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { DataAccess2.GetLongSumRange(txtQty.Text.ToString(), txtPengali.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { DataQueries.ReadLongH(txtQty.Text.ToString(), txtPengali.Text.ToString()); }
                 isiLV2();
                 bEdit2 = false;
                 btGanti2.TextColor = warna;
@@ -562,8 +562,8 @@ namespace pelmerio
         {
             if (bEdit2 && txtPengali.Text.Trim().Length > 0)
             {
-                if (DataAccess2.TimeFormat == DataAccess2.sqite) { DataAccess2.GetLongMax(txtPengali.Text.ToString()); }
-                if (DataAccess2.TimeFormat == DataAccess2.myslq) { DataQueries.ReadLongI(txtPengali.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.sqlite) { DataAccess2.GetLongMax(txtPengali.Text.ToString()); }
+                if (DataAccess2.DatabaseType == DataAccess2.mysql) { DataQueries.ReadLongI(txtPengali.Text.ToString()); }
                 isiLV2();
                 bEdit2 = false;
                 btHapus2.TextColor = warna;
