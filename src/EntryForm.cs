@@ -185,7 +185,7 @@ public sealed class EntryForm : System.Windows.Forms.Form
                     // matches DatabaseType, and its return value is not kept.
                     DataAccess2.InsertScheduledEntryCopy(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, days, price);
                     if(DataAccess2.DatabaseType == DataAccess2.mysql)
-                    { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.cpu, DataAccess2.DateFormat, days, price); }
+                    { result = DataQueries.InsertPlannedRecord(emptyText, reference, payee, rateType, date, true, amount, DataAccess2.LastError, DataAccess2.cpu, DataAccess2.IpAddress, days, price); }
                     // Shows whatever result last holds: the insert's return value, or the
                     // GetIntegerCount value when DatabaseType matched neither branch.
                     referenceTextBox.Text = result.ToString();

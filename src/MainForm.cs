@@ -317,7 +317,7 @@ public sealed partial class MainForm : Form
 		// DataAccess2.cpu see that form.
 		DataAccess2.cpu = machineNameLabel.Text;
 		this.ipAddressLabel.Text = GetLocalIpAddress() + StringTable.dpl(-1967042909);
-		DataAccess2.DateFormat = ipAddressLabel.Text;
+		DataAccess2.IpAddress = ipAddressLabel.Text;
 		// Puts the default view into contentPanel; access level 1 replaces it with DetailsView
 		// further down.
 		ShowHomePanel(null, null);

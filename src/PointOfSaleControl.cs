@@ -1181,7 +1181,7 @@ public sealed class PointOfSaleControl : UserControl
             }
             if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
-                DataQueries.InsertPageRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp, DataAccess2.cpu, DataAccess2.DateFormat);
+                DataQueries.InsertPageRecord(emptyCode, orderDate, transactionText, rowNumber, itemId, itemName, itemType, quantity, price, discount, itemUnit, lineTax, lineTotal, paidAmount, changeAmount, discountAmount, subtotalAmount, paymentId, note, printHeader, netText, itemCode, printMode, ReportStamp, DataAccess2.cpu, DataAccess2.IpAddress);
             }
             // For mode 2 the stock update exists only for SQL Server; on MySQL no stock call is
             // made in that mode.
@@ -2020,14 +2020,14 @@ public sealed class PointOfSaleControl : UserControl
         string filePath = Path.GetDirectoryName(Application.ExecutablePath).ToLower() + "\\sendemail.bat";
         // These settings are copied into DataAccess2 fields, and the header block lines below join
         // them into the text.
-        DataAccess2.FilterCode = PathResolver.ReadSetting("emailfrom");
-        DataAccess2.FilterCategory = PathResolver.ReadSetting("subject");
-        DataAccess2.FilterRegion = PathResolver.ReadSetting("tousername");
-        DataAccess2.FilterType = PathResolver.ReadSetting("toemail");
-        DataAccess2.FilterGroup = PathResolver.ReadSetting("password");
-        DataAccess2.FilterReference = PathResolver.ReadSetting("smtpserver");
-        DataAccess2.FilterNote = PathResolver.ReadSetting("port");
-        DataAccess2.FilterStatus = PathResolver.ReadSetting("body");
+        DataAccess2.EmailFrom = PathResolver.ReadSetting("emailfrom");
+        DataAccess2.EmailSubject = PathResolver.ReadSetting("subject");
+        DataAccess2.EmailToName = PathResolver.ReadSetting("tousername");
+        DataAccess2.EmailTo = PathResolver.ReadSetting("toemail");
+        DataAccess2.EmailPassword = PathResolver.ReadSetting("password");
+        DataAccess2.SmtpServer = PathResolver.ReadSetting("smtpserver");
+        DataAccess2.SmtpPort = PathResolver.ReadSetting("port");
+        DataAccess2.EmailBody = PathResolver.ReadSetting("body");
         bool printHeaderBlock = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanecer"));
         bool printFooterNote = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanegebaeretailoho"));
         bool printTaxLines = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanegebaeretailkf"));
@@ -2083,21 +2083,21 @@ public sealed class PointOfSaleControl : UserControl
                 // and lines from SeparatorLine divide the groups.
                 if (printHeaderBlock)
                 {
-                    streamWriter.WriteLine("-1626142218" + DataAccess2.FilterCode);
+                    streamWriter.WriteLine("-1626142218" + DataAccess2.EmailFrom);
                 }
                 if (printHeaderBlock)
                 {
-                    streamWriter.WriteLine("-1626142218" + DataAccess2.FilterCategory);
+                    streamWriter.WriteLine("-1626142218" + DataAccess2.EmailSubject);
                 }
                 if (printHeaderBlock)
                 {
                     string[] array = new string[6];
                     array[0] = "-1626142218";
-                    array[1] = DataAccess2.FilterRegion;
+                    array[1] = DataAccess2.EmailToName;
                     array[2] = " (";
-                    array[3] = DataAccess2.FilterType;
+                    array[3] = DataAccess2.EmailTo;
                     array[4] = ");";
-                    array[5] = DataAccess2.FilterGroup;
+                    array[5] = DataAccess2.EmailPassword;
                     streamWriter.WriteLine(string.Concat(array));
                 }
                 if (printHeaderBlock)
@@ -2106,7 +2106,7 @@ public sealed class PointOfSaleControl : UserControl
                 }
                 if (printHeaderBlock)
                 {
-                    streamWriter.WriteLine("-1626142265" + DataAccess2.FilterStatus);
+                    streamWriter.WriteLine("-1626142265" + DataAccess2.EmailBody);
                 }
                 if (printHeaderBlock)
                 {
@@ -2114,11 +2114,11 @@ public sealed class PointOfSaleControl : UserControl
                 }
                 if (printHeaderBlock)
                 {
-                    streamWriter.WriteLine("-1626142148" + DataAccess2.FilterReference);
+                    streamWriter.WriteLine("-1626142148" + DataAccess2.SmtpServer);
                 }
                 if (printHeaderBlock)
                 {
-                    streamWriter.WriteLine("-1626142181" + DataAccess2.FilterNote);
+                    streamWriter.WriteLine("-1626142181" + DataAccess2.SmtpPort);
                 }
                 if (printHeaderBlock)
                 {

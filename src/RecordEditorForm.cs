@@ -587,7 +587,7 @@ public sealed class RecordEditorForm : Form
                     // The insert runs only with no duplicates and passes an empty code. txtTOPDays
                     // was validated above, but txtNSFP and txtNPWP are converted here with no
                     // earlier check, so they must hold numbers. The second backend also takes
-                    // DataAccess2.cpu and DataAccess2.DateFormat.
+                    // DataAccess2.cpu and DataAccess2.IpAddress.
                     if (_custNameCheck == 0)
                     {                            
                         _CustCode = string.Empty;
@@ -607,7 +607,7 @@ public sealed class RecordEditorForm : Form
                         {
                             _custkodeCheck = DataQueries.InsertPlannedRecord(_CustCode, _CustName, _CustCity, _SalesCode, _CustLastTrx,
                                                     chkCash.Checked, System.Convert.ToDouble(txtTOPDays.Text),
-                                                    cboListTOP.Text.ToString(), DataAccess2.cpu, DataAccess2.DateFormat,
+                                                    cboListTOP.Text.ToString(), DataAccess2.cpu, DataAccess2.IpAddress,
                                                     System.Convert.ToDouble(txtNSFP.Text),
                                                     System.Convert.ToDouble(txtNPWP.Text));
                         }
