@@ -24,7 +24,7 @@ internal sealed class DataAccess2 {
     public static AutoCompleteStringCollection SearchSuggestions;
     public static bool IsDebugMode;
     public static bool AutoSaveEnabled;
-    public static bool ConfirmDeletes;
+    public static bool NewLinesOnTop;
     public static string BackupFolder;
     public static string ExportFolder;
     public static bool ShowTotals;
@@ -61,8 +61,8 @@ internal sealed class DataAccess2 {
     public static string FilterDay = string.Empty;
     public static string FilterSection = string.Empty;
     public static string FilterCustom = string.Empty;
-    public static string PrimaryCurrencySymbol;
-    public static string SecondaryCurrencySymbol;
+    public static string SaveMode;
+    public static string ConfirmLineDelete;
     public static string TaxLabel;
     public static string DiscountLabel;
     public static string TotalLabel;

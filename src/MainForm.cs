@@ -288,11 +288,11 @@ public sealed partial class MainForm : Form
 		DataAccess2.ExportFolder = PathResolver.em(StringTable.dpl(-1967042620));
 		DataAccess2.BackupFolder = PathResolver.em(StringTable.dpl(-1967042604));
 		DataAccess2.LastError = PathResolver.em(StringTable.dpl(-1967042647));
-		DataAccess2.ConfirmDeletes = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042577)));
+		DataAccess2.NewLinesOnTop = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042577)));
 		DataAccess2.ShowTotals = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042576)));
 		DataAccess2.ShowDetails = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042808)));
-		DataAccess2.PrimaryCurrencySymbol = PathResolver.em(StringTable.dpl(-1967042774));
-		DataAccess2.SecondaryCurrencySymbol = PathResolver.em(StringTable.dpl(-1967042746));
+		DataAccess2.SaveMode = PathResolver.em(StringTable.dpl(-1967042774));
+		DataAccess2.ConfirmLineDelete = PathResolver.em(StringTable.dpl(-1967042746));
 		DataAccess2.TaxLabel = PathResolver.em(StringTable.dpl(-1967042721));
 		DataAccess2.DiscountLabel = PathResolver.em(StringTable.dpl(-1967042703));
 		DataAccess2.TotalLabel = PathResolver.em(StringTable.dpl(-1967042936));

@@ -629,11 +629,11 @@ public sealed class PointOfSaleControl : UserControl
                 {
                     itemIndex = 0;
                 }
-                // With DataAccess2.ConfirmDeletes the row goes to the top, and itemIndex takes the
+                // With DataAccess2.NewLinesOnTop the row goes to the top, and itemIndex takes the
                 // index the list gave the new row and returns to 0 afterwards. Otherwise the row is appended at
                 // itemIndex, which must equal the previous row count, and itemIndex then moves
                 // past it.
-                if (DataAccess2.ConfirmDeletes)
+                if (DataAccess2.NewLinesOnTop)
                 {
                     itemIndex = listItems.Items.Insert(0, rowNumber).Index;
                 }
@@ -655,7 +655,7 @@ public sealed class PointOfSaleControl : UserControl
                 listItems.Items[itemIndex].SubItems.Add(DataAccess2.FormatPickerDate(dateTransaction));
                 listItems.Items[itemIndex].SubItems.Add(textTransactionNo.Text.ToString());
                 listItems.Items[itemIndex].SubItems.Add(comboPaymentType.Text.ToString());
-                if (!DataAccess2.ConfirmDeletes)
+                if (!DataAccess2.NewLinesOnTop)
                 {
                     itemIndex++;
                 }
@@ -709,11 +709,11 @@ public sealed class PointOfSaleControl : UserControl
             textPriceOverride.Text = "0";
             listItems.Focus();
             listItems.SelectedIndices.Clear();
-            // The newest row is selected: the first with ConfirmDeletes, else the last. This fires
+            // The newest row is selected: the first with NewLinesOnTop, else the last. This fires
             // ListItems_SelectedIndexChanged, which copies the row's id into the item code box.
             // ItemCodeChanged acts only on a dash after the first character, which a whole-number
             // id does not contain.
-            if (DataAccess2.ConfirmDeletes)
+            if (DataAccess2.NewLinesOnTop)
             {
                 listItems.FocusedItem = listItems.Items[0];
             }
@@ -733,7 +733,7 @@ public sealed class PointOfSaleControl : UserControl
     /// <summary>
     /// Removes the selected row, or the first row when none is selected. Its column 8 total is
     /// subtracted from subtotal and itemIndex is decremented. When
-    /// DataAccess2.SecondaryCurrencySymbol converts to true, a confirmation dialog runs and a
+    /// DataAccess2.ConfirmLineDelete converts to true, a confirmation dialog runs and a
     /// result of YES removes the row; when it converts to false, the row is removed without asking.
     /// The rows are renumbered afterwards so column 0 stays 1..n.
     /// </summary>
@@ -742,7 +742,7 @@ public sealed class PointOfSaleControl : UserControl
         int selectedIndex = 0;
         if (listItems.Items.Count > 0)
         {
-            bool confirm = Convert.ToBoolean(DataAccess2.SecondaryCurrencySymbol);
+            bool confirm = Convert.ToBoolean(DataAccess2.ConfirmLineDelete);
             ChoiceForm choice = new ChoiceForm();
             if (confirm)
             {
@@ -1994,13 +1994,13 @@ public sealed class PointOfSaleControl : UserControl
     }
 
     /// <summary>
-    /// Acts only with ConfirmDeletes, where new rows go on top. The list view's own sorting
+    /// Acts only with NewLinesOnTop, where new rows go on top. The list view's own sorting
     /// compares the row-number text as strings, so rows numbered 1, 2 and 10 sort descending as 2,
     /// 10, 1.
     /// </summary>
     private void SortItems(object sender, EventArgs e)
     {
-        if (DataAccess2.ConfirmDeletes)
+        if (DataAccess2.NewLinesOnTop)
         {
             this.listItems.Sorting = System.Windows.Forms.SortOrder.Descending;
             this.listItems.Refresh();
@@ -2425,21 +2425,21 @@ public sealed class PointOfSaleControl : UserControl
         }
     }
     /// <summary>
-    /// The save button dispatches on DataAccess2.PrimaryCurrencySymbol: addConso finishes through
+    /// The save button dispatches on DataAccess2.SaveMode: addConso finishes through
     /// ConsolidateSale, addConsoPrintCompliment through PrintPrescription and addConsoPrintConso
     /// through PrintSale. Any other value does nothing.
     /// </summary>
     private void SaveByMode(object sender, EventArgs e)
     {
-        if (DataAccess2.PrimaryCurrencySymbol == "addConso")
+        if (DataAccess2.SaveMode == "addConso")
         {
             this.ConsolidateSale(null, null);
         }
-        if (DataAccess2.PrimaryCurrencySymbol == "addConsoPrintCompliment")
+        if (DataAccess2.SaveMode == "addConsoPrintCompliment")
         {
             this.PrintPrescription(null, null);
         }
-        if (DataAccess2.PrimaryCurrencySymbol == "addConsoPrintConso")
+        if (DataAccess2.SaveMode == "addConsoPrintConso")
         {
             this.PrintSale(null, null);
         }

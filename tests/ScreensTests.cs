@@ -182,7 +182,7 @@ public class ScreensTests
 	[Fact]
 	public void TillDeletesAndClearsLinesOnlyAfterYes()
 	{
-		DataAccess2.SecondaryCurrencySymbol = "true";
+		DataAccess2.ConfirmLineDelete = "true";
 		PointOfSaleControl till = Till("18,000.00", "27,000.00");
 		ListView list = Lines(till);
 		Answer("buttonNo", () => Click(till, "DeleteItem"));
@@ -200,7 +200,7 @@ public class ScreensTests
 	[Fact]
 	public void TillDeletesOneLineWithoutConfirmation()
 	{
-		DataAccess2.SecondaryCurrencySymbol = "false";
+		DataAccess2.ConfirmLineDelete = "false";
 		PointOfSaleControl till = Till("18,000.00", "27,000.00", "9,000.00");
 		Click(till, "DeleteItem");
 		Assert.Equal(2, Lines(till).Items.Count);
