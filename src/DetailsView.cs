@@ -1,4 +1,4 @@
-// Rests on its callers alone: MainForm.3 sets bqu to a hidden MainForm text, the level-1 start leaves it unset; no data call fits, so it shows that text.
+// Rests on its callers alone: MainForm.Views sets bqu to a hidden MainForm text, the level-1 start leaves it unset; no data call fits, so it shows that text.
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
