@@ -368,9 +368,9 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
         {
             try
             {
-                codeTextBox.Text = (string)(recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[0])).ToString();
-                nameTextBox.Text = (string)(recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[1])).ToString();
-                datePicker.Text = (string)(recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[2])).ToString();
+                codeTextBox.Text = recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[0]).ToString();
+                nameTextBox.Text = recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[1]).ToString();
+                datePicker.Text = recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[2]).ToString();
                 // SelectedValue is matched against ValueMember values with Equals, so a boxed int
                 // finds an item only if that column holds ints.
                 categoryComboBox.SelectedValue = Convert.ToInt32((recordGridView.GetRowCellValue(recordGridView.FocusedRowHandle, recordGridView.Columns[3])).ToString());
