@@ -786,10 +786,10 @@ public sealed class AmDialog : Form
         else
         {
             MessageDialog msg = new MessageDialog();
-            msg.brz = TextResources.cyw;
-            msg.bsa = dKse;
-            msg.bsc = TextResources.cyt;
-            msg.bsd = TextResources.cyu;
+            msg.Title = TextResources.cyw;
+            msg.Message = dKse;
+            msg.FirstButtonText = TextResources.cyt;
+            msg.SecondButtonText = TextResources.cyu;
             msg.ShowDialog();
             msg.Dispose();
         }
@@ -921,10 +921,10 @@ public sealed class AmDialog : Form
         else
         {
             MessageDialog msg = new MessageDialog();
-            msg.brz = TextResources.cyw;
-            msg.bsa = dKse;
-            msg.bsc = TextResources.cyt;
-            msg.bsd = TextResources.cyu;
+            msg.Title = TextResources.cyw;
+            msg.Message = dKse;
+            msg.FirstButtonText = TextResources.cyt;
+            msg.SecondButtonText = TextResources.cyu;
             msg.ShowDialog();
             msg.Dispose();
         }
@@ -988,10 +988,10 @@ public sealed class AmDialog : Form
                 if (rekpotxt.Text.Length != 0 && dMsl.Trim().Length == 0)
                 {
                     MessageDialog msg = new MessageDialog();
-                    msg.brz = TextResources.cyv;
-                    msg.bsa = TextResources.daf;
-                    msg.bsc = TextResources.cyt;
-                    msg.bsd = TextResources.cyu;
+                    msg.Title = TextResources.cyv;
+                    msg.Message = TextResources.daf;
+                    msg.FirstButtonText = TextResources.cyt;
+                    msg.SecondButtonText = TextResources.cyu;
                     msg.ShowDialog();
                     msg.Dispose();
                 }
@@ -1057,10 +1057,10 @@ public sealed class AmDialog : Form
             // The id returned by the insert is shown in the read-only kdttxt.
             kdttxt.Text = cmdlt.ToString();
             MessageDialog msg = new MessageDialog();
-            msg.brz = TextResources.cyv;
-            msg.bsa = TextResources.dav;
-            msg.bsc = TextResources.cyt;
-            msg.bsd = TextResources.cyu;
+            msg.Title = TextResources.cyv;
+            msg.Message = TextResources.dav;
+            msg.FirstButtonText = TextResources.cyt;
+            msg.SecondButtonText = TextResources.cyu;
             msg.ShowDialog();
             msg.Dispose();
         }

@@ -499,10 +499,10 @@ public sealed partial class MainForm : Form
 	void ShowExitDialog(object sender, System.EventArgs e)
 	{
 		MessageDialog kk = new MessageDialog();
-		kk.bsc = TextResources.cyt;
-		kk.bsd = TextResources.cyu;
-		kk.brz = TextResources.cyv;
-		kk.bsa = TextResources.cyy;
+		kk.FirstButtonText = TextResources.cyt;
+		kk.SecondButtonText = TextResources.cyu;
+		kk.Title = TextResources.cyv;
+		kk.Message = TextResources.cyy;
 		// bse is set to false before ShowDialog so the dialog opens in that mode.
 		kk.bse = false;
 		kk.ShowDialog();

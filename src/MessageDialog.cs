@@ -2,9 +2,7 @@
  * A borderless modal message in ChoiceForm's manner. The caller sets the texts before showing it:
  * a title and message (with an alternate pair and a hint shown beneath when given) and the button
  * texts. The first button confirms and the second, shown only when it has a text, declines; the
- * choice is read back from Confirmed. Callers from other versions use older names for the same
- * fields: brz/bsa for the title and message, bsc/bsd or YesText/NoText for the two buttons, bsb
- * for the choice.
+ * choice is read back from Confirmed.
  */
 using System;
 using System.Windows.Forms;
@@ -31,14 +29,6 @@ public sealed class MessageDialog : Form
 	/// nowhere.
 	/// </summary>
 	public bool bse;
-
-	public string brz { get { return Title; } set { Title = value; } }
-	public string bsa { get { return Message; } set { Message = value; } }
-	public string bsc { get { return FirstButtonText; } set { FirstButtonText = value; } }
-	public string bsd { get { return SecondButtonText; } set { SecondButtonText = value; } }
-	public string YesText { get { return FirstButtonText; } set { FirstButtonText = value; } }
-	public string NoText { get { return SecondButtonText; } set { SecondButtonText = value; } }
-	public bool bsb { get { return Confirmed; } }
 
 	private Label labelText;
 	private Button buttonFirst;

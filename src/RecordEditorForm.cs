@@ -75,10 +75,10 @@ public sealed class RecordEditorForm : Form
         catch
         {
             MessageDialog dialog = new MessageDialog();
-            dialog.brz = TextResources.cyv;
-            dialog.bsa = TextResources.czu;
-            dialog.bsc = TextResources.cyt;
-            dialog.bsd = TextResources.cyu;
+            dialog.Title = TextResources.cyv;
+            dialog.Message = TextResources.czu;
+            dialog.FirstButtonText = TextResources.cyt;
+            dialog.SecondButtonText = TextResources.cyu;
             dialog.ShowDialog();                
         }
         
@@ -521,15 +521,15 @@ public sealed class RecordEditorForm : Form
             if (global_FormCustomer_NewEvent == true && txtCity.Text.Trim().ToString() == StringTable.dpl(-1967055144).ToString())
             {
                 MessageDialog dialog = new MessageDialog();
-                dialog.brz = TextResources.cyw;
-                dialog.bsa = TextResources.cyz;
-                dialog.bsc = TextResources.cyt;
-                dialog.bsd = TextResources.cyu;
+                dialog.Title = TextResources.cyw;
+                dialog.Message = TextResources.cyz;
+                dialog.FirstButtonText = TextResources.cyt;
+                dialog.SecondButtonText = TextResources.cyu;
                 dialog.ShowDialog();
 
-                // bsb carries the answer from the confirmation dialog; when it is false the
+                // Confirmed carries the answer from the confirmation dialog; when it is false the
                 // duplicate check and the insert are skipped.
-                if (dialog.bsb == true)
+                if (dialog.Confirmed == true)
                 {
                     #region ValidationDupKdCust
                     // The duplicate check adds 1 when the count for txtCustomerName is above 0 and
@@ -622,10 +622,10 @@ public sealed class RecordEditorForm : Form
                         if (System.Convert.ToBoolean(DataAccess2.TaxLabel) == true)
                         {
                             MessageDialog noticeDialog = new MessageDialog();
-                            noticeDialog.brz = TextResources.cza;
-                            noticeDialog.bsa = TextResources.czb;
-                            noticeDialog.bsc = TextResources.cyt;
-                            noticeDialog.bsd = TextResources.cyu;
+                            noticeDialog.Title = TextResources.cza;
+                            noticeDialog.Message = TextResources.czb;
+                            noticeDialog.FirstButtonText = TextResources.cyt;
+                            noticeDialog.SecondButtonText = TextResources.cyu;
                             noticeDialog.ShowDialog();
                         }
                         
@@ -633,10 +633,10 @@ public sealed class RecordEditorForm : Form
                     else
                     {
                         MessageDialog noticeDialog = new MessageDialog();
-                        noticeDialog.brz = TextResources.cza;
-                        noticeDialog.bsa = _NotificationMessage;
-                        noticeDialog.bsc = TextResources.cyt;
-                        noticeDialog.bsd = TextResources.cyu;
+                        noticeDialog.Title = TextResources.cza;
+                        noticeDialog.Message = _NotificationMessage;
+                        noticeDialog.FirstButtonText = TextResources.cyt;
+                        noticeDialog.SecondButtonText = TextResources.cyu;
                         noticeDialog.ShowDialog();
                     }
                     #endregion
@@ -665,20 +665,20 @@ public sealed class RecordEditorForm : Form
             else
             {
                 MessageDialog dialog = new MessageDialog();
-                dialog.brz = TextResources.czc;
-                dialog.bsa = TextResources.czd;
-                dialog.bsc = TextResources.cyt;
-                dialog.bsd = TextResources.cyu;
+                dialog.Title = TextResources.czc;
+                dialog.Message = TextResources.czd;
+                dialog.FirstButtonText = TextResources.cyt;
+                dialog.SecondButtonText = TextResources.cyu;
                 dialog.ShowDialog();
             }
         }
         else
         {
             MessageDialog dialog = new MessageDialog();
-            dialog.brz = TextResources.cyv;
-            dialog.bsa = _genMsgFlag;
-            dialog.bsc = TextResources.cyt;
-            dialog.bsd = TextResources.cyu;
+            dialog.Title = TextResources.cyv;
+            dialog.Message = _genMsgFlag;
+            dialog.FirstButtonText = TextResources.cyt;
+            dialog.SecondButtonText = TextResources.cyu;
             dialog.ShowDialog();
         }            
     }
@@ -764,14 +764,14 @@ public sealed class RecordEditorForm : Form
             if (txtCity.Text.ToString().Length > 0 && txtCity.Text.Trim().ToString() != StringTable.dpl(-1967055144).ToString())
             {
                 MessageDialog dialog = new MessageDialog();
-                dialog.brz = TextResources.cyw;
-                dialog.bsa = TextResources.cze;
-                dialog.bsc = TextResources.cyt;
-                dialog.bsd = TextResources.cyu;
+                dialog.Title = TextResources.cyw;
+                dialog.Message = TextResources.cze;
+                dialog.FirstButtonText = TextResources.cyt;
+                dialog.SecondButtonText = TextResources.cyu;
                 dialog.ShowDialog();
                 // _flagAppeared stays false unless that dialog was shown and confirmed, so the
                 // removal block below depends on both conditions.
-                _flagAppeared = dialog.bsb;
+                _flagAppeared = dialog.Confirmed;
             }
         }
 
@@ -788,10 +788,10 @@ public sealed class RecordEditorForm : Form
             
 
             MessageDialog dialog = new MessageDialog();
-            dialog.brz = TextResources.cyv;
-            dialog.bsa = TextResources.dac;
-            dialog.bsc = TextResources.cyt;
-            dialog.bsd = TextResources.cyu;
+            dialog.Title = TextResources.cyv;
+            dialog.Message = TextResources.dac;
+            dialog.FirstButtonText = TextResources.cyt;
+            dialog.SecondButtonText = TextResources.cyu;
             dialog.ShowDialog();
 
             lblCustCode.ForeColor = Color.Black;

@@ -153,10 +153,10 @@ public sealed class RecordEditorForm3 : Form
 		if (this.SelectedMarker == StringTable.dpl(-1967055144))
 		{
 		    var frm31 = new MessageDialog();
-		    frm31.brz = TextResources.cyv;
-		    frm31.bsa = TextResources.czw;
-		    frm31.bsc = TextResources.cyt;
-		    frm31.bsd = TextResources.cyu;
+		    frm31.Title = TextResources.cyv;
+		    frm31.Message = TextResources.czw;
+		    frm31.FirstButtonText = TextResources.cyt;
+		    frm31.SecondButtonText = TextResources.cyu;
 		    frm31.ShowDialog();
 		}
 		else if (this.inquiryCheckBox.Checked)
@@ -196,10 +196,10 @@ public sealed class RecordEditorForm3 : Form
 					DataQueries.UpdateAmountRecord(this.textBox3.Text.ToString(), this.SelectedCode);
 				}
 				var frm32 = new MessageDialog();
-				frm32.brz = TextResources.cyv;
-				frm32.bsa = TextResources.czx;
-				frm32.bsc = TextResources.cyt;
-				frm32.bsd = TextResources.cyu;
+				frm32.Title = TextResources.cyv;
+				frm32.Message = TextResources.czx;
+				frm32.FirstButtonText = TextResources.cyt;
+				frm32.SecondButtonText = TextResources.cyu;
 				frm32.ShowDialog();
 			}
 		}
@@ -216,10 +216,10 @@ public sealed class RecordEditorForm3 : Form
 				DataQueries.InsertCodedRecord(this.dateTimePicker2.Text.ToString(), this.textBox1.Text.ToString(), this.textBox8.Text.ToString());
 			}
 			var frm33 = new MessageDialog();
-			frm33.brz = TextResources.cyv;
-			frm33.bsa = TextResources.czy;
-			frm33.bsc = TextResources.cyt;
-			frm33.bsd = TextResources.cyu;
+			frm33.Title = TextResources.cyv;
+			frm33.Message = TextResources.czy;
+			frm33.FirstButtonText = TextResources.cyt;
+			frm33.SecondButtonText = TextResources.cyu;
 			frm33.ShowDialog();
 		}
 		// Runs after every branch, including the no-selection message, and re-queries with the

@@ -271,8 +271,8 @@ public sealed class RecordsForm : System.Windows.Forms.Form
             MessageDialog dialog = new MessageDialog();
             dialog.Title = "Id Pelanggan";
             dialog.Message = "pelanggan";
-            dialog.YesText = "Kode Pelanggan";
-            dialog.NoText = "Id_pelanggan";
+            dialog.FirstButtonText = "Kode Pelanggan";
+            dialog.SecondButtonText = "Id_pelanggan";
             dialog.ShowDialog();
 
             if (dialog.Confirmed)

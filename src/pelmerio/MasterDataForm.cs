@@ -226,10 +226,10 @@ namespace pelmerio
                 // Shown when save is pressed without add mode; four TextResources texts fill the
                 // dialog, which is then shown modally.
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.das;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.das;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -257,10 +257,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dat;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dat;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -287,10 +287,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dau;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dau;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -374,10 +374,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.das;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.das;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -402,10 +402,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dat;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dat;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -429,10 +429,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dau;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dau;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -518,10 +518,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.das;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.das;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -546,10 +546,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dat;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dat;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
@@ -573,10 +573,10 @@ namespace pelmerio
             else
             {
                 MessageDialog bq = new MessageDialog();
-                bq.brz = TextResources.cyw;
-                bq.bsa = TextResources.dau;
-                bq.bsc = TextResources.cyt;
-                bq.bsd = TextResources.cyu;
+                bq.Title = TextResources.cyw;
+                bq.Message = TextResources.dau;
+                bq.FirstButtonText = TextResources.cyt;
+                bq.SecondButtonText = TextResources.cyu;
                 bq.ShowDialog();
             }
         }
