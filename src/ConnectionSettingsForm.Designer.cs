@@ -217,42 +217,42 @@ public sealed class ConnectionSettingsForm : Form
 		this.columnCheckBox1.Text = TextResources.dlv;
 		this.rowLabel1.Text = TextResources.dlw;
 		this.rowLabel2.Text = TextResources.dlx;
-		this.databaseTypeComboBox.Text = PathResolver.em(StringTable.dpl(-1967048068));
-		this.serverTextBox.Text = PathResolver.em(StringTable.dpl(-1967047747));
-		this.databaseTextBox.Text = PathResolver.em(StringTable.dpl(-1967047744));
-		this.portTextBox.Text = PathResolver.em(StringTable.dpl(-1967047714));
-		this.userTextBox.Text = PathResolver.em(StringTable.dpl(-1967047711));
-		this.passwordTextBox.Text = PathResolver.em(StringTable.dpl(-1967047692));
-		this.settingTypeComboBox.Text = PathResolver.em(StringTable.dpl(-1967047929));
-		this.settingValueTextBox.Text = PathResolver.em(StringTable.dpl(-1967054670));
-		this.additionalTextBox.Text = PathResolver.em(StringTable.dpl(-1967047906));
-		this.option1ValueTextBox.Text = PathResolver.em(StringTable.dpl(-1967047835));
-		this.detailTextBox1.Text = PathResolver.em(StringTable.dpl(-1967047818));
-		this.detailTextBox2.Text = PathResolver.em(StringTable.dpl(-1967052508));
-		this.detailTextBox3.Text = PathResolver.em(StringTable.dpl(-1967052246));
-		this.detailTextBox4.Text = PathResolver.em(StringTable.dpl(-1967047816));
-		this.detailTextBox5.Text = PathResolver.em(StringTable.dpl(-1967048051));
-		this.detailTextBox6.Text = PathResolver.em(StringTable.dpl(-1967048033));
-		this.detailTextBox7.Text = PathResolver.em(StringTable.dpl(-1967052390));
-		this.detailTextBox8.Text = PathResolver.em(StringTable.dpl(-1967052321));
-		this.detailTextBox10.Text = PathResolver.em(StringTable.dpl(-1967048029));
-		this.detailTextBox9.Text = PathResolver.em(StringTable.dpl(-1967052346));
-		this.detailTextBox11.Text = PathResolver.em(StringTable.dpl(-1967048009));
-		this.detailTextBox12.Text = PathResolver.em(StringTable.dpl(-1967052630));
-		this.detailTextBox13.Text = PathResolver.em(StringTable.dpl(-1967047994));
-		this.detailTextBox14.Text = PathResolver.em(StringTable.dpl(-1967052315));
-		this.row1TextBox1.Text = PathResolver.em(StringTable.dpl(-1967047977));
-		this.row1TextBox2.Text = PathResolver.em(StringTable.dpl(-1967047973));
-		this.row1TextBox3.Text = PathResolver.em(StringTable.dpl(-1967047953));
-		this.row1TextBox4.Text = PathResolver.em(StringTable.dpl(-1967047949));
-		this.row2TextBox1.Text = PathResolver.em(StringTable.dpl(-1967048185));
-		this.row2TextBox2.Text = PathResolver.em(StringTable.dpl(-1967048180));
-		this.row2TextBox3.Text = PathResolver.em(StringTable.dpl(-1967048175));
-		this.row2TextBox4.Text = PathResolver.em(StringTable.dpl(-1967048154));
+		this.databaseTypeComboBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967048068));
+		this.serverTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047747));
+		this.databaseTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047744));
+		this.portTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047714));
+		this.userTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047711));
+		this.passwordTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047692));
+		this.settingTypeComboBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047929));
+		this.settingValueTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967054670));
+		this.additionalTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047906));
+		this.option1ValueTextBox.Text = PathResolver.GetSetting(StringTable.dpl(-1967047835));
+		this.detailTextBox1.Text = PathResolver.GetSetting(StringTable.dpl(-1967047818));
+		this.detailTextBox2.Text = PathResolver.GetSetting(StringTable.dpl(-1967052508));
+		this.detailTextBox3.Text = PathResolver.GetSetting(StringTable.dpl(-1967052246));
+		this.detailTextBox4.Text = PathResolver.GetSetting(StringTable.dpl(-1967047816));
+		this.detailTextBox5.Text = PathResolver.GetSetting(StringTable.dpl(-1967048051));
+		this.detailTextBox6.Text = PathResolver.GetSetting(StringTable.dpl(-1967048033));
+		this.detailTextBox7.Text = PathResolver.GetSetting(StringTable.dpl(-1967052390));
+		this.detailTextBox8.Text = PathResolver.GetSetting(StringTable.dpl(-1967052321));
+		this.detailTextBox10.Text = PathResolver.GetSetting(StringTable.dpl(-1967048029));
+		this.detailTextBox9.Text = PathResolver.GetSetting(StringTable.dpl(-1967052346));
+		this.detailTextBox11.Text = PathResolver.GetSetting(StringTable.dpl(-1967048009));
+		this.detailTextBox12.Text = PathResolver.GetSetting(StringTable.dpl(-1967052630));
+		this.detailTextBox13.Text = PathResolver.GetSetting(StringTable.dpl(-1967047994));
+		this.detailTextBox14.Text = PathResolver.GetSetting(StringTable.dpl(-1967052315));
+		this.row1TextBox1.Text = PathResolver.GetSetting(StringTable.dpl(-1967047977));
+		this.row1TextBox2.Text = PathResolver.GetSetting(StringTable.dpl(-1967047973));
+		this.row1TextBox3.Text = PathResolver.GetSetting(StringTable.dpl(-1967047953));
+		this.row1TextBox4.Text = PathResolver.GetSetting(StringTable.dpl(-1967047949));
+		this.row2TextBox1.Text = PathResolver.GetSetting(StringTable.dpl(-1967048185));
+		this.row2TextBox2.Text = PathResolver.GetSetting(StringTable.dpl(-1967048180));
+		this.row2TextBox3.Text = PathResolver.GetSetting(StringTable.dpl(-1967048175));
+		this.row2TextBox4.Text = PathResolver.GetSetting(StringTable.dpl(-1967048154));
 		bool value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967047891)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967047891)));
 		}
 		catch
 		{
@@ -261,7 +261,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967047878)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967047878)));
 		}
 		catch
 		{
@@ -270,7 +270,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967047849)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967047849)));
 		}
 		catch
 		{
@@ -279,7 +279,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967057026)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967057026)));
 		}
 		catch
 		{
@@ -288,7 +288,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048149)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967048149)));
 		}
 		catch
 		{
@@ -297,7 +297,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048129)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967048129)));
 		}
 		catch
 		{
@@ -306,7 +306,7 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048125)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967048125)));
 		}
 		catch
 		{
@@ -315,14 +315,14 @@ public sealed class ConnectionSettingsForm : Form
 		value = false;
 		try
 		{
-			value = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967048105)));
+			value = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967048105)));
 		}
 		catch
 		{
 		}
 		this.columnCheckBox1.Checked = value;
-		this.extraComboBox1.Text = PathResolver.em(StringTable.dpl(-1967048101));
-		this.extraComboBox2.Text = PathResolver.em(StringTable.dpl(-1967048084));
+		this.extraComboBox1.Text = PathResolver.GetSetting(StringTable.dpl(-1967048101));
+		this.extraComboBox2.Text = PathResolver.GetSetting(StringTable.dpl(-1967048084));
 		this.databaseTypeLabel.Visible = this.DetailsVisible;
 		this.databaseTypeComboBox.Visible = this.DetailsVisible;
 		this.detailLabel1.Visible = this.DetailsVisible;
@@ -360,48 +360,48 @@ public sealed class ConnectionSettingsForm : Form
 
 	private void saveButton_Click(object sender, EventArgs e)
 	{
-		PathResolver.em(StringTable.dpl(-1967048068), this.databaseTypeComboBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047747), this.serverTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047744), this.databaseTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047714), this.portTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047711), this.userTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047692), this.passwordTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047929), this.settingTypeComboBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967054670), this.settingValueTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047906), this.additionalTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047891), this.option1CheckBox.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967047878), this.option4CheckBox.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967047849), this.option2CheckBox.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967057026), this.option3CheckBox.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967047835), this.option1ValueTextBox.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047818), this.detailTextBox1.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052508), this.detailTextBox2.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052246), this.detailTextBox3.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047816), this.detailTextBox4.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048051), this.detailTextBox5.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048033), this.detailTextBox6.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052390), this.detailTextBox7.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052321), this.detailTextBox8.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048029), this.detailTextBox10.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052346), this.detailTextBox9.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048009), this.detailTextBox11.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052630), this.detailTextBox12.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047994), this.detailTextBox13.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967052315), this.detailTextBox14.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048101), this.extraComboBox1.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048084), this.extraComboBox2.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048149), this.columnCheckBox4.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967048129), this.columnCheckBox3.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967048125), this.columnCheckBox2.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967048105), this.columnCheckBox1.Checked.ToString());
-		PathResolver.em(StringTable.dpl(-1967047977), this.row1TextBox1.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047973), this.row1TextBox2.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047953), this.row1TextBox3.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967047949), this.row1TextBox4.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048185), this.row2TextBox1.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048180), this.row2TextBox2.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048175), this.row2TextBox3.Text.ToString());
-		PathResolver.em(StringTable.dpl(-1967048154), this.row2TextBox4.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048068), this.databaseTypeComboBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047747), this.serverTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047744), this.databaseTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047714), this.portTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047711), this.userTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047692), this.passwordTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047929), this.settingTypeComboBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967054670), this.settingValueTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047906), this.additionalTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047891), this.option1CheckBox.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047878), this.option4CheckBox.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047849), this.option2CheckBox.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967057026), this.option3CheckBox.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047835), this.option1ValueTextBox.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047818), this.detailTextBox1.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052508), this.detailTextBox2.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052246), this.detailTextBox3.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047816), this.detailTextBox4.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048051), this.detailTextBox5.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048033), this.detailTextBox6.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052390), this.detailTextBox7.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052321), this.detailTextBox8.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048029), this.detailTextBox10.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052346), this.detailTextBox9.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048009), this.detailTextBox11.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052630), this.detailTextBox12.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047994), this.detailTextBox13.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967052315), this.detailTextBox14.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048101), this.extraComboBox1.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048084), this.extraComboBox2.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048149), this.columnCheckBox4.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048129), this.columnCheckBox3.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048125), this.columnCheckBox2.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048105), this.columnCheckBox1.Checked.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047977), this.row1TextBox1.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047973), this.row1TextBox2.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047953), this.row1TextBox3.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967047949), this.row1TextBox4.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048185), this.row2TextBox1.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048180), this.row2TextBox2.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048175), this.row2TextBox3.Text.ToString());
+		PathResolver.SaveSetting(StringTable.dpl(-1967048154), this.row2TextBox4.Text.ToString());
 		this.Close();
 	}
 

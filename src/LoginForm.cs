@@ -33,11 +33,11 @@ public sealed class LoginForm : Form
 	private static DataTable FindUser(string type, string user, string password)
 	{
 		string sql = "SELECT id, level FROM tb_login WHERE username = @user AND password = @password";
-		string database = PathResolver.em(StringTable.dpl(-1967047744));
+		string database = PathResolver.GetSetting(StringTable.dpl(-1967047744));
 		if (type == DataAccess2.mysql)
 		{
-			DataQueries.ConnectionString = "server=" + PathResolver.em(StringTable.dpl(-1967047747)) + ";port=" + PathResolver.em(StringTable.dpl(-1967047714))
-				+ ";database=" + database + ";uid=" + PathResolver.em(StringTable.dpl(-1967047711)) + ";pwd=" + PathResolver.em(StringTable.dpl(-1967047692));
+			DataQueries.ConnectionString = "server=" + PathResolver.GetSetting(StringTable.dpl(-1967047747)) + ";port=" + PathResolver.GetSetting(StringTable.dpl(-1967047714))
+				+ ";database=" + database + ";uid=" + PathResolver.GetSetting(StringTable.dpl(-1967047711)) + ";pwd=" + PathResolver.GetSetting(StringTable.dpl(-1967047692));
 			new DataAccess(DataQueries.ConnectionString);
 			return DataAccess.GetDataTable(sql, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@user", user), new MySqlParameter("@password", password) });
 		}
@@ -54,7 +54,7 @@ public sealed class LoginForm : Form
 			MessageBox.Show("Enter the user name and the password.", this.Text);
 			return;
 		}
-		string type = PathResolver.em(StringTable.dpl(-1967048068));
+		string type = PathResolver.GetSetting(StringTable.dpl(-1967048068));
 		DataTable user;
 		try
 		{
@@ -75,7 +75,7 @@ public sealed class LoginForm : Form
 		DataAccess2.SortOrder = Convert.ToString(user.Rows[0]["level"]);
 		// Level 1000 is the highest access level; only it enables the debug bar.
 		DataAccess2.IsDebugMode = DataAccess2.SortOrder == "1000";
-		DataAccess2.DatabaseFileName = PathResolver.em(StringTable.dpl(-1967042647));
+		DataAccess2.DatabaseFileName = PathResolver.GetSetting(StringTable.dpl(-1967042647));
 		DataAccess2.ShowFooter = true;
 		this.passwordTextBox.Clear();
 		this.Hide();

@@ -39,7 +39,7 @@ public sealed partial class MainForm : Form
     {
         // The timestamp makes each backup name distinct, since File.Copy without an overwrite flag
         // throws if the target file already exists.
-        string o = PathResolver.em(StringTable.dpl(-1967044419)) + StringTable.dpl(-1967044416) + BuildTimestamp() + StringTable.dpl(-1967044386);
+        string o = PathResolver.GetSetting(StringTable.dpl(-1967044419)) + StringTable.dpl(-1967044416) + BuildTimestamp() + StringTable.dpl(-1967044386);
         try
         {
             File.Copy(StringTable.dpl(-1967044381), o);

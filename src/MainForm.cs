@@ -1,5 +1,5 @@
 /*
- * Runs the application's main window. On load it copies many settings read through PathResolver.em
+ * Runs the application's main window. On load it copies many settings read through PathResolver.GetSetting
  * into static DataAccess2 fields, fills status labels with the user id, date, machine name and
  * first local address, picks a style for styleManager, and sets tab and ribbon-bar visibility from
  * DataAccess2.SortOrder. contentPanel holds one embedded view at a time, and each Show method
@@ -264,7 +264,7 @@ public sealed partial class MainForm : Form
 		// from the line above.
 		try
 		{
-			DataAccess2.IsPrintEnabled = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967050702)));
+			DataAccess2.IsPrintEnabled = System.Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967050702)));
 		}
 		catch
 		{
@@ -272,7 +272,7 @@ public sealed partial class MainForm : Form
 
 		try
 		{
-			DataAccess2.PageSize = System.Convert.ToInt32(PathResolver.em(StringTable.dpl(-1967050669)));
+			DataAccess2.PageSize = System.Convert.ToInt32(PathResolver.GetSetting(StringTable.dpl(-1967050669)));
 		}
 		catch
 		{
@@ -281,21 +281,21 @@ public sealed partial class MainForm : Form
 		// These reads have no try, so a value that Convert cannot parse as a boolean or double
 		// throws out of OnFormLoad and skips everything after it, including captions, labels,
 		// theme and tab visibility.
-		DataAccess2.ShowHeader = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967050646)));
-		DataAccess2.DefaultRate = System.Convert.ToDouble(PathResolver.em(StringTable.dpl(-1967050630)));
-		DataAccess2.LanguageCode = PathResolver.em(StringTable.dpl(-1967042672));
-		DataAccess2.ThemeName = PathResolver.em(StringTable.dpl(-1967042647));
-		DataAccess2.ExportFolder = PathResolver.em(StringTable.dpl(-1967042620));
-		DataAccess2.BackupFolder = PathResolver.em(StringTable.dpl(-1967042604));
-		DataAccess2.LastError = PathResolver.em(StringTable.dpl(-1967042647));
-		DataAccess2.NewLinesOnTop = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042577)));
-		DataAccess2.ShowTotals = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042576)));
-		DataAccess2.ShowDetails = System.Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967042808)));
-		DataAccess2.SaveMode = PathResolver.em(StringTable.dpl(-1967042774));
-		DataAccess2.ConfirmLineDelete = PathResolver.em(StringTable.dpl(-1967042746));
-		DataAccess2.TaxLabel = PathResolver.em(StringTable.dpl(-1967042721));
-		DataAccess2.DiscountLabel = PathResolver.em(StringTable.dpl(-1967042703));
-		DataAccess2.TotalLabel = PathResolver.em(StringTable.dpl(-1967042936));
+		DataAccess2.ShowHeader = System.Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967050646)));
+		DataAccess2.DefaultRate = System.Convert.ToDouble(PathResolver.GetSetting(StringTable.dpl(-1967050630)));
+		DataAccess2.LanguageCode = PathResolver.GetSetting(StringTable.dpl(-1967042672));
+		DataAccess2.ThemeName = PathResolver.GetSetting(StringTable.dpl(-1967042647));
+		DataAccess2.ExportFolder = PathResolver.GetSetting(StringTable.dpl(-1967042620));
+		DataAccess2.BackupFolder = PathResolver.GetSetting(StringTable.dpl(-1967042604));
+		DataAccess2.LastError = PathResolver.GetSetting(StringTable.dpl(-1967042647));
+		DataAccess2.NewLinesOnTop = System.Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967042577)));
+		DataAccess2.ShowTotals = System.Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967042576)));
+		DataAccess2.ShowDetails = System.Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967042808)));
+		DataAccess2.SaveMode = PathResolver.GetSetting(StringTable.dpl(-1967042774));
+		DataAccess2.ConfirmLineDelete = PathResolver.GetSetting(StringTable.dpl(-1967042746));
+		DataAccess2.TaxLabel = PathResolver.GetSetting(StringTable.dpl(-1967042721));
+		DataAccess2.DiscountLabel = PathResolver.GetSetting(StringTable.dpl(-1967042703));
+		DataAccess2.TotalLabel = PathResolver.GetSetting(StringTable.dpl(-1967042936));
 
 		// Depends only on debug mode; access levels 4 and 1000 make this bar visible below but do
 		// not change whether it is enabled.

@@ -40,13 +40,13 @@ internal static class PathResolver
 		return settings;
 	}
 
-	public static string em(string key)
+	public static string GetSetting(string key)
 	{
 		string value;
 		return Load().TryGetValue(key, out value) ? value : null;
 	}
 
-	public static void em(string key, string value)
+	public static void SaveSetting(string key, string value)
 	{
 		Dictionary<string, string> settings = Load();
 		settings[key] = value;
@@ -56,15 +56,5 @@ internal static class PathResolver
 			lines.Add(setting.Key + "=" + setting.Value);
 		}
 		File.WriteAllLines(SettingsFile, lines);
-	}
-
-	public static string GetSetting(string key)
-	{
-		return em(key);
-	}
-
-	public static string ReadSetting(string key)
-	{
-		return em(key);
 	}
 }

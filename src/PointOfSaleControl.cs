@@ -191,10 +191,10 @@ public sealed class PointOfSaleControl : UserControl
     /// </summary>
     private void PointOfSaleControl_Load(object sender, EventArgs e)
     {
-        PathResolver.ReadSetting("isdefaultDropSite");
+        PathResolver.GetSetting("isdefaultDropSite");
         try
         {
-            IsPrintEnabled = Convert.ToBoolean(PathResolver.ReadSetting("isencoderegister"));
+            IsPrintEnabled = Convert.ToBoolean(PathResolver.GetSetting("isencoderegister"));
         }
         catch
         {
@@ -252,7 +252,7 @@ public sealed class PointOfSaleControl : UserControl
         }
         // A value that does not parse as a boolean throws out of Load here. Both branches set the
         // same visibility, and the barcode and item code boxes sit at one position on the panel.
-        ShowSearchFields = Convert.ToBoolean(PathResolver.ReadSetting("isvisiblevatandbarcode"));
+        ShowSearchFields = Convert.ToBoolean(PathResolver.GetSetting("isvisiblevatandbarcode"));
         if (ShowSearchFields)
         {
             textBarcode.Visible = ShowSearchFields;
@@ -265,8 +265,8 @@ public sealed class PointOfSaleControl : UserControl
         }
         // CompanyTaxId is read from the transactiontype setting. It is later passed as the last
         // fixed argument of every PrintReceipt call.
-        CompanyName = PathResolver.ReadSetting("reportnamepharmacy");
-        CompanyTaxId = PathResolver.ReadSetting("transactiontype");
+        CompanyName = PathResolver.GetSetting("reportnamepharmacy");
+        CompanyTaxId = PathResolver.GetSetting("transactiontype");
         BranchId = DataAccess2.CurrentUserId;
         // The item combo is filled from the backend with DataAccess2.BackupFolder as the filter.
         // It shows the DOCTORNAME column and carries DOCTORID, the value AddItem looks up.
@@ -304,15 +304,15 @@ public sealed class PointOfSaleControl : UserControl
         {
         }
 
-        checkCombinedHeader.Checked = System.Convert.ToBoolean(PathResolver.ReadSetting("isvisibleadditionaldoctor"));
-        checkShowPrice.Checked = System.Convert.ToBoolean(PathResolver.ReadSetting("isvisibleadditionalprice"));
+        checkCombinedHeader.Checked = System.Convert.ToBoolean(PathResolver.GetSetting("isvisibleadditionaldoctor"));
+        checkShowPrice.Checked = System.Convert.ToBoolean(PathResolver.GetSetting("isvisibleadditionalprice"));
         textBarcode.Focus();
         // 999 marks a sale that has not been saved yet. PrintPrescription and PrintSale skip the
         // extra receipt while the box still shows it.
         textTransactionNo.Text = "999";
         // labelStock, which UpdateStockLabel writes on every item selection, is shown only when
         // isvisiblealldoctor is true.
-        labelStock.Visible = Convert.ToBoolean(PathResolver.ReadSetting("isvisiblealldoctor"));
+        labelStock.Visible = Convert.ToBoolean(PathResolver.GetSetting("isvisiblealldoctor"));
     }
     /// <summary>
     /// Looks for rows that already hold the same item id, code, type, price text and discount text.
@@ -1449,9 +1449,9 @@ public sealed class PointOfSaleControl : UserControl
         // finish before any save.
         Convert.ToDouble(textNetTotal.Text);
         Convert.ToDouble(textPaid.Text);
-        bool showUnit = Convert.ToBoolean(PathResolver.ReadSetting("isvisibleunit"));
-        bool showNatural = Convert.ToBoolean(PathResolver.ReadSetting("isvisiblenatural"));
-        bool changeToLetter = Convert.ToBoolean(PathResolver.ReadSetting("changetoletter"));
+        bool showUnit = Convert.ToBoolean(PathResolver.GetSetting("isvisibleunit"));
+        bool showNatural = Convert.ToBoolean(PathResolver.GetSetting("isvisiblenatural"));
+        bool changeToLetter = Convert.ToBoolean(PathResolver.GetSetting("changetoletter"));
         int paymentTypeId = 1;
         try
         {
@@ -1556,7 +1556,7 @@ public sealed class PointOfSaleControl : UserControl
                     }
                     this.GrossTotal = Convert.ToDecimal(this.textSubtotal.Text.ToString());
                     this.TotalDiscount = Convert.ToDecimal(this.textTotalDiscount.Text.ToString());
-                    this.PrintChoice = PathResolver.ReadSetting("isencoderegister");
+                    this.PrintChoice = PathResolver.GetSetting("isencoderegister");
                     if (this.PrintChoice == "true")
                     {
                         // The receipt table is built from the list here, so this call must stay
@@ -1615,9 +1615,9 @@ public sealed class PointOfSaleControl : UserControl
         printMode += 1;
         Convert.ToDouble(textNetTotal.Text);
         Convert.ToDouble(textPaid.Text);
-        Convert.ToBoolean(PathResolver.ReadSetting("isvisibleunit"));
-        Convert.ToBoolean(PathResolver.ReadSetting("isvisiblenatural"));
-        Convert.ToBoolean(PathResolver.ReadSetting("changetoletter"));
+        Convert.ToBoolean(PathResolver.GetSetting("isvisibleunit"));
+        Convert.ToBoolean(PathResolver.GetSetting("isvisiblenatural"));
+        Convert.ToBoolean(PathResolver.GetSetting("changetoletter"));
         int paymentTypeId = 1;
         try
         {
@@ -1683,13 +1683,13 @@ public sealed class PointOfSaleControl : UserControl
         // The extra receipt prints only when isvisibleadditionalpricekoin is true and a save has
         // put a number other than 999 into the box. Its data is loaded with the report key stored
         // under the printer name, together with lastTransactionNumber.
-        bool printCoinReceipt = Convert.ToBoolean(PathResolver.ReadSetting("isvisibleadditionalpricekoin"));
+        bool printCoinReceipt = Convert.ToBoolean(PathResolver.GetSetting("isvisibleadditionalpricekoin"));
         if (printCoinReceipt && textTransactionNo.Text != "999")
         {
-            string printerName = PathResolver.ReadSetting("printername");
-            string reportKey = PathResolver.ReadSetting("reportnamepharmacy_koin" + printerName);
-            string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
-            PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
+            string printerName = PathResolver.GetSetting("printername");
+            string reportKey = PathResolver.GetSetting("reportnamepharmacy_koin" + printerName);
+            string receiptSize = PathResolver.GetSetting("rptsizeReceiptKoin");
+            PathResolver.GetSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
             if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
@@ -1708,7 +1708,7 @@ public sealed class PointOfSaleControl : UserControl
                 builder.UseEncodedRegister = this.IsPrintEnabled;
                 // GrossTotal and TotalDiscount pass through a #,##0.00 string and back to decimal,
                 // which rounds them to two places: 45,000.456 becomes 45,000.46.
-                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.ReadSetting("reportnamepharmacy"), this.CompanyTaxId);
+                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.GetSetting("reportnamepharmacy"), this.CompanyTaxId);
             }
             if (DataAccess2.ReportFooterText == ".frx")
             {
@@ -1738,7 +1738,7 @@ public sealed class PointOfSaleControl : UserControl
                         }
                     }
                 }
-                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.ReadSetting("reportnamepharmacy"), this.CompanyTaxId, this.paymentText);
+                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.GetSetting("reportnamepharmacy"), this.CompanyTaxId, this.paymentText);
             }
         }
         else
@@ -1776,9 +1776,9 @@ public sealed class PointOfSaleControl : UserControl
         printMode += 3;
         Convert.ToDouble(textNetTotal.Text);
         Convert.ToDouble(textPaid.Text);
-        bool showUnit = Convert.ToBoolean(PathResolver.ReadSetting("isvisibleunit"));
-        bool showNatural = Convert.ToBoolean(PathResolver.ReadSetting("isvisiblenatural"));
-        bool changeToLetter = Convert.ToBoolean(PathResolver.ReadSetting("changetoletter"));
+        bool showUnit = Convert.ToBoolean(PathResolver.GetSetting("isvisibleunit"));
+        bool showNatural = Convert.ToBoolean(PathResolver.GetSetting("isvisiblenatural"));
+        bool changeToLetter = Convert.ToBoolean(PathResolver.GetSetting("changetoletter"));
         int paymentTypeId = 1;
         try
         {
@@ -1873,7 +1873,7 @@ public sealed class PointOfSaleControl : UserControl
                     // preview branch uses the subtotal instead.
                     this.GrossTotal = Convert.ToDecimal(this.paymentText);
                     this.TotalDiscount = Convert.ToDecimal(this.textTotalDiscount.Text.ToString());
-                    this.PrintChoice = PathResolver.ReadSetting("isencoderegister");
+                    this.PrintChoice = PathResolver.GetSetting("isencoderegister");
                     if (this.PrintChoice == "true")
                     {
                         this.PrintSalesReceipts(this.BuildReceiptTable(this.listItems));
@@ -1895,15 +1895,15 @@ public sealed class PointOfSaleControl : UserControl
                 }
             }
         }
-        bool printCoinReceipt = Convert.ToBoolean(PathResolver.ReadSetting("isvisibleadditionalpricekoin"));
+        bool printCoinReceipt = Convert.ToBoolean(PathResolver.GetSetting("isvisibleadditionalpricekoin"));
         // The print header box is cleared before the extra receipt, as well as at the end.
         this.checkPrintHeader.Checked = false;
         if (printCoinReceipt && textTransactionNo.Text != "999")
         {
-            string printerName = PathResolver.ReadSetting("printername");
-            string reportKey = PathResolver.ReadSetting("reportnamepharmacy_koin" + printerName);
-            string receiptSize = PathResolver.ReadSetting("rptsizeReceiptKoin");
-            PathResolver.ReadSetting("reportmapping" + "\\" + receiptSize);
+            string printerName = PathResolver.GetSetting("printername");
+            string reportKey = PathResolver.GetSetting("reportnamepharmacy_koin" + printerName);
+            string receiptSize = PathResolver.GetSetting("rptsizeReceiptKoin");
+            PathResolver.GetSetting("reportmapping" + "\\" + receiptSize);
             DataSet dataSet = new DataSet();
             if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
@@ -1916,11 +1916,11 @@ public sealed class PointOfSaleControl : UserControl
             ReportBuilder builder = new ReportBuilder();
             if (DataAccess2.ReportFooterText == ".rdlc")
             {
-                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.ReadSetting("reportnamepharmacy"), this.CompanyTaxId);
+                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.GetSetting("reportnamepharmacy"), this.CompanyTaxId);
             }
             if (DataAccess2.ReportFooterText == ".frx")
             {
-                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.ReadSetting("reportnamepharmacy"), this.CompanyTaxId, this.paymentText);
+                builder.PrintReceipt(1, dataSet, 0m, false, Convert.ToDecimal(this.TotalDiscount.ToString("#,##0.00")), false, 1, Convert.ToDecimal(this.GrossTotal.ToString("#,##0.00")), true, false, PathResolver.GetSetting("reportnamepharmacy"), this.CompanyTaxId, this.paymentText);
             }
         }
         else
@@ -2020,28 +2020,28 @@ public sealed class PointOfSaleControl : UserControl
         string filePath = Path.GetDirectoryName(Application.ExecutablePath).ToLower() + "\\sendemail.bat";
         // These settings are copied into DataAccess2 fields, and the header block lines below join
         // them into the text.
-        DataAccess2.EmailFrom = PathResolver.ReadSetting("emailfrom");
-        DataAccess2.EmailSubject = PathResolver.ReadSetting("subject");
-        DataAccess2.EmailToName = PathResolver.ReadSetting("tousername");
-        DataAccess2.EmailTo = PathResolver.ReadSetting("toemail");
-        DataAccess2.EmailPassword = PathResolver.ReadSetting("password");
-        DataAccess2.SmtpServer = PathResolver.ReadSetting("smtpserver");
-        DataAccess2.SmtpPort = PathResolver.ReadSetting("port");
-        DataAccess2.EmailBody = PathResolver.ReadSetting("body");
-        bool printHeaderBlock = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanecer"));
-        bool printFooterNote = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanegebaeretailoho"));
-        bool printTaxLines = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanegebaeretailkf"));
-        bool printTransactionNo = Convert.ToBoolean(PathResolver.ReadSetting("ispenjualanebaemini"));
-        int fontSize = Convert.ToInt32(PathResolver.ReadSetting("ispenjualanebaeminiresponwidth"));
-        string layout = PathResolver.ReadSetting("penjualaneceresponheight");
-        string fontName = PathResolver.ReadSetting("penjualanebaeminiresponfont");
-        int lineWidth = Convert.ToInt32(PathResolver.ReadSetting("penjualanebaeminiresponfontsize"));
-        int copyCount = Convert.ToInt32(PathResolver.ReadSetting("penjualaneceresponmarginleft"));
-        int headerCopyIndex = Convert.ToInt32(PathResolver.ReadSetting("penjualaneceresponmargintop"));
-        int blankLineCount = Convert.ToInt32(PathResolver.ReadSetting("penjualaneceresponjumlahBotSpasi"));
-        string headerPrefix = PathResolver.ReadSetting("penjualaneceresponletakheader");
-        bool useHeaderPrefix = Convert.ToBoolean(PathResolver.ReadSetting("isprintBotRightAndLeftAlignment"));
-        System.Convert.ToBoolean(PathResolver.ReadSetting("isprintBotNominal"));
+        DataAccess2.EmailFrom = PathResolver.GetSetting("emailfrom");
+        DataAccess2.EmailSubject = PathResolver.GetSetting("subject");
+        DataAccess2.EmailToName = PathResolver.GetSetting("tousername");
+        DataAccess2.EmailTo = PathResolver.GetSetting("toemail");
+        DataAccess2.EmailPassword = PathResolver.GetSetting("password");
+        DataAccess2.SmtpServer = PathResolver.GetSetting("smtpserver");
+        DataAccess2.SmtpPort = PathResolver.GetSetting("port");
+        DataAccess2.EmailBody = PathResolver.GetSetting("body");
+        bool printHeaderBlock = Convert.ToBoolean(PathResolver.GetSetting("ispenjualanecer"));
+        bool printFooterNote = Convert.ToBoolean(PathResolver.GetSetting("ispenjualanegebaeretailoho"));
+        bool printTaxLines = Convert.ToBoolean(PathResolver.GetSetting("ispenjualanegebaeretailkf"));
+        bool printTransactionNo = Convert.ToBoolean(PathResolver.GetSetting("ispenjualanebaemini"));
+        int fontSize = Convert.ToInt32(PathResolver.GetSetting("ispenjualanebaeminiresponwidth"));
+        string layout = PathResolver.GetSetting("penjualaneceresponheight");
+        string fontName = PathResolver.GetSetting("penjualanebaeminiresponfont");
+        int lineWidth = Convert.ToInt32(PathResolver.GetSetting("penjualanebaeminiresponfontsize"));
+        int copyCount = Convert.ToInt32(PathResolver.GetSetting("penjualaneceresponmarginleft"));
+        int headerCopyIndex = Convert.ToInt32(PathResolver.GetSetting("penjualaneceresponmargintop"));
+        int blankLineCount = Convert.ToInt32(PathResolver.GetSetting("penjualaneceresponjumlahBotSpasi"));
+        string headerPrefix = PathResolver.GetSetting("penjualaneceresponletakheader");
+        bool useHeaderPrefix = Convert.ToBoolean(PathResolver.GetSetting("isprintBotRightAndLeftAlignment"));
+        System.Convert.ToBoolean(PathResolver.GetSetting("isprintBotNominal"));
         // linePrefix starts each transaction line. It becomes the configured header text only for
         // the copy whose number equals headerCopyIndex, and is a line break for all others.
         string linePrefix = "\r\n";
@@ -2328,7 +2328,7 @@ public sealed class PointOfSaleControl : UserControl
     /// </summary>
     private string FormatMoney(double amount)
     {
-        string decimals = PathResolver.ReadSetting("simpanprintdesimal");
+        string decimals = PathResolver.GetSetting("simpanprintdesimal");
         string text = string.Format("Rp {0:###,###,###0." + decimals + "}", amount);
         return text;
     }
@@ -2463,9 +2463,9 @@ public sealed class PointOfSaleControl : UserControl
         printMode += 4;
         Convert.ToDouble(textNetTotal.Text);
         Convert.ToDouble(textPaid.Text);
-        bool showUnit = Convert.ToBoolean(PathResolver.ReadSetting("isvisibleunit"));
-        bool showNatural = Convert.ToBoolean(PathResolver.ReadSetting("isvisiblenatural"));
-        bool changeToLetter = Convert.ToBoolean(PathResolver.ReadSetting("changetoletter"));
+        bool showUnit = Convert.ToBoolean(PathResolver.GetSetting("isvisibleunit"));
+        bool showNatural = Convert.ToBoolean(PathResolver.GetSetting("isvisiblenatural"));
+        bool changeToLetter = Convert.ToBoolean(PathResolver.GetSetting("changetoletter"));
         int paymentTypeId = 1;
         try
         {
@@ -2564,7 +2564,7 @@ public sealed class PointOfSaleControl : UserControl
                     }
                     this.GrossTotal = Convert.ToDecimal(this.textSubtotal.Text.ToString());
                     this.TotalDiscount = Convert.ToDecimal(this.textTotalDiscount.Text.ToString());
-                    this.PrintChoice = PathResolver.ReadSetting("isencoderegister");
+                    this.PrintChoice = PathResolver.GetSetting("isencoderegister");
                     if (this.PrintChoice == "true")
                     {
                         this.PrintSalesReceipts(this.BuildReceiptTable(this.listItems));

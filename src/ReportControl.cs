@@ -131,9 +131,9 @@ public sealed class ReportControl : System.Windows.Forms.UserControl
             code = Convert.ToInt32(codeTextBox.Text);
         }
         catch { code = 0; }
-        // The result of PathResolver.em goes through Convert.ToBoolean, which accepts "True" or
+        // The result of PathResolver.GetSetting goes through Convert.ToBoolean, which accepts "True" or
         // "False" in any letter case; true selects the second report file.
-        bool useAlternateReport = Convert.ToBoolean(PathResolver.em(StringTable.dpl(-1967057026)));
+        bool useAlternateReport = Convert.ToBoolean(PathResolver.GetSetting(StringTable.dpl(-1967057026)));
         string reportFile = StringTable.dpl(-1967057259);
 
         if (useAlternateReport == true)

@@ -20,8 +20,8 @@ public class StartTests
 		SqliteDatabase.ExecuteNonQuery5(File.ReadAllText(PathResolver.ResolvePath("schema.sql")));
 		SqliteDatabase.ExecuteNonQuery4("INSERT INTO tb_login (id, username, password, level) VALUES (7, @user, @password, @level)", CommandType.Text,
 			new[] { new SQLiteParameter("@user", user), new SQLiteParameter("@password", password), new SQLiteParameter("@level", level) });
-		PathResolver.em(StringTable.dpl(-1967048068), DataAccess2.sqlite);
-		PathResolver.em(StringTable.dpl(-1967047744), file);
+		PathResolver.SaveSetting(StringTable.dpl(-1967048068), DataAccess2.sqlite);
+		PathResolver.SaveSetting(StringTable.dpl(-1967047744), file);
 		return file;
 	}
 
