@@ -3,7 +3,8 @@
  * fields, so every caller shares them. A constructor must run first to build that connection. Each
  * execute method then opens the connection and builds a fresh command from the SQL, an optional
  * command type and a parameter array. It runs the command as a non-query, reader, adapter fill or
- * scalar, and closes the connection in a finally block. Exceptions are rethrown to the caller.
+ * scalar, and closes the connection in a finally block, except that a returned reader keeps it
+ * open and closes it when the reader is closed. Exceptions are rethrown to the caller.
  * Transpose only reshapes a DataTable and touches no database state.
  */
 using System;
