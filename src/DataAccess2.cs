@@ -144,7 +144,7 @@ internal sealed class DataAccess2 {
         return result;
     }
 
-    private static string EscapeSqlText(string value) {
+    internal static string EscapeSqlText(string value) {
         return value == null ? value : value.Replace("'", "''");
     }
 
@@ -558,7 +558,7 @@ internal sealed class DataAccess2 {
         SqliteDatabase db = new SqliteDatabase(connection);
         string sql;
 
-        sql = StringTable.dpl(-1967035591) + Id_SOPOS + StringTable.dpl(-1967124097) + Harga_Tol + StringTable.dpl(-1967035551) + Km + StringTable.dpl(-1967059578);
+        sql = StringTable.dpl(-1967035591) + EscapeSqlText(Id_SOPOS) + StringTable.dpl(-1967124097) + Harga_Tol + StringTable.dpl(-1967035551) + EscapeSqlText(Km) + StringTable.dpl(-1967059578);
 
         if (Tol) {
             sql = sql + StringTable.dpl(-1967124342);
@@ -577,9 +577,9 @@ internal sealed class DataAccess2 {
 
         string sql = string.Empty;
         if (Tol) {
-            sql = sql + StringTable.dpl(-1967124294) + Harga_Kembali + StringTable.dpl(-1967124242) + Km + StringTable.dpl(-1967059578);
+            sql = sql + StringTable.dpl(-1967124294) + Harga_Kembali + StringTable.dpl(-1967124242) + EscapeSqlText(Km) + StringTable.dpl(-1967059578);
         } else {
-            sql = sql + StringTable.dpl(-1967124476) + Harga_Kembali + StringTable.dpl(-1967124242) + Km + StringTable.dpl(-1967059578);
+            sql = sql + StringTable.dpl(-1967124476) + Harga_Kembali + StringTable.dpl(-1967124242) + EscapeSqlText(Km) + StringTable.dpl(-1967059578);
         }
 
         int result = SqliteDatabase.ExecuteNonQuery5(sql);
@@ -1008,11 +1008,11 @@ internal sealed class DataAccess2 {
     public static int SaveLinkedRecord(string Sopir, string plat, string bb) {
         string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
-        string query = StringTable.dpl(-1967030355) + plat;
+        string query = StringTable.dpl(-1967030355) + "@plat";
         int result;
 
-        result = SqliteDatabase.ExecuteNonQuery5(query);
-        query = StringTable.dpl(-1967030300) + Sopir + StringTable.dpl(-1967059394) + bb + StringTable.dpl(-1967030505) + CurrentUserId.ToString() + StringTable.dpl(-1967030473) + plat + StringTable.dpl(-1967052801);
+        result = SqliteDatabase.ExecuteNonQuery4(query, CommandType.Text, new SQLiteParameter[] { new SQLiteParameter("@plat", plat) });
+        query = StringTable.dpl(-1967030300) + EscapeSqlText(Sopir) + StringTable.dpl(-1967059394) + EscapeSqlText(bb) + StringTable.dpl(-1967030505) + CurrentUserId.ToString() + StringTable.dpl(-1967030473) + EscapeSqlText(plat) + StringTable.dpl(-1967052801);
 
         result = SqliteDatabase.ExecuteNonQuery5(query);
 
@@ -1271,8 +1271,8 @@ internal sealed class DataAccess2 {
         string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
 
-        string sql = StringTable.dpl(-1967032396) + condition;
-        return SqliteDatabase.ExecuteNonQuery5(sql);
+        string sql = StringTable.dpl(-1967032396) + "@condition";
+        return SqliteDatabase.ExecuteNonQuery4(sql, CommandType.Text, new SQLiteParameter[] { new SQLiteParameter("@condition", condition) });
     }
 
     public static int SaveStatusRecord(string id, string alamat, string no_bayar, string tarif, bool blmlns, double berat, double byr_b2, double byr_b3, string pim) {
@@ -1995,7 +1995,7 @@ internal sealed class DataAccess2 {
             sql = StringTable.dpl(-1967112833) + code;
         }
         if (mode == 2) {
-            sql = StringTable.dpl(-1967029332) + text + StringTable.dpl(-1967029788) + code + StringTable.dpl(-1967059578);
+            sql = StringTable.dpl(-1967029332) + EscapeSqlText(text) + StringTable.dpl(-1967029788) + EscapeSqlText(code) + StringTable.dpl(-1967059578);
         }
         System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql);
         return table;
@@ -2098,8 +2098,8 @@ internal sealed class DataAccess2 {
         string connection = ConnectionString;
         SqliteDatabase db = new SqliteDatabase(connection);
 
-        string sql = StringTable.dpl(-1967023001) + suratjln;
-        return SqliteDatabase.ExecuteNonQuery5(sql);
+        string sql = StringTable.dpl(-1967023001) + "@suratjln";
+        return SqliteDatabase.ExecuteNonQuery4(sql, CommandType.Text, new SQLiteParameter[] { new SQLiteParameter("@suratjln", suratjln) });
     }
 
     public static System.Data.DataTable LoadFilteredRows(bool TglBongkar, string TglBongkarPickerVal, bool SortDataByTglBongkar, string SortDataByTglBongkarVal, bool SortDataByTglSJ, string SortDataByTglSJVal, bool SortDataByCusName, int selectedStat, string CusName) {
@@ -2119,7 +2119,7 @@ internal sealed class DataAccess2 {
             sql = StringTable.dpl(-1967023292) + CusName;
 
             if (TglBongkar) {
-                sql = sql + StringTable.dpl(-1967023443) + TglBongkarPickerVal;
+                sql = sql + StringTable.dpl(-1967023443) + "@TglBongkarPickerVal";
             }
 
             if (SortDataByTglBongkar) {
@@ -2140,7 +2140,7 @@ internal sealed class DataAccess2 {
         if (selectedStat == 4) {
             sql = StringTable.dpl(-1967023610) + CusName;
             if (TglBongkar) {
-                sql = sql + StringTable.dpl(-1967023443) + TglBongkarPickerVal;
+                sql = sql + StringTable.dpl(-1967023443) + "@TglBongkarPickerVal";
             }
 
             if (SortDataByTglBongkar) {
@@ -2157,7 +2157,7 @@ internal sealed class DataAccess2 {
                 }
             }
         }
-        System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql);
+        System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql, CommandType.Text, new SQLiteParameter[] { new SQLiteParameter("@TglBongkarPickerVal", TglBongkarPickerVal) });
         return table;
     }
 
@@ -2698,22 +2698,23 @@ internal sealed class DataAccess2 {
         string sql = StringTable.dpl(-1966998621);
 
         if (Sopir.Length > 0) {
-            sql = sql + StringTable.dpl(-1966998686) + Sopir;
+            sql = sql + StringTable.dpl(-1966998686) + "@Sopir";
         }
 
         if (No_Plat.Length > 0) {
-            sql = sql + StringTable.dpl(-1966998658) + No_Plat;
+            sql = sql + StringTable.dpl(-1966998658) + "@No_Plat";
         }
 
         if (No_SOPOS.Length > 0) {
-            sql = sql + StringTable.dpl(-1966998902) + No_SOPOS;
+            sql = sql + StringTable.dpl(-1966998902) + "@No_SOPOS";
         }
 
         if (SJ.Length > 0) {
-            sql = sql + StringTable.dpl(-1966998880) + SJ;
+            sql = sql + StringTable.dpl(-1966998880) + "@SJ";
         }
 
-        System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql);
+        SQLiteParameter[] param = { new SQLiteParameter("@Sopir", Sopir), new SQLiteParameter("@No_Plat", No_Plat), new SQLiteParameter("@No_SOPOS", No_SOPOS), new SQLiteParameter("@SJ", SJ) };
+        System.Data.DataTable table = SqliteDatabase.ExecuteDataTable(sql, CommandType.Text, param);
         return table;
     }
 

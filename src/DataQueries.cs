@@ -359,10 +359,10 @@ internal sealed class DataQueries
     {
         string s_db = ConnectionString;
         new DataAccess(s_db);
-        string s_qry = StringTable.dpl(-1967030355) + s_p2;
-        int s_sonuc = DataAccess.ExecuteNonQuery3(s_qry);
-        s_qry = StringTable.dpl(-1967030300) + s_p1 + StringTable.dpl(-1967059394) + s_p3 + StringTable.dpl(-1967030505) +
-            DataAccess2.CurrentUserId.ToString() + StringTable.dpl(-1967030473) + s_p2 + StringTable.dpl(-1967052801);
+        string s_qry = StringTable.dpl(-1967030355) + "@s_p2";
+        int s_sonuc = DataAccess.ExecuteNonQuery2(s_qry, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@s_p2", s_p2) });
+        s_qry = StringTable.dpl(-1967030300) + EscapeText(s_p1) + StringTable.dpl(-1967059394) + EscapeText(s_p3) + StringTable.dpl(-1967030505) +
+            DataAccess2.CurrentUserId.ToString() + StringTable.dpl(-1967030473) + EscapeText(s_p2) + StringTable.dpl(-1967052801);
         s_sonuc = DataAccess.ExecuteNonQuery3(s_qry);
         return s_sonuc;
     }
@@ -539,8 +539,8 @@ internal sealed class DataQueries
     {
         string s_db = ConnectionString;
         new DataAccess(s_db);
-        string s_qry = StringTable.dpl(-1967032396) + s_p1;
-        return DataAccess.ExecuteNonQuery3(s_qry);
+        string s_qry = StringTable.dpl(-1967032396) + "@s_p1";
+        return DataAccess.ExecuteNonQuery2(s_qry, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@s_p1", s_p1) });
     }
     public static int InsertMeasuredRecord(string s_p1, string s_p2, string s_p3, string s_p4, bool s_p5, double s_p6, double s_p7, double s_p8)
     {
@@ -1001,7 +1001,7 @@ internal sealed class DataQueries
         if (s_p3 == 1)
             s_qry = s_qry + StringTable.dpl(-1967029838) + s_p2;
         if (s_p3 == 2)
-            s_qry = s_qry + StringTable.dpl(-1967029815) + s_p1 + StringTable.dpl(-1967029788) + s_p2 + StringTable.dpl(-1967059578);
+            s_qry = s_qry + StringTable.dpl(-1967029815) + EscapeText(s_p1) + StringTable.dpl(-1967029788) + EscapeText(s_p2) + StringTable.dpl(-1967059578);
         return DataAccess.GetDataTable(s_qry);
     }
     public static int InsertFullRecord(string s_p1, string s_p2, string s_p3, string s_p4, string s_p5, string s_p6, string s_p7, string s_p8,
@@ -1094,8 +1094,8 @@ internal sealed class DataQueries
     {
         string s_db = ConnectionString;
         new DataAccess(s_db);
-        string s_qry = StringTable.dpl(-1967023001) + s_p1;
-        return DataAccess.ExecuteNonQuery3(s_qry);
+        string s_qry = StringTable.dpl(-1967023001) + "@s_p1";
+        return DataAccess.ExecuteNonQuery2(s_qry, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@s_p1", s_p1) });
     }
     public static DataTable LoadFilteredTable(bool s_p1, string s_p2, bool s_p3, string s_p4, bool s_p5, string s_p6, bool s_p7, int s_p8, string s_p9)
     {
@@ -1110,7 +1110,7 @@ internal sealed class DataQueries
         {
             s_qry = (s_p8 == 3 ? StringTable.dpl(-1967023292) : StringTable.dpl(-1967023610)) + s_p9;
             if (s_p1)
-                s_qry = s_qry + StringTable.dpl(-1967023443) + s_p2;
+                s_qry = s_qry + StringTable.dpl(-1967023443) + "@s_p2";
             if (s_p3)
             {
                 if (s_p5)
@@ -1123,7 +1123,7 @@ internal sealed class DataQueries
                 s_qry = s_qry + StringTable.dpl(-1967023407) + s_p6 + StringTable.dpl(-1967059578);
             }
         }
-        return DataAccess.GetDataTable(s_qry);
+        return DataAccess.GetDataTable(s_qry, CommandType.Text, new MySqlParameter[] { new MySqlParameter("@s_p2", s_p2) });
     }
     public static DataTable LoadTableN()
     {
@@ -1890,14 +1890,15 @@ internal sealed class DataQueries
         new DataAccess(s_db);
         string s_qry = StringTable.dpl(-1966998621);
         if (s_p1.Length > 0)
-            s_qry = s_qry + StringTable.dpl(-1966998686) + s_p1;
+            s_qry = s_qry + StringTable.dpl(-1966998686) + "@s_p1";
         if (s_p2.Length > 0)
-            s_qry = s_qry + StringTable.dpl(-1966998658) + s_p2;
+            s_qry = s_qry + StringTable.dpl(-1966998658) + "@s_p2";
         if (s_p3.Length > 0)
-            s_qry = s_qry + StringTable.dpl(-1966998902) + s_p3;
+            s_qry = s_qry + StringTable.dpl(-1966998902) + "@s_p3";
         if (s_p4.Length > 0)
-            s_qry = s_qry + StringTable.dpl(-1966998880) + s_p4;
-        return DataAccess.GetDataTable(s_qry);
+            s_qry = s_qry + StringTable.dpl(-1966998880) + "@s_p4";
+        MySqlParameter[] prm = { new MySqlParameter("@s_p1", s_p1), new MySqlParameter("@s_p2", s_p2), new MySqlParameter("@s_p3", s_p3), new MySqlParameter("@s_p4", s_p4) };
+        return DataAccess.GetDataTable(s_qry, CommandType.Text, prm);
     }
     public static int InsertDatedRecord(DateTime s_p1, int s_p2, string s_p3, int s_p4, int s_p5, string s_p6, string s_p7, double s_p8,
         int s_p9, int s_p10, DateTime s_p11, int s_p12, double s_p13, double s_p14, double s_p15)

@@ -9,7 +9,7 @@ internal sealed class SqlGateway {
     public static DataTable GetRecordsByCode(string code) {
         var connectionString = ConnectionString;
         var database = new DatabaseHelper(connectionString);
-        return DatabaseHelper.GetDataTable(StringTable.Get(-1967034837) + code + StringTable.Get(-1967059578));
+        return DatabaseHelper.GetDataTable(StringTable.Get(-1967034837) + DataAccess2.EscapeSqlText(code) + StringTable.Get(-1967059578));
     }
 
     public static string GetFirstValue() {
@@ -82,7 +82,7 @@ internal sealed class SqlGateway {
     public static DataTable GetRecordsByName(string name) {
         var connectionString = ConnectionString;
         var database = new DatabaseHelper(connectionString);
-        var text = StringTable.Get(-1967035018) + name + StringTable.Get(-1967059578);
+        var text = StringTable.Get(-1967035018) + DataAccess2.EscapeSqlText(name) + StringTable.Get(-1967059578);
         return DatabaseHelper.GetDataTable(text);
     }
 
@@ -110,7 +110,7 @@ internal sealed class SqlGateway {
         var connectionString = ConnectionString;
         var database = new DatabaseHelper(connectionString);
 
-        var query = StringTable.Get(-1967035591) + first + StringTable.Get(-1967035551) + second + StringTable.Get(-1967059578);
+        var query = StringTable.Get(-1967035591) + DataAccess2.EscapeSqlText(first) + StringTable.Get(-1967035551) + DataAccess2.EscapeSqlText(second) + StringTable.Get(-1967059578);
 
         return DatabaseHelper.ExecuteNonQuery(query);
     }
@@ -219,7 +219,7 @@ internal sealed class SqlGateway {
         var connectionString = ConnectionString;
         DatabaseHelper.ConnectionString = connectionString;
         var database = new DatabaseHelper(DatabaseHelper.ConnectionString);
-        var text = StringTable.Get(-1967036754) + DataAccess2.FormatPickerDate(datePicker) + StringTable.Get(-1967036705) + DataAccess2.CurrentUserId + StringTable.Get(-1967059394) + text1 + StringTable.Get(-1967059394) + text2 + StringTable.Get(-1967059394) + text3 + StringTable.Get(-1967059394) + text4 + StringTable.Get(-1967059394) + text5 + StringTable.Get(-1967059394) + text6 + StringTable.Get(-1967036700);
+        var text = StringTable.Get(-1967036754) + DataAccess2.FormatPickerDate(datePicker) + StringTable.Get(-1967036705) + DataAccess2.CurrentUserId + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text1) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text2) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text3) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text4) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text5) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(text6) + StringTable.Get(-1967036700);
         return Convert.ToInt32(DatabaseHelper.ExecuteScalar(text));
     }
 
@@ -389,9 +389,9 @@ internal sealed class SqlGateway {
 
         var text = StringTable.Get(-1967030355);
 
-        text = text + key;
-        var num = DatabaseHelper.ExecuteNonQuery(text);
-        var text2 = StringTable.Get(-1967030300) + value + StringTable.Get(-1967059394) + empQp + StringTable.Get(-1967030505) + DataAccess2.CurrentUserId.ToString() + StringTable.Get(-1967030473) + key + StringTable.Get(-1967052801);
+        text = text + "@key";
+        var num = DatabaseHelper.ExecuteNonQuery(text, CommandType.Text, new SqlParameter[] { new SqlParameter("@key", key) });
+        var text2 = StringTable.Get(-1967030300) + DataAccess2.EscapeSqlText(value) + StringTable.Get(-1967059394) + DataAccess2.EscapeSqlText(empQp) + StringTable.Get(-1967030505) + DataAccess2.CurrentUserId.ToString() + StringTable.Get(-1967030473) + DataAccess2.EscapeSqlText(key) + StringTable.Get(-1967052801);
 
         return DatabaseHelper.ExecuteNonQuery(text2);
     }
@@ -994,7 +994,7 @@ internal sealed class SqlGateway {
         var database = new DatabaseHelper(connectionString);
 
         var num = 0;
-        var text = StringTable.Get(-1967028267) + key + StringTable.Get(-1967059578);
+        var text = StringTable.Get(-1967028267) + DataAccess2.EscapeSqlText(key) + StringTable.Get(-1967059578);
         if (first.Trim().ToString().Length > 0) {
             num = 1;
         }
@@ -1028,31 +1028,31 @@ internal sealed class SqlGateway {
         }
 
         if (first.ToString().Length > 0) {
-            text = text + StringTable.Get(-1967028375) + first + StringTable.Get(-1967059578);
+            text = text + StringTable.Get(-1967028375) + DataAccess2.EscapeSqlText(first) + StringTable.Get(-1967059578);
         }
 
         if (second.ToString().Length > 0 & third.ToString().Length > 0) {
-            text = text + StringTable.Get(-1967028605) + second + StringTable.Get(-1967028574) + third + StringTable.Get(-1967028556);
+            text = text + StringTable.Get(-1967028605) + DataAccess2.EscapeSqlText(second) + StringTable.Get(-1967028574) + DataAccess2.EscapeSqlText(third) + StringTable.Get(-1967028556);
         } else {
             if (second.ToString().Length > 0) {
-                text = text + StringTable.Get(-1967028550) + second + StringTable.Get(-1967059578);
+                text = text + StringTable.Get(-1967028550) + DataAccess2.EscapeSqlText(second) + StringTable.Get(-1967059578);
             }
 
             if (third.ToString().Length > 0) {
-                text = text + StringTable.Get(-1967028526) + third + StringTable.Get(-1967059578);
+                text = text + StringTable.Get(-1967028526) + DataAccess2.EscapeSqlText(third) + StringTable.Get(-1967059578);
             }
         }
 
         if (fourth.ToString().Length > 0) {
-            text = text + StringTable.Get(-1967028503) + fourth + StringTable.Get(-1967059578);
+            text = text + StringTable.Get(-1967028503) + DataAccess2.EscapeSqlText(fourth) + StringTable.Get(-1967059578);
         }
 
         if (fifth.ToString().Length > 0) {
-            text = text + StringTable.Get(-1967028729) + fifth + StringTable.Get(-1967059578);
+            text = text + StringTable.Get(-1967028729) + DataAccess2.EscapeSqlText(fifth) + StringTable.Get(-1967059578);
         }
 
         if (sixth.ToString().Length > 0) {
-            text = text + StringTable.Get(-1967028713) + sixth + StringTable.Get(-1967059578);
+            text = text + StringTable.Get(-1967028713) + DataAccess2.EscapeSqlText(sixth) + StringTable.Get(-1967059578);
         }
 
         if (num == 1) {
@@ -1144,7 +1144,7 @@ internal sealed class SqlGateway {
         }
 
         if (choice == 2) {
-            text = text + StringTable.Get(-1967029815) + group + StringTable.Get(-1967029788) + value + StringTable.Get(-1967059578);
+            text = text + StringTable.Get(-1967029815) + DataAccess2.EscapeSqlText(group) + StringTable.Get(-1967029788) + DataAccess2.EscapeSqlText(value) + StringTable.Get(-1967059578);
         }
 
         return DatabaseHelper.GetDataTable(text);
