@@ -2019,7 +2019,7 @@ public sealed class PointOfSaleControl : UserControl
     {
         string filePath = Path.GetDirectoryName(Application.ExecutablePath).ToLower() + "\\sendemail.bat";
         // These settings are copied into DataAccess2 fields, and the header block lines below join
-        // them into the text.
+        // them, all but the password, into the text.
         DataAccess2.EmailFrom = PathResolver.GetSetting("emailfrom");
         DataAccess2.EmailSubject = PathResolver.GetSetting("subject");
         DataAccess2.EmailToName = PathResolver.GetSetting("tousername");
@@ -2091,13 +2091,12 @@ public sealed class PointOfSaleControl : UserControl
                 }
                 if (printHeaderBlock)
                 {
-                    string[] array = new string[6];
+                    string[] array = new string[5];
                     array[0] = "-1626142218";
                     array[1] = DataAccess2.EmailToName;
                     array[2] = " (";
                     array[3] = DataAccess2.EmailTo;
                     array[4] = ");";
-                    array[5] = DataAccess2.EmailPassword;
                     streamWriter.WriteLine(string.Concat(array));
                 }
                 if (printHeaderBlock)
