@@ -46,7 +46,17 @@ public sealed partial class MainForm : Form
         {
             excelpath = theDialog.FileName;
 
-excel = this.ReadSpreadsheet(theDialog.FileName, "order");
+            // A file that cannot be read, or has no order sheet, stops here before the table is
+            // touched, with the import's own failure message.
+            try
+            {
+                excel = this.ReadSpreadsheet(theDialog.FileName, "order");
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("exception during import" + exc.ToString(), Language.Default.env);
+                return;
+            }
         }
 
 

@@ -60,24 +60,55 @@ public class StartTests
 	[Fact]
 	public void ImportReadsTheOrderSheetOfAnXlsx()
 	{
-		string file = Path.GetTempFileName() + ".xlsx";
-		using (SpreadsheetDocument document = SpreadsheetDocument.Create(file, SpreadsheetDocumentType.Workbook))
+		Func<string, string> workbookWithSheet = name =>
 		{
-			WorkbookPart workbook = document.AddWorkbookPart();
-			workbook.Workbook = new Workbook(new Sheets());
-			WorksheetPart sheet = workbook.AddNewPart<WorksheetPart>();
-			SheetData data = new SheetData();
-			sheet.Worksheet = new Worksheet(data);
-			workbook.Workbook.Sheets.Append(new Sheet { Id = workbook.GetIdOfPart(sheet), SheetId = 1, Name = "order" });
-			string[][] rows = { new[] { "order_no", "order_shm" }, new[] { "A1", "x" }, new[] { "A2", "y" } };
-			for (int r = 0; r < rows.Length; r++)
+			string file = Path.GetTempFileName() + ".xlsx";
+			using (SpreadsheetDocument document = SpreadsheetDocument.Create(file, SpreadsheetDocumentType.Workbook))
 			{
-				data.Append(new Row(rows[r].Select(v => new Cell { DataType = CellValues.String, CellValue = new CellValue(v) })) { RowIndex = (uint)r + 1 });
+				WorkbookPart workbook = document.AddWorkbookPart();
+				workbook.Workbook = new Workbook(new Sheets());
+				WorksheetPart sheet = workbook.AddNewPart<WorksheetPart>();
+				SheetData data = new SheetData();
+				sheet.Worksheet = new Worksheet(data);
+				workbook.Workbook.Sheets.Append(new Sheet { Id = workbook.GetIdOfPart(sheet), SheetId = 1, Name = name });
+				string[][] rows = { new[] { "order_no", "order_shm" }, new[] { "A1", "x" }, new[] { "A2", "y" } };
+				for (int r = 0; r < rows.Length; r++)
+				{
+					data.Append(new Row(rows[r].Select(v => new Cell { DataType = CellValues.String, CellValue = new CellValue(v) })) { RowIndex = (uint)r + 1 });
+				}
 			}
-		}
-		DataTable table = new MainForm().ReadSpreadsheet(file, "order");
+			return file;
+		};
+		DataTable table = new MainForm().ReadSpreadsheet(workbookWithSheet("order"), "order");
 		Assert.Equal(new[] { "order_no", "order_shm" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
 		Assert.Equal(new[] { "A1", "A2" }, table.Rows.Cast<DataRow>().Select(r => (string)r[0]));
+		// A workbook without an order sheet, picked in the import's open dialog, ends in the import's
+		// failure message.
+		string other = workbookWithSheet("Sheet1");
+		var captions = new System.Collections.Generic.List<string>();
+		Timer timer = new Timer { Interval = 100 };
+		timer.Tick += delegate
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+			{
+				ComboBox fileName = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+				if (fileName != null)
+				{
+					fileName.Text = other;
+					form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+				}
+				else
+				{
+					captions.Add(form.Text);
+					form.Close();
+				}
+			}
+		};
+		timer.Start();
+		Exception thrown = Record.Exception(() => Ui.Call(new MainForm(), "ImportSpreadsheet", null, EventArgs.Empty));
+		timer.Stop();
+		Assert.Null(thrown);
+		Assert.Equal(new[] { Language.Default.env }, captions);
 	}
 
 	[Fact]
