@@ -348,8 +348,8 @@ public sealed class RecordEditorForm : Form
 
     /// <summary>
     /// Reloads the full customer table into both lstListCust and cboSalesman, so list rows and
-    /// combo entries share the same order. Only the first backend loads rows here; otherwise _dt
-    /// stays an empty table.
+    /// combo entries share the same order. With neither backend selected, _dt stays an empty
+    /// table.
     /// </summary>
     private void RecordEditorForm_frmListCust(object sender, EventArgs e)
     {
@@ -359,6 +359,10 @@ public sealed class RecordEditorForm : Form
         if (DataAccess2.DatabaseType == DataAccess2.sqlite)
         {
             _dt = DataAccess2.LoadTotalRows();
+        }
+        else if (DataAccess2.DatabaseType == DataAccess2.mysql)
+        {
+            _dt = DataQueries.LoadListTable();
         }
         
         // Binding a non-empty table moves the combo to its first row, which can raise

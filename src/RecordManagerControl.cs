@@ -479,6 +479,10 @@ public sealed partial class RecordManagerControl : UserControl
         {
             pI2 = DataAccess2.LoadRangeRows(StringTable.GetString(-1967055144), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }
+        if (DataAccess2.DatabaseType == DataAccess2.mysql)
+        {
+            pI2 = DataQueries.SearchByCriteria(StringTable.GetString(-1967055144), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+        }
 
         // Summaries are cleared before rebinding so that the Add calls below do not stack a second
         // Sum on each column; the catch covers a view that does not yet have these columns.
