@@ -93,7 +93,7 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
         try {
             accountComboBox.SelectedIndex = 0;
         } catch { }
-        LoadEntries(accountComboBox.SelectedValue.ToString());
+        LoadEntries(Convert.ToString(accountComboBox.SelectedValue));
     }
     private void accountComboBox_Leave(object sender, EventArgs e) { }
     private void datePicker_Leave(object sender, EventArgs e) { }
@@ -186,7 +186,7 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
             if (DataAccess2.DatabaseType == DataAccess2.mysql) {
                 DataQueries.ExecuteIdCommandC(entryId);
             }
-            LoadEntries(accountComboBox.SelectedValue.ToString());
+            LoadEntries(Convert.ToString(accountComboBox.SelectedValue));
             cancelButton_Click(null, null);
         }
     }
