@@ -208,6 +208,41 @@ public class ScreensTests
 	}
 
 	[Fact]
+	public void TillReceiptHeaderLeavesTheStoredPasswordOut()
+	{
+		foreach (string setting in new[] { "tousername=Ana", "toemail=ana@shop", "password=hunter2", "ispenjualanecer=true", "ispenjualanegebaeretailoho=false",
+			"ispenjualanegebaeretailkf=false", "ispenjualanebaemini=false", "ispenjualanebaeminiresponwidth=8", "penjualanebaeminiresponfontsize=32",
+			"penjualaneceresponmarginleft=1", "penjualaneceresponmargintop=0", "penjualaneceresponjumlahBotSpasi=0", "isprintBotRightAndLeftAlignment=false", "isprintBotNominal=false" })
+		{
+			PathResolver.SaveSetting(setting.Split('=')[0], setting.Split('=')[1]);
+		}
+		DataTable receipt = new DataTable();
+		for (int i = 0; i < 27; i++)
+		{
+			receipt.Columns.Add();
+		}
+		receipt.Rows.Add("1", "5", "C5", "Soap", "T", "10000", "2");
+		PointOfSaleControl till = Till("20,000.00");
+		C(till, "textNetTotal").Text = "20000";
+		Ui.ClosingModals(() => till.PrintSalesReceipts(receipt));
+		string file = Path.GetDirectoryName(Application.ExecutablePath).ToLower() + "/0.dll";
+		string text = File.ReadAllText(file);
+		File.Delete(file);
+		Assert.Contains("Ana (ana@shop);", text);
+		Assert.DoesNotContain("hunter2", text);
+	}
+
+	[Fact]
+	public void RecordManagerControlLoadsFromTheMySqlLayerWhenItIsSelected()
+	{
+		DataAccess2.DatabaseType = DataAccess2.mysql;
+		DataQueries.ConnectionString = Environment.GetEnvironmentVariable("APP_TEST_MYSQL")
+			?? "server=127.0.0.1;port=3306;database=apptest;uid=apptest;pwd=apptest;SslMode=None";
+		// Its hidden SQL reaches MariaDB, which refuses it.
+		Assert.Throws<MySql.Data.MySqlClient.MySqlException>(() => Call(new RecordManagerControl(), "RefreshGrid"));
+	}
+
+	[Fact]
 	public void RateEditFormDerivesMultiplierAndInverse()
 	{
 		RateEditForm form = new RateEditForm();
@@ -327,5 +362,7 @@ public class ScreensTests
 		WithModal<ReportPreviewForm>(f => { caption = f.Text; printed = f.ReportData; f.Close(); }, () => Click(panel, "printButton_Click"));
 		Assert.Equal("journal", caption);
 		Assert.Equal(new[] { "2:06/01/2024:Bank", "3:07/01/2024:Bank" }, printed.Rows.Cast<DataRow>().Select(r => r["id"] + ":" + r["tag"] + ":" + r["ag"]));
+		// With no account to choose, the panel still loads.
+		Click(new LedgerPanel(), "LedgerPanel_Load");
 	}
 }
