@@ -85,28 +85,16 @@ public class StartTests
 		// A workbook without an order sheet, picked in the import's open dialog, ends in the import's
 		// failure message.
 		string other = workbookWithSheet("Sheet1");
-		var captions = new System.Collections.Generic.List<string>();
-		Timer timer = new Timer { Interval = 100 };
-		timer.Tick += delegate
+		Exception thrown = null;
+		var captions = Ui.ClosingModals(() => thrown = Record.Exception(() => Ui.Call(new MainForm(), "ImportSpreadsheet", null, EventArgs.Empty)), form =>
 		{
-			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-			{
-				ComboBox fileName = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
-				if (fileName != null)
-				{
-					fileName.Text = other;
-					form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-				}
-				else
-				{
-					captions.Add(form.Text);
-					form.Close();
-				}
-			}
-		};
-		timer.Start();
-		Exception thrown = Record.Exception(() => Ui.Call(new MainForm(), "ImportSpreadsheet", null, EventArgs.Empty));
-		timer.Stop();
+			ComboBox fileName = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+			if (fileName == null)
+				return false;
+			fileName.Text = other;
+			form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+			return true;
+		});
 		Assert.Null(thrown);
 		Assert.Equal(new[] { Language.Default.env }, captions);
 	}

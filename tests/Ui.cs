@@ -38,8 +38,9 @@ static class Ui
 		owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 	}
 
-	// Runs the action while a timer closes every modal window it opens; returns their captions.
-	public static List<string> ClosingModals(Action action)
+	// Runs the action while a timer closes every modal window it opens, except those that answer
+	// handles itself; returns the closed ones' captions.
+	public static List<string> ClosingModals(Action action, Func<Form, bool> answer = null)
 	{
 		List<string> captions = new List<string>();
 		Timer timer = new Timer { Interval = 100 };
@@ -47,6 +48,8 @@ static class Ui
 		{
 			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
 			{
+				if (answer != null && answer(form))
+					continue;
 				captions.Add(form.Text);
 				form.Close();
 			}
