@@ -73,6 +73,24 @@ public sealed partial class MainForm : Form
             // also takes order_no.
             if (DataAccess2.ShowDetails == true)
             {
+                // Every row first goes through the conversions of the insert loop below, so a row
+                // that would stop the import stops it here, before the existing orders are deleted.
+                try
+                {
+                    foreach (DataRow exrow in excel.Rows)
+                    {
+                        foreach (int c in new[] { 4, 5, 6, 7, 10, 12, 13 }) Convert.ToDouble(exrow[c].ToString());
+                        foreach (int c in new[] { 8, 17 }) Convert.ToDateTime(exrow[c].ToString());
+                        foreach (int c in new[] { 9, 15, 19 }) Convert.ToInt32(exrow[c].ToString());
+                        foreach (int c in new[] { 16, 18 }) Convert.ToBoolean(exrow[c].ToString());
+                        exrow[20].ToString();
+                    }
+                }
+                catch (Exception exc)
+                {
+                    MessageBox.Show("exception during import" + exc.ToString(), Language.Default.env);
+                    return;
+                }
                 if (DataAccess2.DatabaseType == DataAccess2.sqlite)
                 {
 
@@ -100,8 +118,9 @@ public sealed partial class MainForm : Form
 
 
             // One try covers every row. If a cell fails to convert or a row has fewer than 21
-            // columns, the loop stops at that row, the rows already inserted stay in the table,
-            // and the exception text is shown instead of Success.
+            // columns (with ShowDetails true, the check above has already stopped the import), the
+            // loop stops at that row, the rows already inserted stay in the table, and the
+            // exception text is shown instead of Success.
             try
             {
 
@@ -237,11 +256,15 @@ public sealed partial class MainForm : Form
                         int columnIndex = 0;
                         if (dataRow != null)
                         {
-                            // Values are placed by their order inside the row, not by their column
-                            // reference. Cells beyond the header's column count are dropped by the
-                            // break below.
+                            // Values are placed by their column reference, as a spreadsheet leaves
+                            // an empty cell out of its row; a cell without one takes the next
+                            // column. Cells beyond the header's column count are dropped by the
+                            // breaks below.
                             foreach (Cell dataCell in dataRow.ChildElements)
                             {
+                                if (dataCell.CellReference != null)
+                                    columnIndex = dataCell.CellReference.Value.TakeWhile(char.IsLetter).Aggregate(0, (n, c) => n * 26 + char.ToUpperInvariant(c) - 'A' + 1) - 1;
+                                if (columnIndex >= dt.Columns.Count) { break; }
                                 string value = GetCellText(dataCell, shareStringPart);
                                 // The text "NULL" counts as empty, the same as null or an empty
                                 // string.

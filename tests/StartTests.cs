@@ -60,43 +60,64 @@ public class StartTests
 	[Fact]
 	public void ImportReadsTheOrderSheetOfAnXlsx()
 	{
-		Func<string, string> workbookWithSheet = name =>
+		// Each cell carries its reference, as a spreadsheet writes it, and a null value is left out
+		// of its row, as a spreadsheet leaves out an empty cell.
+		Func<string, string[][], string> workbook = (name, rows) =>
 		{
 			string file = Path.GetTempFileName() + ".xlsx";
 			using (SpreadsheetDocument document = SpreadsheetDocument.Create(file, SpreadsheetDocumentType.Workbook))
 			{
-				WorkbookPart workbook = document.AddWorkbookPart();
-				workbook.Workbook = new Workbook(new Sheets());
-				WorksheetPart sheet = workbook.AddNewPart<WorksheetPart>();
+				WorkbookPart part = document.AddWorkbookPart();
+				part.Workbook = new Workbook(new Sheets());
+				WorksheetPart sheet = part.AddNewPart<WorksheetPart>();
 				SheetData data = new SheetData();
 				sheet.Worksheet = new Worksheet(data);
-				workbook.Workbook.Sheets.Append(new Sheet { Id = workbook.GetIdOfPart(sheet), SheetId = 1, Name = name });
-				string[][] rows = { new[] { "order_no", "order_shm" }, new[] { "A1", "x" }, new[] { "A2", "y" } };
+				part.Workbook.Sheets.Append(new Sheet { Id = part.GetIdOfPart(sheet), SheetId = 1, Name = name });
 				for (int r = 0; r < rows.Length; r++)
 				{
-					data.Append(new Row(rows[r].Select(v => new Cell { DataType = CellValues.String, CellValue = new CellValue(v) })) { RowIndex = (uint)r + 1 });
+					data.Append(new Row(rows[r].Select((v, c) => v == null ? null : new Cell { CellReference = ((char)('A' + c)).ToString() + (r + 1), DataType = CellValues.String, CellValue = new CellValue(v) }).Where(c => c != null)) { RowIndex = (uint)r + 1 });
 				}
 			}
 			return file;
 		};
-		DataTable table = new MainForm().ReadSpreadsheet(workbookWithSheet("order"), "order");
-		Assert.Equal(new[] { "order_no", "order_shm" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+		DataTable table = new MainForm().ReadSpreadsheet(workbook("order", new[] { new[] { "order_no", "order_shm", "order_note" }, new[] { "A1", "x", "n" }, new[] { "A2", null, "m" } }), "order");
+		Assert.Equal(new[] { "order_no", "order_shm", "order_note" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
 		Assert.Equal(new[] { "A1", "A2" }, table.Rows.Cast<DataRow>().Select(r => (string)r[0]));
-		// A workbook without an order sheet, picked in the import's open dialog, ends in the import's
-		// failure message.
-		string other = workbookWithSheet("Sheet1");
-		Exception thrown = null;
-		var captions = Ui.ClosingModals(() => thrown = Record.Exception(() => Ui.Call(new MainForm(), "ImportSpreadsheet", null, EventArgs.Empty)), form =>
+		Assert.Equal(new object[] { DBNull.Value, "m" }, table.Rows[1].ItemArray.Skip(1));
+		// The file is picked in the import's open dialog.
+		Func<string, System.Collections.Generic.List<string>> import = file =>
 		{
-			ComboBox fileName = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
-			if (fileName == null)
-				return false;
-			fileName.Text = other;
-			form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-			return true;
-		});
-		Assert.Null(thrown);
-		Assert.Equal(new[] { Language.Default.env }, captions);
+			Exception thrown = null;
+			var captions = Ui.ClosingModals(() => thrown = Record.Exception(() => Ui.Call(new MainForm(), "ImportSpreadsheet", null, EventArgs.Empty)), form =>
+			{
+				ComboBox fileName = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+				if (fileName == null)
+					return false;
+				fileName.Text = file;
+				form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+				return true;
+			});
+			Assert.Null(thrown);
+			return captions;
+		};
+		// A workbook without an order sheet ends in the import's failure message.
+		Assert.Equal(new[] { Language.Default.env }, import(workbook("Sheet1", new[] { new[] { "order_no" }, new[] { "A1" } })));
+		// Replacing the orders with a sheet whose row doesn't convert keeps the orders there.
+		new SqliteDatabase("Data Source=" + Path.GetTempFileName());
+		SqliteDatabase.ExecuteNonQuery5("CREATE TABLE order_p (order_no TEXT); INSERT INTO order_p VALUES ('kept')");
+		DataAccess2.DatabaseType = DataAccess2.sqlite;
+		DataAccess2.ShowDetails = true;
+		try
+		{
+			string[] row = Enumerable.Range(0, 21).Select(c => c.ToString()).ToArray();
+			row[4] = "many";
+			Assert.Equal(new[] { Language.Default.env }, import(workbook("order", new[] { row, row })));
+		}
+		finally
+		{
+			DataAccess2.ShowDetails = false;
+		}
+		Assert.Equal("kept", SqliteDatabase.ExecuteScalar3("SELECT group_concat(order_no) FROM order_p"));
 	}
 
 	[Fact]
