@@ -153,6 +153,8 @@ internal sealed class ReportBuilder
         }
         catch (Exception e)
         {
+            // The file opened last is closed with what it holds, so it isn't left locked.
+            if (writer != null) writer.Close();
             result = e.Message;
             return result;
         }

@@ -126,6 +126,8 @@ internal sealed class ReportRunner
         }
         catch (System.Exception ex)
         {
+            // The report file is closed with what it holds, so it isn't left locked.
+            if (writer != null) writer.Close();
             result = ex.Message;
         }
         return result;

@@ -340,6 +340,15 @@ public class ScreensTests
 		Assert.Equal(lines, File.ReadAllLines(path(-1967053657)));
 		// A folder that cannot be written gives false, not a second exception.
 		Assert.False(builder.CreateProbeFile(folder + "missing/"));
+		// A failure after the file is opened closes it with what it holds: the receipt with no items,
+		// and the printed list whose footer is missing.
+		builder.UseEncodedRegister = false;
+		Assert.NotEqual(StringTable.Get(-1967052977), builder.PrintReceipt(9, null, 1m, false, 0m, false, 1, 1m, false, false, "", folder));
+		Assert.Single(File.ReadAllLines(path(-1967053657)));
+		DataSet items = ReceiptItems();
+		items.Tables[0].Columns.Add(StringTable.Get(-1967053048));
+		Assert.NotEqual(StringTable.Get(-1967052977), builder.PrintReceipt(1, items, 1m, true, 0m, false, 1, 1m, false, false, "", folder, null));
+		Assert.Equal(2, File.ReadAllLines(path(-1967052877)).Length);
 	}
 
 	[Fact]
