@@ -125,7 +125,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
             try {
                 firstAmount = Convert.ToDouble(firstAmountTextBox.Text);
                 secondAmount = Convert.ToDouble(secondAmountTextBox.Text);
-            } catch { }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             if (Mode == 1) {
                 if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertIndexedRecord(1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);
@@ -154,7 +157,10 @@ public sealed class LedgerPanel : System.Windows.Forms.UserControl {
                 entryId = Convert.ToInt32(idTextBox.Text);
                 firstAmount = Convert.ToDouble(firstAmountTextBox.Text);
                 secondAmount = Convert.ToDouble(secondAmountTextBox.Text);
-            } catch { }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             if (Mode == 1) {
                 if (DataAccess2.DatabaseType == DataAccess2.sqlite) {
                     DataAccess2.InsertOrderedRecord(entryId, 1, Convert.ToInt32(accountComboBox.SelectedValue.ToString()), descriptionTextBox.Text, firstAmount, secondAmount);

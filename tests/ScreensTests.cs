@@ -371,6 +371,12 @@ public class ScreensTests
 		WithModal<ReportPreviewForm>(f => { caption = f.Text; printed = f.ReportData; f.Close(); }, () => Click(panel, "printButton_Click"));
 		Assert.Equal("journal", caption);
 		Assert.Equal(new[] { "2:06/01/2024:Bank", "3:07/01/2024:Bank" }, printed.Rows.Cast<DataRow>().Select(r => r["id"] + ":" + r["tag"] + ":" + r["ag"]));
+		// An amount that isn't a number is refused with a message before the store is reached.
+		DataAccess2.DatabaseType = DataAccess2.sqlite;
+		Click(panel, "newButton_Click");
+		Ui.Field<Control>(panel, "firstAmountTextBox").Text = "ten";
+		Assert.Single(Ui.ClosingModals(() => Click(panel, "saveButton_Click")));
+		DataAccess2.DatabaseType = null;
 		// With no account to choose, the panel still loads.
 		Click(new LedgerPanel(), "LedgerPanel_Load");
 	}
