@@ -1048,8 +1048,12 @@ public sealed class AmDialog : Form
         if (dfhu == true && dfhd == true && pfl == 0)
         {
             int cmdlt = 0;
-            // Only the DataQueries backend inserts here. With the other backend cmdlt stays 0, and
-            // the success dialog is still shown.
+            // Each backend inserts through its own layer, the SQLite one with no adjustment, as
+            // the four other amounts here.
+            if (DataAccess2.DatabaseType == DataAccess2.sqlite)
+            {
+                cmdlt = DataAccess2.InsertTransactionRecord(cbRek.SelectedValue.ToString(), glTxt.Text, System.DateTime.Parse(DataAccess2.FormatPickerDate(tnggl)), nnjHpk, thnhu, 0, 0, 0, 0, BayarSplit.Text.Trim().ToString(), hdr.Checked, chH.Checked, 0);
+            }
             if (DataAccess2.DatabaseType == DataAccess2.mysql)
             {
                 cmdlt = DataQueries.InsertRatedRecord(cbRek.SelectedValue.ToString(), glTxt.Text, System.DateTime.Parse(DataAccess2.FormatPickerDate(tnggl)), nnjHpk, thnhu, 0, 0, 0, 0, BayarSplit.Text.Trim().ToString(), hdr.Checked, chH.Checked);
