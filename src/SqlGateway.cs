@@ -2081,7 +2081,7 @@ internal sealed class SqlGateway {
         var connectionString = ConnectionString;
         var database = new DatabaseHelper(connectionString);
 
-        var array = new SqlParameter[8];
+        var array = new SqlParameter[9];
         array[0] = new SqlParameter(StringTable.Get(-1967038174), id);
         array[1] = new SqlParameter(StringTable.Get(-1967014306), user);
         array[2] = new SqlParameter(StringTable.Get(-1967024429), TabloAdi);
@@ -2090,6 +2090,7 @@ internal sealed class SqlGateway {
         array[5] = new SqlParameter(StringTable.Get(-1967024627), aciklama);
         array[6] = new SqlParameter(StringTable.Get(-1967024613), Kodu);
         array[7] = new SqlParameter(StringTable.Get(-1967014291), bitY);
+        array[8] = new SqlParameter(StringTable.Get(-1967024389), Islem);
         return Convert.ToInt32(DatabaseHelper.ExecuteScalar(text, CommandType.Text, array).ToString());
     }
 
