@@ -1048,8 +1048,8 @@ public sealed class AmDialog : Form
         if (dfhu == true && dfhd == true && pfl == 0)
         {
             int cmdlt = 0;
-            // Each backend inserts through its own layer, the SQLite one with no adjustment, as
-            // the four other amounts here.
+            // Each backend inserts through its own layer. The SQLite insert also takes an
+            // adjustment, which is 0 here, as are the four other amounts.
             if (DataAccess2.DatabaseType == DataAccess2.sqlite)
             {
                 cmdlt = DataAccess2.InsertTransactionRecord(cbRek.SelectedValue.ToString(), glTxt.Text, System.DateTime.Parse(DataAccess2.FormatPickerDate(tnggl)), nnjHpk, thnhu, 0, 0, 0, 0, BayarSplit.Text.Trim().ToString(), hdr.Checked, chH.Checked, 0);
